@@ -42,13 +42,12 @@ namespace RestartApplication {
                     // GetProcessById throws when no process has this id, which lands in the outer
                     // catch.
                     var pinfo = p.StartInfo;
-                    if (timeout > 0) {
-                        // Timeout is in milliseconds; after it expires the restart goes ahead even
-                        // if the process is still running.
-                        p.WaitForExit(timeout);
-                    }
-                    else {
-                        p.WaitForExit();
+                    // Timeout is in milliseconds; after it expires the restart goes ahead even
+                    // if the process is still running. HasExited is polled, as Mono's WaitForExit
+                    // returns at once for a process that is not a child of this one.
+                    Stopwatch waited = Stopwatch.StartNew();
+                    while (!p.HasExited && (timeout <= 0 || waited.ElapsedMilliseconds < timeout)) {
+                        System.Threading.Thread.Sleep(50);
                     }
 
                     if (startApp != "") {
