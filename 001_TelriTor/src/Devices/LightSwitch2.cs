@@ -7,7 +7,7 @@ namespace TelriTor.Devices
     using TelriTor.Tabpages.General;
     using TelriTor.Tabpages.Lightswitch2;
     using TelriTor.Tabpages.Standard;
-    using TelriTor.Tabpages.TabDefinition;
+    using static TelriTor.Tabpages.TabDefinition;
     using TelriTor.Tools.Converters;
     using TelriTor.Tools.Types;
     using System;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TelriTor.Communication;
 using System.IO.Ports;
 using System.Diagnostics;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Tools.Converters;
 using TelriTor.Data;
 using System.Windows.Forms;

@@ -4,7 +4,7 @@ using TelriTor.Specification;
 using TelriTor.Specification.Metadata;
 using TelriTor.Specification.Metadata.Melodies;
 using TelriTor.Tabpages.MusicControl2;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Tabpages.General;
 using TelriTor.Tabpages.Standard;
 

@@ -23,7 +23,7 @@ using TelriTor.Tools;
 using TelriTor.Tools.Converters;
 using TelriTor.Tools.Types;
 using TelriTor.Communication.ODBC;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.TreeView.Tools;
 using TelriTor.Translation;
 using TelriTor.Tabpages.General;

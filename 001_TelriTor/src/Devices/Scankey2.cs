@@ -8,7 +8,7 @@ using System.Windows.Forms;
 using TelriTor.Devices.DeviceParts;
 using System.Xml.Serialization;
 using System.Threading;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Tabpages.Scankey;
 
 namespace TelriTor.Devices

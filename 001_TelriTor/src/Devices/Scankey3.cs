@@ -6,7 +6,7 @@ using TelriTor.Tabpages.General;
 using TelriTor.Tabpages.Scankey;
 using TelriTor.Tabpages.Scankey3;
 using TelriTor.Tabpages.Standard;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Typen;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,5 +1,5 @@
 using System;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Tabpages;
 using TelriTor.Tabpages.Standard;
 using System.Windows.Forms;

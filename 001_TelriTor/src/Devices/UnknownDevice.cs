@@ -1,5 +1,5 @@
 using System;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using System.Xml.Serialization;
 using TelriTor.Tabpages.Standard;
 using TelriTor.Tabpages;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TelriTor.Devices;
 using TelriTor.Property;
 using System.Xml.Serialization;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Tabpages.Standard;
 using TelriTor.Login;
 using TelriTor.Translation;

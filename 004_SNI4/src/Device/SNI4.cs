@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 using TelriTor.Communication;
 using TelriTor.Devices;
 using TelriTor.Errors;
-using TelriTor.Tabpages.TabDefinition;
+using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Devices.Functions;
 using TelriTor.Tabpages.General;
 using TelriTor.Translation;
