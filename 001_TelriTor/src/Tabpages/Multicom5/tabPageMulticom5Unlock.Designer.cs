@@ -167,7 +167,7 @@ namespace TelriTor.Tabpages.Multicom5
             this.maskedTextBox4.Name = "maskedTextBox4";
             this.maskedTextBox4.Size = new System.Drawing.Size(45, 20);
             this.maskedTextBox4.TabIndex = 2;
-            this.maskedTextBox4.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_05";
+            this.maskedTextBox4.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_04";
             // 
             // maskedTextBox6
             // 
@@ -176,7 +176,7 @@ namespace TelriTor.Tabpages.Multicom5
             this.maskedTextBox6.Name = "maskedTextBox6";
             this.maskedTextBox6.Size = new System.Drawing.Size(45, 20);
             this.maskedTextBox6.TabIndex = 2;
-            this.maskedTextBox6.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_06";
+            this.maskedTextBox6.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_05";
             // 
             // maskedTextBox2
             // 
@@ -185,7 +185,7 @@ namespace TelriTor.Tabpages.Multicom5
             this.maskedTextBox2.Name = "maskedTextBox2";
             this.maskedTextBox2.Size = new System.Drawing.Size(45, 20);
             this.maskedTextBox2.TabIndex = 2;
-            this.maskedTextBox2.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_03";
+            this.maskedTextBox2.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_02";
             // 
             // maskedTextBox5
             // 
@@ -194,7 +194,7 @@ namespace TelriTor.Tabpages.Multicom5
             this.maskedTextBox5.Name = "maskedTextBox5";
             this.maskedTextBox5.Size = new System.Drawing.Size(45, 20);
             this.maskedTextBox5.TabIndex = 2;
-            this.maskedTextBox5.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_07";
+            this.maskedTextBox5.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_06";
             // 
             // maskedTextBox3
             // 
@@ -203,7 +203,7 @@ namespace TelriTor.Tabpages.Multicom5
             this.maskedTextBox3.Name = "maskedTextBox3";
             this.maskedTextBox3.Size = new System.Drawing.Size(45, 20);
             this.maskedTextBox3.TabIndex = 2;
-            this.maskedTextBox3.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_04";
+            this.maskedTextBox3.Tag = "LINK_MULTICOM5CFG_UNLOCK_CODE_03";
             // 
             // maskedTextBox1
             // 
