@@ -18,33 +18,17 @@ namespace Microsoft.Reporting.WinForms
         public string ReportEmbeddedResource { get; set; }
 
         /// <summary>
-        /// Path of an .rdlc file holding the layout.
-        /// </summary>
-        public string ReportPath { get; set; }
-
-        /// <summary>
         /// The data the report shows.
         /// </summary>
         public ReportDataSourceCollection DataSources { get; } = new ReportDataSourceCollection();
 
         /// <summary>
-        /// Sets one report parameter.
+        /// Sets one report parameter, replacing one of the same name.
         /// </summary>
         public void SetParameters(ReportParameter parameter)
         {
-            SetParameters(new[] { parameter });
-        }
-
-        /// <summary>
-        /// Sets report parameters, replacing those of the same name.
-        /// </summary>
-        public void SetParameters(IEnumerable<ReportParameter> parameters)
-        {
-            foreach (ReportParameter parameter in parameters)
-            {
-                Parameters.RemoveAll(p => p.Name == parameter.Name);
-                Parameters.Add(parameter);
-            }
+            Parameters.RemoveAll(p => p.Name == parameter.Name);
+            Parameters.Add(parameter);
         }
     }
 

@@ -7,13 +7,6 @@ namespace Microsoft.Reporting.WinForms
     public class ReportDataSource
     {
         /// <summary>
-        /// Creates an empty data source.
-        /// </summary>
-        public ReportDataSource()
-        {
-        }
-
-        /// <summary>
         /// Creates a data source of the given name holding the given data.
         /// </summary>
         public ReportDataSource(string name, object dataSourceValue)

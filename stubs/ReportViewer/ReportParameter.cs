@@ -1,4 +1,4 @@
-// Stand-in for Microsoft.Reporting.WinForms.ReportParameter and its enums (Microsoft Report Viewer).
+// Stand-in for Microsoft.Reporting.WinForms.ReportParameter (Microsoft Report Viewer).
 using System.Collections.Specialized;
 
 namespace Microsoft.Reporting.WinForms
@@ -12,17 +12,9 @@ namespace Microsoft.Reporting.WinForms
         /// Creates a parameter with one value.
         /// </summary>
         public ReportParameter(string name, string value)
-            : this(name, new[] { value })
-        {
-        }
-
-        /// <summary>
-        /// Creates a parameter with several values.
-        /// </summary>
-        public ReportParameter(string name, string[] values)
         {
             Name = name;
-            Values.AddRange(values);
+            Values.Add(value);
         }
 
         /// <summary>
@@ -34,27 +26,5 @@ namespace Microsoft.Reporting.WinForms
         /// The values.
         /// </summary>
         public StringCollection Values { get; } = new StringCollection();
-    }
-
-    /// <summary>
-    /// How the viewer shows a report.
-    /// </summary>
-    public enum DisplayMode
-    {
-        /// <summary>Screen layout.</summary>
-        Normal,
-        /// <summary>Page layout as printed.</summary>
-        PrintLayout
-    }
-
-    /// <summary>
-    /// Where a report is processed.
-    /// </summary>
-    public enum ProcessingMode
-    {
-        /// <summary>In this program.</summary>
-        Local,
-        /// <summary>On a report server.</summary>
-        Remote
     }
 }

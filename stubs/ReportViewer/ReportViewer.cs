@@ -32,12 +32,7 @@ namespace Microsoft.Reporting.WinForms
         /// <summary>
         /// The report shown.
         /// </summary>
-        public LocalReport LocalReport { get; private set; }
-
-        /// <summary>
-        /// Where the report is processed; only local processing exists here.
-        /// </summary>
-        public ProcessingMode ProcessingMode { get; set; }
+        public LocalReport LocalReport { get; }
 
         /// <summary>
         /// Shows the report's current data sources and parameters.
@@ -60,22 +55,6 @@ namespace Microsoft.Reporting.WinForms
             foreach (ReportParameter parameter in LocalReport.Parameters)
                 text += parameter.Name + ": " + string.Join(", ", parameter.Values.Cast<string>()) + "\r\n";
             lblParameters.Text = text.TrimEnd();
-        }
-
-        /// <summary>
-        /// Clears the report and its data.
-        /// </summary>
-        public void Reset()
-        {
-            LocalReport = new LocalReport();
-            RefreshReport();
-        }
-
-        /// <summary>
-        /// Sets the display mode; the plain view has only one.
-        /// </summary>
-        public void SetDisplayMode(DisplayMode mode)
-        {
         }
     }
 }

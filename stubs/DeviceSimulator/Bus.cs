@@ -1,0 +1,48 @@
+// Part of the device stand-in (stands in for the CAN bus behind an interface unit): hands each frame
+// to the simulated devices it is addressed to and collects their replies.
+using System;
+using System.Collections.Generic;
+
+namespace DeviceSimulator
+{
+    /// <summary>
+    /// The simulated devices behind one interface.
+    /// </summary>
+    public class Bus
+    {
+        /// <summary>The devices.</summary>
+        public readonly List<SimDevice> Devices = new List<SimDevice>();
+        /// <summary>Destination number meaning "every device".</summary>
+        public int BroadcastId = 0x3FF;
+        /// <summary>Print every frame.</summary>
+        public bool Verbose;
+
+        /// <summary>
+        /// Answers one received frame; thread-safe.
+        /// </summary>
+        public List<Frame> Handle(Frame request, string via)
+        {
+            List<Frame> replies = new List<Frame>();
+            lock (this)
+            {
+                if ((request.Link & Frame.REPLY) != 0)
+                    return replies;
+                bool broadcast = (request.Flags & Frame.FLAG_BROADCAST) != 0 || request.Destination == BroadcastId;
+                foreach (SimDevice device in Devices)
+                {
+                    if (broadcast)
+                        replies.AddRange(device.Handle(request, device.Number));
+                    else if (device.Answers(request.Destination))
+                        replies.AddRange(device.Handle(request, request.Destination));
+                }
+                if (Verbose)
+                {
+                    Console.WriteLine(via + " < " + request);
+                    foreach (Frame reply in replies)
+                        Console.WriteLine(via + " > " + reply);
+                }
+            }
+            return replies;
+        }
+    }
+}
