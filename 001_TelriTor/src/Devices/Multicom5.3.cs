@@ -73,7 +73,7 @@ namespace TelriTor.Devices
     /// </summary>
     public enmExtensionType GetExtension()
     {
-      GarrevexMessage bmStatus = Request((e0_e6Links)0x1D00);
+      GarrevexMessage bmStatus = Request((Links)0x1D00);
       if (bmStatus != null)
       {
         return (enmExtensionType)bmStatus.Data[0];
@@ -188,7 +188,7 @@ namespace TelriTor.Devices
     {
       // One status reply holds byte 0 for the base inputs and byte 2 for the extension inputs; the
       // low nibble of the enum value is the bit number.
-      GarrevexMessage bmState = Request((Multicom5Links)0x1d02);
+      GarrevexMessage bmState = Request((Links)0x1d02);
       if (bmState != null)
       {
         int inputNr = (int)input & 0x0f;
@@ -239,7 +239,7 @@ namespace TelriTor.Devices
     {
       // Same layout as for inputs, with byte 1 for the base outputs and byte 3 for the extension
       // outputs.
-      GarrevexMessage bmState = Request((e0_e6Links)0x1d02);
+      GarrevexMessage bmState = Request((Links)0x1d02);
       if (bmState != null)
       {
         int outputNr = (int)output & 0x0f;
@@ -286,7 +286,7 @@ namespace TelriTor.Devices
 
     public bool UnlockWithHash()
     {
-      GarrevexMessage bmHashType = Request((e0_e6Links)0x101A);
+      GarrevexMessage bmHashType = Request((Links)0x101A);
       if (bmHashType != null)
       {
         // Any type other than 1, and a missing reply, count as unlocking with a hash.
@@ -336,7 +336,7 @@ namespace TelriTor.Devices
     {
       // Phone line, operator and intercom states share one reply: byte 0 the line, byte 1 the
       // operator, byte 2 the intercom.
-      GarrevexMessage bmIntercomState = Request((Multicom5Links)0x1D03);
+      GarrevexMessage bmIntercomState = Request((Links)0x1D03);
       if (bmIntercomState != null)
       {
          return ToString((enmIntercomState)bmIntercomState.Data[2]);
@@ -388,7 +388,7 @@ namespace TelriTor.Devices
 
     public string GetOperatorStatus()
     {
-      GarrevexMessage bmOperatorState = Request((Multicom5Links)0x1D03);
+      GarrevexMessage bmOperatorState = Request((Links)0x1D03);
       if (bmOperatorState != null)
       {
         return ToString((enmOperatorState)bmOperatorState.Data[1]);
@@ -425,7 +425,7 @@ namespace TelriTor.Devices
 
     public string GetPhoneLineStatus()
     {
-      GarrevexMessage bmPhoneLineState = Request((Multicom5Links)0x1D03);
+      GarrevexMessage bmPhoneLineState = Request((Links)0x1D03);
       if (bmPhoneLineState != null)
       {
         return ToString((enmPhoneLineStatus)bmPhoneLineState.Data[0]);
@@ -598,7 +598,7 @@ namespace TelriTor.Devices
         // Only run so that a code that is not all digits throws and ends as ERROR instead of being
         // sent.
         int.Parse(strMastercode);
-        GarrevexMessage bm = new GarrevexMessage(this, Multicom5Links.LINK_MULTICOM5ACT_CHECKMASTER, Mastercode);
+        GarrevexMessage bm = new GarrevexMessage(this, Links.LINK_MULTICOM5ACT_CHECKMASTERCODE, Mastercode);
         GarrevexMessage reply = Request(bm);
         if (reply != null)
         {
@@ -694,7 +694,7 @@ namespace TelriTor.Devices
             linkNr = 0x1C22;
           }
 
-          this.bmSetMasterCode = new GarrevexMessage(this, (Multicom5Links)linkNr);
+          this.bmSetMasterCode = new GarrevexMessage(this, (Links)linkNr);
           // Six payload bytes: the first three encoded bytes of the old code followed by the first
           // three of the new one.
           this.bmSetMasterCode.Data = new byte[6];

@@ -3,7 +3,6 @@ using System.Security.Cryptography;
 using System.Net.Sockets;
 using System.Management;
 
-using MySql.Data.MySqlClient;
 
 using TelriTor.Devices.Functions;
 using TelriTor.Devices.DeviceParts;
@@ -60,67 +59,6 @@ namespace TelriTor.Devices
             EXTENSION_6,
             EXTENSION_7,
             EXTENSION_8
-        }
-
-        public enum enmExtensionType
-        {
-            /// <summary>
-            /// The values are explicit, and UNKNOWN is fixed at 255, the largest byte value.
-            /// </summary>
-            NONE = 0,
-            IO = 1,
-            KEYLOCK = 2,
-            UNKNOWN = 255
-        }
-
-        public enum enmOperatorState
-        {
-            IDLE,
-            STOP, 
-            INC_RING,
-            INC_PICKUP,
-            ACTIVE,
-            CONNECTED,
-            OUT_PICKUP,
-            OUT_DIALTONE,
-            OUT_DIAL,
-            OUT_WAIT
-        }
-
-        public enum enmPhoneLineStatus
-        {
-            IDLE,
-            RING,
-            CONNECTED,
-            DETECTDIALTONE,
-            BUSY
-        }
-
-        /// <summary>
-        /// CALL01 to CALL03 are consecutive (2, 3, 4), so reordering any member changes the numbers
-        /// for every later state.
-        /// </summary>
-        public enum enmIntercomState
-        {
-            IDLE,
-            WAIT,
-            CALL01,
-            CALL02,
-            CALL03,
-            NO_RESPONSE,
-            ACTIVE,
-            STOP
-        }
-
-        public enum enmMastercodeCheckStatus
-        {
-            IDLE,
-            BUSY,
-            INVALID,
-            ERROR,
-            TIMEOUT,
-            VALID_MASTER,
-            VALID_USER
         }
     }
 }

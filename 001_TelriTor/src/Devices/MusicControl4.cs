@@ -112,13 +112,13 @@ namespace TelriTor.Devices
 
         #region LINKS
         [XmlIgnore]
-        public override ushort LinkConfigIP { get { return (ushort)Links.LINK_MUSICCONTROL4CFG_IPADDRESS; } }
+        public override ushort LinkConfigIP { get { return (ushort)Links.LINK_JGA1081_IPADDRESS; } }
         [XmlIgnore]
-        public override ushort LinkSubnet { get { return (ushort)Links.LINK_MUSICCONTROL4CFG_SUBNET; } }
+        public override ushort LinkSubnet { get { return (ushort)Links.LINK_JGA1081_SUBNET; } }
         [XmlIgnore]
-        public override ushort LinkGateway { get { return (ushort)Links.LINK_MUSICCONTROL4CFG_GATEWAY; } }
+        public override ushort LinkGateway { get { return (ushort)Links.LINK_JGA1081_GATEWAY; } }
         [XmlIgnore]
-        public override ushort LinkDNS { get { return (ushort)Links.LINK_MUSICCONTROL4CFG_DNS; } }
+        public override ushort LinkDNS { get { return (ushort)Links.LINK_JGA1081_DNSSERVER; } }
         [XmlIgnore]
         public override ushort LinkNTP
         {
@@ -128,19 +128,19 @@ namespace TelriTor.Devices
                 // this must treat 0 as "not offered".
                 if (this.softwareVersion >= new SoftwareVersion("v5.0k"))
                 {
-                    return (ushort)Links.LINK_MUSICCONTROL4CFG_NTP;
+                    return (ushort)Links.LINK_JGA1081_NTPSERVER;
                 }
                 return 0;
             }
         }
         [XmlIgnore]
-        public override ushort LinkCurrentIP { get { return (ushort)Links.LINK_MUSICCONTROL4_IPADDRESS; } }
+        public override ushort LinkCurrentIP { get { return (ushort)Links.LINK_MUSICCONTROL4INFO_IPADDRESS; } }
         [XmlIgnore]
-        public override ushort LinkCurrentSubnet { get { return (ushort)Links.LINK_MUSICCONTROL4_SUBNET; } }
+        public override ushort LinkCurrentSubnet { get { return (ushort)Links.LINK_MUSICCONTROL4INFO_SUBNET; } }
         [XmlIgnore]
-        public override ushort LinkCurrentGateway { get { return (ushort)Links.LINK_MUSICCONTROL4_GATEWAY; } }
+        public override ushort LinkCurrentGateway { get { return (ushort)Links.LINK_MUSICCONTROL4INFO_GATEWAY; } }
         [XmlIgnore]
-        public override ushort LinkCurrentDNS { get { return (ushort)Links.LINK_MUSICCONTROL4_DNS; } }
+        public override ushort LinkCurrentDNS { get { return (ushort)Links.LINK_MUSICCONTROL4INFO_DNSSERVER; } }
         [XmlIgnore]
         public override ushort LinkCurrentNTP
         {
@@ -150,13 +150,13 @@ namespace TelriTor.Devices
                 // links are offered together or not at all.
                 if (this.softwareVersion >= new SoftwareVersion("v5.0k"))
                 {
-                    return (ushort)Links.LINK_MUSICCONTROL4_NTP;
+                    return (ushort)Links.LINK_MUSICCONTROL4INFO_NTPSERVER;
                 }
                 return 0;
             }
         }
         [XmlIgnore]
-        public override ushort LinkMAC { get { return (ushort)Links.LINK_MUSICCONTROL4CFG_MACADDRESSS; } }
+        public override ushort LinkMAC { get { return (ushort)Links.LINK_JGA1081_MACADDRESS; } }
         #endregion
 
         #endregion
@@ -196,7 +196,7 @@ namespace TelriTor.Devices
         }
         public override void ResetToFactory(enmFactoryResetType resetType)
         {
-            GarrevexMessage factoryResetMessage = new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4_STARTFACTORYRESET);
+            GarrevexMessage factoryResetMessage = new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4ACT_CONFIGFACTORY);
             NetworkInterface.Send(factoryResetMessage);
             // The stopwatch is restarted after sending, so each request opens a fresh 5 second
             // window for its reply.
@@ -249,10 +249,10 @@ namespace TelriTor.Devices
         {
             // Four separate read requests are sent, one per slot. Their replies arrive through
             // ProcessMessages and fill LicenseCodes one slot at a time.
-            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4_LICENCECODE00));
-            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4_LICENCECODE01));
-            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4_LICENCECODE02));
-            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4_LICENCECODE03));
+            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE00));
+            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE01));
+            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE02));
+            NetworkInterface.Send(new GarrevexMessage(this, (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE03));
         }
         public string GetLicenseCodeLinkName(int index)
         {
@@ -266,9 +266,9 @@ namespace TelriTor.Devices
         }
         public void SetDeviceCode(int index, int confirmCode, Code newCode)
         {
-            // The slot index is added to the first config link, so index 2 writes LICENCECODE00 +
-            // 2. There is no range check here, so callers pass 0 to 3.
-            int link = (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE00 + index;
+            // The slot index is added to the first licence action link, so index 2 writes
+            // SETLICENCE02. There is no range check here, so callers pass 0 to 3.
+            int link = (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE00 + index;
             GarrevexMessage message = new GarrevexMessage(this, link);
             // The payload is two 16-bit words: the confirm code in word 0 and the new code in word
             // 1. Both are cast to ushort, so values outside 0 to 65535 wrap.
@@ -306,13 +306,13 @@ namespace TelriTor.Devices
             GarrevexMessage receivedMessage = recMessages[0];
             switch (receivedMessage.Link)
             {
-                case (int)Links.LINK_MUSICCONTROL4_LICENCECODE00:
-                case (int)Links.LINK_MUSICCONTROL4_LICENCECODE01:
-                case (int)Links.LINK_MUSICCONTROL4_LICENCECODE02:
-                case (int)Links.LINK_MUSICCONTROL4_LICENCECODE03:
+                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE00:
+                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE01:
+                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE02:
+                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE03:
                     if (receivedMessage.Data != null && receivedMessage.Data.Length >= 2)
                     {
-                        int licenceNr = receivedMessage.Link - (int)Links.LINK_MUSICCONTROL4_LICENCECODE00;
+                        int licenceNr = receivedMessage.Link - (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE00;
                         // The reply offset is halved to get the slot, so a reply at offset 2 from
                         // LICENCECODE00 fills slot 1. The result is used directly as an index into
                         // the four-entry list.
@@ -369,23 +369,23 @@ namespace TelriTor.Devices
                     {
                         return base.ProcessMessages(recMessages, unit);
                     }
-                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE00:
-                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE01:
-                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE02:
-                case (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE03:
+                case (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE00:
+                case (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE01:
+                case (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE02:
+                case (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE03:
                     if (receivedMessage.Data != null)
                     {
                         // The offset from the first config link is the slot index that was
                         // written. It is passed to LicenseCodeSet so listeners know which code was
                         // confirmed.
-                        int intLicense = receivedMessage.Link - (int)Links.LINK_MUSICCONTROL4CFG_LICENCECODE00;
+                        int intLicense = receivedMessage.Link - (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE00;
                         if (this.LicenseCodeSet != null)
                         {
                             this.LicenseCodeSet(this, intLicense);
                         }
                     }
                     break;
-                case (int)Links.LINK_MUSICCONTROL4_STARTFACTORYRESET:
+                case (int)Links.LINK_MUSICCONTROL4ACT_CONFIGFACTORY:
                     // A STARTFACTORYRESET reply counts as completion only while the stopwatch
                     // runs, which is within 5 seconds of ResetToFactory. Replies outside that
                     // window are passed on without calling OnFactoryResetDone.
@@ -397,28 +397,28 @@ namespace TelriTor.Devices
                     return base.ProcessMessages(recMessages, unit);
 
                 #region NETWORK SETTINGS
-                case (int)Links.LINK_MUSICCONTROL4_IPADDRESS:
+                case (int)Links.LINK_MUSICCONTROL4INFO_IPADDRESS:
                     // The address is built from the raw reply bytes, so the reply needs 4 bytes
                     // for IPv4. The base class still processes the message afterwards.
                     IPAddress = new IPAddress(receivedMessage.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case (int)Links.LINK_MUSICCONTROL4_SUBNET:
+                case (int)Links.LINK_MUSICCONTROL4INFO_SUBNET:
                     Subnet = new IPAddress(receivedMessage.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case (int)Links.LINK_MUSICCONTROL4_GATEWAY:
+                case (int)Links.LINK_MUSICCONTROL4INFO_GATEWAY:
                     Gateway = new IPAddress(receivedMessage.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case (int)Links.LINK_MUSICCONTROL4_DNS:
+                case (int)Links.LINK_MUSICCONTROL4INFO_DNSSERVER:
                     DnsServer = new IPAddress(receivedMessage.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case (int)Links.LINK_MUSICCONTROL4_NTP:
+                case (int)Links.LINK_MUSICCONTROL4INFO_NTPSERVER:
                     NtpServer = new IPAddress(receivedMessage.Data);
                     return base.ProcessMessages(recMessages, unit);
-                case (int)Links.LINK_MUSICCONTROL4CFG_MACADDRESSS:
+                case (int)Links.LINK_JGA1081_MACADDRESS:
                     return base.ProcessMessages(recMessages, unit);
                 #endregion
 
-                case (int)Links.LINK_MUSICCONTROL4_RTCTIME:
+                case (int)Links.LINK_MUSICCONTROL4INFO_TIME:
                     {
                         ControlData rtcTime = new ControlData(receivedMessage.Data);
                         // hh:mm:ss 0 - 1 - 2
@@ -455,16 +455,16 @@ namespace TelriTor.Devices
                 // backup onto another unit does not copy its serial, number, name or addresses.
                 case (UInt16)Links.LINK_JGA1081_SERIALNR:
                 case (UInt16)Links.LINK_MUSICCONTROL4CFG_DEVICENR:
-                case (UInt16)Links.LINK_MUSICCONTROL4CFG_SOFTWAREVERSION:
+                case (UInt16)Links.LINK_MUSICCONTROL4CFG_FIRMWAREVERSION0:
                 case (UInt16)Links.LINK_MUSICCONTROL4CFG_NAME___00:
                 case (UInt16)Links.LINK_MUSICCONTROL4CFG_CANBUSSPEED:
                 case (UInt16)Links.LINK_MUSICCONTROL4CFG_DEBUGLEVEL:
-                case (UInt16)Links.LINK_MUSICCONTROL4CFG_IPADDRESS:
-                case (UInt16)Links.LINK_MUSICCONTROL4CFG_SUBNET:
-                case (UInt16)Links.LINK_MUSICCONTROL4CFG_GATEWAY:
-                case (UInt16)Links.LINK_MUSICCONTROL4CFG_MACADDRESSS:
-                case (UInt16)Links.LINK_MUSICCONTROL4CFG_DNS:
-                case (UInt16)Links.LINK_MUSICCONTROL4CFG_NTP:
+                case (UInt16)Links.LINK_JGA1081_IPADDRESS:
+                case (UInt16)Links.LINK_JGA1081_SUBNET:
+                case (UInt16)Links.LINK_JGA1081_GATEWAY:
+                case (UInt16)Links.LINK_JGA1081_MACADDRESS:
+                case (UInt16)Links.LINK_JGA1081_DNSSERVER:
+                case (UInt16)Links.LINK_JGA1081_NTPSERVER:
                     return false;
                 default:
                     return base.RestoreAllowed(link);
