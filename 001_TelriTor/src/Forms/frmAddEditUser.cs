@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using TelriTor.Login;
-using TelriTor.Tools.Licenses;
 using TelriTor.Tools.Controls;
 using TelriTor.Translation;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using TelriTor.Project;
 using TelriTor.Translation;
 using TelriTor.Tools.Controls;
 using TelriTor.Forms;
@@ -66,35 +65,36 @@ namespace TelriTor.Tabpages.Standard
 
                 switch (autoDetectConnection.State)
                 {
-                    case AutoDetectConnection.enmAutoDetectState.INVALID:
+                    case AutoDetectConnection.enmAutoDetectState.PortRemoved:
                         ControlFunctions.SetText(lblStatus, Interpreter.GetTranslation("txtPortInvalid"));
                         ControlFunctions.SetText(lblDevice, Interpreter.GetTranslation("txtNothingDetected"));
                         ControlFunctions.SetVisible(lnkLblClickHereToGoToDevice, false);
                         break;
 
-                    case AutoDetectConnection.enmAutoDetectState.PORT_BUSY:
+                    case AutoDetectConnection.enmAutoDetectState.PortError:
                         ControlFunctions.SetText(lblStatus, Interpreter.GetTranslation("txtPortAlreadyUsed"));
                         ControlFunctions.SetText(lblDevice, Interpreter.GetTranslation("txtNothingDetected"));
                         ControlFunctions.SetVisible(lnkLblClickHereToGoToDevice, false);
                         break;
 
-                    case AutoDetectConnection.enmAutoDetectState.DISCONNECTED:
-                    case AutoDetectConnection.enmAutoDetectState.DISCONNECTING:
+                    case AutoDetectConnection.enmAutoDetectState.Disabled:
+                    case AutoDetectConnection.enmAutoDetectState.Stopped:
                         ControlFunctions.SetText(lblStatus, Interpreter.GetTranslation("txtNotActive"));
                         ControlFunctions.SetText(lblDevice, Interpreter.GetTranslation("txtNotActive"));
                         ControlFunctions.SetVisible(lnkLblClickHereToGoToDevice, false);
                         break;
 
-                    case AutoDetectConnection.enmAutoDetectState.CONNECTING:
-                    case AutoDetectConnection.enmAutoDetectState.DETECTING_DEVICE:
+                    case AutoDetectConnection.enmAutoDetectState.Searching:
+                    case AutoDetectConnection.enmAutoDetectState.ConnectionOpened:
+                    case AutoDetectConnection.enmAutoDetectState.DeviceLost:
                         ControlFunctions.SetText(lblStatus, Interpreter.GetTranslation("txtDetecting"));
                         ControlFunctions.SetText(lblDevice, Interpreter.GetTranslation("txtNothingDetected"));
                         ControlFunctions.SetVisible(lnkLblClickHereToGoToDevice, false);
                         break;
 
-                    case AutoDetectConnection.enmAutoDetectState.CONNECTED:
+                    case AutoDetectConnection.enmAutoDetectState.DeviceFound:
                         ControlFunctions.SetText(lblStatus, Interpreter.GetTranslation("txtDetected"));
-                        // When CONNECTED with no Device yet, the device label and link keep
+                        // When a device is found but not yet set, the device label and link keep
                         // whatever the previous tick set.
                         if (autoDetectConnection.Device != null)
                         {
@@ -112,9 +112,9 @@ namespace TelriTor.Tabpages.Standard
 
         private void updateButton()
         {
-            // Every state except DISCONNECTED, including INVALID, PORT_BUSY and DISCONNECTING,
-            // shows "Deactivate". Clicking in those states therefore calls Disable.
-            if (autoDetectConnection.State == AutoDetectConnection.enmAutoDetectState.DISCONNECTED)
+            // Every active state, including PortError, shows "Deactivate". Clicking in those states
+            // therefore calls Disable.
+            if (!autoDetectConnection.IsEnabled)
             {
                 ControlFunctions.SetText(btnActivate, Interpreter.GetTranslation("txtActivate"));
             }
@@ -126,7 +126,7 @@ namespace TelriTor.Tabpages.Standard
 
         private void btnActivate_Click(object sender, EventArgs e)
         {
-            if (autoDetectConnection.State == AutoDetectConnection.enmAutoDetectState.DISCONNECTED)
+            if (!autoDetectConnection.IsEnabled)
             {
                 autoDetectConnection.Enable();
             }
