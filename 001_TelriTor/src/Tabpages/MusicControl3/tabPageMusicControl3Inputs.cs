@@ -263,7 +263,7 @@ namespace TelriTor.Tabpages.MusicControl3
             base.RequestStatus();
 
             // The play-state reply is consumed without effect in ProcessMessage.
-            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_PLAYSTATE));
+            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_GETPREVIEWMELODY));
         }
 
 
@@ -301,8 +301,8 @@ namespace TelriTor.Tabpages.MusicControl3
 
                 // Both relay settings are requested so that the relay combos' enabled state is
                 // refreshed.
-                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_RELAY1));
-                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_RELAY2));
+                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL01DRIVE));
+                NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL02DRIVE));
 
                 // The wait colour stays until the name for the selected input is reported back.
                 ControlFunctions.SetColor(txtBoxInputName, ControlFunctions.CONTROL_COLOR_WAIT);
@@ -339,16 +339,16 @@ namespace TelriTor.Tabpages.MusicControl3
         {
             switch (message.Link)
             {
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_PLAYSTATE:
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_STOP:
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_PLAYMELODY:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_GETPREVIEWMELODY:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STOPPREVIEWMELODY:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STARTPREVIEWMELODY:
                     {
                         // Play, stop and play-state replies are consumed here without changing the
                         // page.
                         return true;                            
                     }
 
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_RELAY1:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL01DRIVE:
                     {
                         if (message.Data != null && message.Data.Length >= 1)
                         {
@@ -373,7 +373,7 @@ namespace TelriTor.Tabpages.MusicControl3
                         return true;
                     }
 
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_RELAY2:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL02DRIVE:
                     {
                         if (message.Data != null && message.Data.Length >= 1)
                         {
@@ -395,10 +395,10 @@ namespace TelriTor.Tabpages.MusicControl3
                         return true;
                     }
 
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_INPUT01FUNCTION:
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_INPUT02FUNCTION:
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_INPUT03FUNCTION:
-                case GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_INPUT04FUNCTION:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_INPUT01FUNCTION:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_INPUT02FUNCTION:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_INPUT03FUNCTION:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_INPUT04FUNCTION:
                     {
                         if (message.Data != null)
                         {
@@ -470,7 +470,7 @@ namespace TelriTor.Tabpages.MusicControl3
             ControlFunctions.SetText(this.btnPlayMelody, Interpreter.GetTranslation("txtStop"));
 
             // Begin: Start playing
-            GarrevexMessage msgPlay = new GarrevexMessage(this.SelectedDevice, GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_PLAYMELODY);
+            GarrevexMessage msgPlay = new GarrevexMessage(this.SelectedDevice, Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STARTPREVIEWMELODY);
             // The payload is the melody index, then the volume, each cast to one byte.
             msgPlay.Data = new byte[2];
             msgPlay.Data[0] = (byte)melodyNr;
@@ -489,7 +489,7 @@ namespace TelriTor.Tabpages.MusicControl3
             this.swPlayMelody.Reset();
             
             // Begin: Stop playing
-            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, GarrevexTelegram.GARREVEX_TYPE_MUSICCONTROL3CFG_STOP));
+            NetworkInterface.Send(new GarrevexMessage(this.SelectedDevice, Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STOPPREVIEWMELODY));
             // End: Stop playing
 
             ControlFunctions.SetText(this.btnPlayMelody, Interpreter.GetTranslation("txtPlay"));

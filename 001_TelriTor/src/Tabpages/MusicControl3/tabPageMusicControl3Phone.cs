@@ -28,9 +28,9 @@ namespace TelriTor.Tabpages.MusicControl3
         public override void RequestStatus()
         {
             base.RequestStatus();
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)LinkIndices.LINK_MUSICCONTROL3CFG_BOOLPLAYLOOPAPLAYING));
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)LinkIndices.LINK_UNIT_INV_WORK_RELAY1_ON_PHONE));
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)LinkIndices.LINK_UNIT_INV_WORK_RELAY2_ON_PHONE));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_GETPREVIEWMELODY));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL01DRIVE));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL02DRIVE));
         }
 
         public override bool Close()
@@ -53,13 +53,13 @@ namespace TelriTor.Tabpages.MusicControl3
         //Received messages are processed in this method.
         protected override bool ProcessMessage(GarrevexMessage message)
         {
-            switch ((LinkIndices)message.Link)
+            switch (message.Link)
             {
                 // Consumed here with no action, so it never reaches base.ProcessMessage.
-                case LinkIndices.LINK_MUSICCONTROL3CFG_BOOLPLAYLOOPAPLAYING:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_GETPREVIEWMELODY:
                     break;
 
-                case LinkIndices.LINK_UNIT_INV_WORK_RELAY1_ON_PHONE:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL01DRIVE:
                     // A message with no payload leaves the combo's enabled state unchanged.
                     if (message.Data != null && message.Data.Length >= 1)
                     {
@@ -77,7 +77,7 @@ namespace TelriTor.Tabpages.MusicControl3
 
                     break;
 
-                case LinkIndices.LINK_UNIT_INV_WORK_RELAY2_ON_PHONE:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL02DRIVE:
                     if (message.Data != null && message.Data.Length >= 1)
                     {
                         int Relay2 = message.Data[0];
@@ -105,7 +105,7 @@ namespace TelriTor.Tabpages.MusicControl3
             playingMelody = true;
 
             ControlFunctions.SetText(btnPlayMelody, Interpreter.GetTranslation("txtStop"));
-            GarrevexMessage msg = new GarrevexMessage(SelectedDevice, (int)LinkIndices.LINK_MUSICCONTROL3CFG_REQPLAYLOOPA);
+            GarrevexMessage msg = new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STARTPREVIEWMELODY);
             msg.Data = new byte[2];
             // Both values are cast to a single byte, so values above 255 wrap around. For example,
             // a volume of 300 is sent as 44.
@@ -122,7 +122,7 @@ namespace TelriTor.Tabpages.MusicControl3
             // Reset both stops and zeroes the stopwatch. The next Start then counts from 0 rather
             // than adding to the previous preview's time.
             swPlayMelody.Reset();
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)LinkIndices.LINK_MUSICCONTROL3CFG_REQSTOP));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STOPPREVIEWMELODY));
             ControlFunctions.SetText(btnPlayMelody, Interpreter.GetTranslation("txtPlay"));
         }
 

@@ -33,10 +33,10 @@ namespace TelriTor.Tabpages.MusicControl3
         {
             base.RequestStatus();
 
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)TelriTor.Communication.LINK.PLAY_MELODY));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_GETPREVIEWMELODY));
             // The answers lock or unlock the relay combo boxes in ProcessMessage.
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)TelriTor.Communication.LINK.PHONEBELL_RELAY1_ENABLED));
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)TelriTor.Communication.LINK.PHONEBELL_RELAY2_ENABLED));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL01DRIVE));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL02DRIVE));
         }
         public override bool Close()
         {
@@ -64,10 +64,10 @@ namespace TelriTor.Tabpages.MusicControl3
             {
                 // The play reply is accepted with no action. Returning true below marks it as
                 // handled.
-                case (int)TelriTor.Communication.LINK.PLAY_MELODY:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_GETPREVIEWMELODY:
                     break;
 
-                case (int)LINK.PHONEBELL_RELAY1_ENABLED:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL01DRIVE:
 
                     // Null or empty data leaves the combo box as it was.
                     if (message.Data == null || message.Data.Length < 1)
@@ -82,7 +82,7 @@ namespace TelriTor.Tabpages.MusicControl3
                         ControlFunctions.SetEnabled(cmbRelay1, true);
                     break;
 
-                case (int)LINK.PHONEBELL_RELAY2_ENABLED:
+                case (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3CFG_PHONEBELLANDREL02DRIVE:
 
                     if (message.Data == null || message.Data.Length < 1)
                         break;
@@ -107,7 +107,7 @@ namespace TelriTor.Tabpages.MusicControl3
             playingMelody = true;
             ControlFunctions.SetText(btnPlayMelody, Interpreter.GetTranslation("txtStop"));
 
-            GarrevexMessage message = new GarrevexMessage(SelectedDevice, (int)TelriTor.Communication.LINK.PLAY_MELODY_NR);
+            GarrevexMessage message = new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STARTPREVIEWMELODY);
             message.Data = new byte[2];
             // With no melody selected, SelectedIndex is -1, and the byte cast sends it as 255.
             // Larger values wrap, so 300 becomes 44.
@@ -124,7 +124,7 @@ namespace TelriTor.Tabpages.MusicControl3
             // Reset stops the stopwatch and zeroes it, so TimerTick no longer fires stopPlay.
             swPlayMelody.Reset();
 
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)TelriTor.Communication.LINK.MELODY_CDPLAYER_STOP));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, (int)Devices.MusicControl3.Links.LINK_MUSICCONTROL3ACT_STOPPREVIEWMELODY));
 
             ControlFunctions.SetText(btnPlayMelody, Interpreter.GetTranslation("txtPlay"));
         }

@@ -57,11 +57,11 @@ namespace TelriTor.Tabpages.Scankey
 			{
 				// A reply on a reset link clears the "busy" text set by the click handler back to
 				// "-".
-				case NetworkLink.SCANKEY2CFG_RESETFACTORY:
-				case NetworkLink.SCANKEY3CFG_RESETFACTORY:
+				case (int)Devices.Scankey2.Links.LINK_SCANKEY2ACT_FACTORY:
+				case (int)Devices.Scankey3.Links.LINK_SCANKEY3ACT_FACTORYDEFAULTS:
 					ControlFunctions.SetText(lblResetFactoryStatus, "-");
 					break;
-				case NetworkLink.SCANKEY3CFG_RESETGROUPS:
+				case (int)Devices.Scankey3.Links.LINK_SCANKEY3ACT_RESETALLGROUPS:
 					ControlFunctions.SetText(lblResetGroupStatus, "-");
 					break;
 				default:
@@ -80,8 +80,8 @@ namespace TelriTor.Tabpages.Scankey
 					Interpreter.GetTranslation("txtAreYouSure"), Interpreter.GetTranslation("txtWarning"),
 					MessageBoxButtons.YesNo, MessageBoxIcon.Warning) == DialogResult.Yes)
 			{
-				NetworkLink resetLink = NetworkLink.SCANKEY2CFG_RESETFACTORY;
-				if (SelectedDevice is Devices.Scankey3) resetLink = NetworkLink.SCANKEY3CFG_RESETFACTORY;
+				Enum resetLink = Devices.Scankey2.Links.LINK_SCANKEY2ACT_FACTORY;
+				if (SelectedDevice is Devices.Scankey3) resetLink = Devices.Scankey3.Links.LINK_SCANKEY3ACT_FACTORYDEFAULTS;
 				NetworkInterface.Send(new GarrevexMessage(SelectedDevice, resetLink));
 				ControlFunctions.SetText(lblResetFactoryStatus, Interpreter.GetTranslation("txtBusy"));
 			}
@@ -95,7 +95,7 @@ namespace TelriTor.Tabpages.Scankey
 			{
 				// Only a Scankey3 link exists for this, and Open shows the button only for a
 				// Scankey3.
-				NetworkLink resetLink = NetworkLink.SCANKEY3CFG_RESETGROUPS;
+				Enum resetLink = Devices.Scankey3.Links.LINK_SCANKEY3ACT_RESETALLGROUPS;
 				NetworkInterface.Send(new GarrevexMessage(SelectedDevice, resetLink));
 				ControlFunctions.SetText(lblResetGroupStatus, Interpreter.GetTranslation("txtBusy"));
 			}

@@ -83,7 +83,7 @@ namespace TelriTor.Tabpages.Sni
         public override void RequestStatus()
         {
             base.RequestStatus();
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, MessageLink.SNICONTROLACT_XPORTGETIP), false); //Last used ip
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, Devices.Sni.Links.LINK_SNICONTROLACT_GETIPNUMBER), false); //Last used ip
         }
 
         public override void Read()
@@ -93,8 +93,8 @@ namespace TelriTor.Tabpages.Sni
             autoOrManualReaded = false;
             ControlFunctions.SetColor(radioAutoDhcp, ControlFunctions.CONTROL_COLOR_WAIT);
             ControlFunctions.SetColor(radioManual, ControlFunctions.CONTROL_COLOR_WAIT);
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, MessageLink.SNICONTROLACT_XPORTGETIP), false); //Last used ip
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, MessageLink.SNICONTROLACT_XPORTGETCONFIGIPNUMBER)); //IP address in EEPROM
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, Devices.Sni.Links.LINK_SNICONTROLACT_GETIPNUMBER), false); //Last used ip
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, Devices.Sni.Links.LINK_SNICONTROLACT_XPORTGETIP)); //IP address in EEPROM
         }
 
         public override void Write()
@@ -113,7 +113,7 @@ namespace TelriTor.Tabpages.Sni
                 byte[] bytes = new byte[4];
                 // Four zero bytes are the config address that ProcessMessage reads back as
                 // automatic.
-                GarrevexMessage messageConfigIp = new GarrevexMessage(SelectedDevice, MessageLink.SNICONTROLACT_XPORTSETCONFIGIPNUMBER, bytes);
+                GarrevexMessage messageConfigIp = new GarrevexMessage(SelectedDevice, Devices.Sni.Links.LINK_SNICONTROLACT_XPORTSETIP, bytes);
                 NetworkInterface.Send(messageConfigIp);
             }
             // Write shares the reset path: it sends the reset, updates the cached addresses and
@@ -192,7 +192,7 @@ namespace TelriTor.Tabpages.Sni
         {
             switch (message.Link)
             {
-                case MessageLink.SNICONTROLACT_XPORTGETIP:
+                case (int)Devices.Sni.Links.LINK_SNICONTROLACT_GETIPNUMBER:
                     // Four address bytes are assumed whenever Data is not null.
                     if (message.Data != null)
                     {
@@ -202,8 +202,8 @@ namespace TelriTor.Tabpages.Sni
                     break;
                 // A set reply is handled the same as a get reply, so the stored mode follows what
                 // the module confirmed.
-                case MessageLink.SNICONTROLACT_XPORTSETCONFIGIPNUMBER:
-                case MessageLink.SNICONTROLACT_XPORTGETCONFIGIPNUMBER:
+                case (int)Devices.Sni.Links.LINK_SNICONTROLACT_XPORTSETIP:
+                case (int)Devices.Sni.Links.LINK_SNICONTROLACT_XPORTGETIP:
                     if (message.Data != null)
                     {
                         string ip = message.Data[0].ToString() + "." + message.Data[1].ToString() + "." +
@@ -230,7 +230,7 @@ namespace TelriTor.Tabpages.Sni
 
         void btnReset_Click(object sender, EventArgs e)
         {
-            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, MessageLink.SNICONTROLACT_XPORTRESET));
+            NetworkInterface.Send(new GarrevexMessage(SelectedDevice, Devices.Sni.Links.LINK_SNICONTROLACT_RESETXPORT));
             if (SelectedDevice is Devices.Sni)
             {
                 Devices.Sni tmpDevice = (Devices.Sni)SelectedDevice;
