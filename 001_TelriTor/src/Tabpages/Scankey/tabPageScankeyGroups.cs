@@ -100,7 +100,7 @@ namespace TelriTor.Tabpages.Scankey
             bool bOldBlock = ControlFunctions.Block;
             ControlFunctions.Block = true;
 
-            if (SelectedDevice is Scankey3)
+            if (SelectedDevice is Devices.Scankey3)
             {
                 ControlFunctions.SetVisible(cmbUseTimeclock, true);
                 ControlFunctions.SetVisible(txtUseGroupAsTimeClock, true);
@@ -701,9 +701,9 @@ namespace TelriTor.Tabpages.Scankey
                         // For this device type only the group name is set, in the zero-based
                         // GroupNames slot (GroupNr 1 goes to index 0), and the state stays in SEND
                         // for the next group.
-                        if (copyCurrentScankey is ScankeyReader)
+                        if (copyCurrentScankey is Devices.ScankeyReader)
                         {
-                            ScankeyReader readerDest = (ScankeyReader)copyCurrentScankey;
+                            Devices.ScankeyReader readerDest = (Devices.ScankeyReader)copyCurrentScankey;
 
                             readerDest.GroupNames[copyGroupSource.GroupNr - 1] = copyGroupSource.Name;
                             copyState = enmCopyState.SEND;
