@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using TelriTor.Devices.DeviceParts;
 using TelriTor.Devices;
 using TelriTor.Communication;
-using TelriTor.Synchronization;
 
 namespace TelriTor.Tools.Controls
 {
