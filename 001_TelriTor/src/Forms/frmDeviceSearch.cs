@@ -3,7 +3,6 @@ using TelriTor.Communication.Connections;
 using TelriTor.Devices;
 using TelriTor.Devices.Functions;
 using TelriTor.Devices.Tools;
-using TelriTor.Logins;
 using TelriTor.Tools.Controls;
 using TelriTor.Tools.Types;
 using log4net;

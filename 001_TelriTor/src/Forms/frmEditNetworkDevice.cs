@@ -7,7 +7,7 @@ using TelriTor.Devices;
 
 using TelriTor.Translation;
 using TelriTor.Tools;
-using TelriTor.Tools.Logging;
+using TelriTor.Devices.Functions;
 using TelriTor.Devices.Tools;
 using System.Threading;
 using TelriTor.Communication;
@@ -64,6 +64,22 @@ namespace TelriTor.Forms
 				selectedGarrevexNetworkDevice = value;
 				if (selectedGarrevexNetworkDevice != null && selectedGarrevexNetworkDevice != null && selectedGarrevexNetworkDevice.SerialNr == -1)
 					DeviceChecker.Check(selectedGarrevexNetworkDevice); ;
+			}
+		}
+
+		/// <summary>
+		/// A network device of either kind, as the device overview and the network device search
+		/// hand it over: a GarrevexNetworkDevice is edited as an XB3 device, another device (an
+		/// SNI) through a NetworkDevice around it.
+		/// </summary>
+		public INetworkDevice NetworkDevice
+		{
+			set
+			{
+				if (value is GarrevexNetworkDevice)
+					SelectedGarrevexNetworkDevice = (GarrevexNetworkDevice)value;
+				else if (value is GarrevexDevice)
+					SelectedNetworkDevice = new NetworkDevice((GarrevexDevice)value);
 			}
 		}
 

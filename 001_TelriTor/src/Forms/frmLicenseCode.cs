@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.Threading;
 
 using TelriTor.Tools;
-using TelriTor.Tools.Data;
 using TelriTor.Tools.Controls;
 using TelriTor;
 using TelriTor.Devices;

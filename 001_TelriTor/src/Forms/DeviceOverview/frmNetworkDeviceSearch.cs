@@ -5,7 +5,6 @@ using System.Collections.Generic;
 
 
 using TelriTor.Translation;
-using TelriTor.Tools.Devices;
 using TelriTor.Devices;
 using TelriTor.Devices.Functions;
 using TelriTor.Tools.Controls;

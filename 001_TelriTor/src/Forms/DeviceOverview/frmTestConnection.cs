@@ -202,8 +202,13 @@ namespace TelriTor.Forms.DeviceOverview
                                 selectedConnection.SendMessage(new GarrevexMessage(deviceNr, (int)LinkNames.LINK_ASK_SERIAL_NR));
                                 selectedConnection.SendMessage(new GarrevexMessage(deviceNr, (int)LinkNames.LINK_ASK_DEVICE_ID));
                                 selectedConnection.SendMessage(new GarrevexMessage(deviceNr, (int)LinkNames.LINK_ASK_ACTIVE_CHANGED));
-                                messageId = (CompareDevice.GetLinkId(CompareDevice.LinkNameGetDeviceNr));
-                                selectedConnection.SendMessage(new GarrevexMessage(deviceNr, messageId));
+                                // Without a device to compare with, the number comes from the
+                                // replies' source instead (see the message handler).
+                                if (CompareDevice != null)
+                                {
+                                    messageId = (CompareDevice.GetLinkId(CompareDevice.LinkNameGetDeviceNr));
+                                    selectedConnection.SendMessage(new GarrevexMessage(deviceNr, messageId));
+                                }
 
                                 if (detectStart == DateTime.MinValue)
                                     detectStart = DateTime.Now;
@@ -400,10 +405,9 @@ namespace TelriTor.Forms.DeviceOverview
 
         private void selectedConnection_EventMessageReceived(Connection conn, GarrevexMessage m)
         {
-            int messageId = (CompareDevice.GetLinkId(CompareDevice.LinkNameGetDeviceNr));
             // The top bit of Link is masked off, so only the low 15 bits are compared with the
             // link id.
-            if ((m.Link & 0x7FFF) == messageId)
+            if (CompareDevice != null && (m.Link & 0x7FFF) == CompareDevice.GetLinkId(CompareDevice.LinkNameGetDeviceNr))
                 received_deviceNr = m.GetDataUI(0);
 
             int deviceId, serial;
@@ -433,6 +437,9 @@ namespace TelriTor.Forms.DeviceOverview
                         deviceId <<= 8;
                         deviceId |= m.Data[3];
                         received_deviceID = deviceId;
+                        // Without a compare device the replying device's own number is taken.
+                        if (CompareDevice == null)
+                            received_deviceNr = m.SourceNr;
                     }
                     break;
                 // The reply's source number becomes the address for the next GET_DEVICE requests.

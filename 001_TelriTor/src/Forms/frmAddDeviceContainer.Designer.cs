@@ -1,6 +1,6 @@
 namespace TelriTor.Forms
 {
-    partial class frmSniManual
+    partial class frmAddDeviceContainer
     {
         /// <summary>
         /// Required designer variable.
@@ -39,6 +39,8 @@ namespace TelriTor.Forms
             this.btnCancel = new System.Windows.Forms.Button();
             this.errorProvider1 = new System.Windows.Forms.ErrorProvider(this.components);
             this.mskTxtMacAddress = new System.Windows.Forms.MaskedTextBox();
+            this.txtType = new System.Windows.Forms.Label();
+            this.cmbType = new System.Windows.Forms.ComboBox();
             this.grpManualSni.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
             this.SuspendLayout();
@@ -54,9 +56,11 @@ namespace TelriTor.Forms
             this.grpManualSni.Controls.Add(this.txtBoxIpAddress);
             this.grpManualSni.Controls.Add(this.txtIpAddress);
             this.grpManualSni.Controls.Add(this.txtMACAddress);
+            this.grpManualSni.Controls.Add(this.txtType);
+            this.grpManualSni.Controls.Add(this.cmbType);
             this.grpManualSni.Location = new System.Drawing.Point(13, 13);
             this.grpManualSni.Name = "grpManualSni";
-            this.grpManualSni.Size = new System.Drawing.Size(445, 83);
+            this.grpManualSni.Size = new System.Drawing.Size(445, 110);
             this.grpManualSni.TabIndex = 0;
             this.grpManualSni.TabStop = false;
             this.grpManualSni.Text = "Manual add SNI";
@@ -108,7 +112,7 @@ namespace TelriTor.Forms
             // btnOK
             // 
             this.btnOK.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.btnOK.Location = new System.Drawing.Point(302, 102);
+            this.btnOK.Location = new System.Drawing.Point(302, 129);
             this.btnOK.Name = "btnOK";
             this.btnOK.Size = new System.Drawing.Size(75, 23);
             this.btnOK.TabIndex = 1;
@@ -120,7 +124,7 @@ namespace TelriTor.Forms
             // 
             this.btnCancel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
-            this.btnCancel.Location = new System.Drawing.Point(383, 103);
+            this.btnCancel.Location = new System.Drawing.Point(383, 130);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(75, 23);
             this.btnCancel.TabIndex = 2;
@@ -139,16 +143,30 @@ namespace TelriTor.Forms
             this.mskTxtMacAddress.Size = new System.Drawing.Size(100, 20);
             this.mskTxtMacAddress.TabIndex = 0;
             // 
-            // frmSniManual
+            // txtType
+            // 
+            this.txtType.AutoSize = true;
+            this.txtType.Location = new System.Drawing.Point(20, 78);
+            this.txtType.Name = "txtType";
+            this.txtType.Text = "Type";
+            // 
+            // cmbType
+            // 
+            this.cmbType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbType.Location = new System.Drawing.Point(143, 75);
+            this.cmbType.Name = "cmbType";
+            this.cmbType.Size = new System.Drawing.Size(100, 21);
+            // 
+            // frmAddDeviceContainer
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(470, 138);
+            this.ClientSize = new System.Drawing.Size(470, 165);
             this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOK);
             this.Controls.Add(this.grpManualSni);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = "frmSniManual";
+            this.Name = "frmAddDeviceContainer";
             this.Text = "Manual add SNI";
             this.grpManualSni.ResumeLayout(false);
             this.grpManualSni.PerformLayout();
@@ -169,5 +187,7 @@ namespace TelriTor.Forms
         private System.Windows.Forms.Label txtExampleIp;
         private System.Windows.Forms.Label txtExampleMac;
         private System.Windows.Forms.MaskedTextBox mskTxtMacAddress;
+        private System.Windows.Forms.Label txtType;
+        private System.Windows.Forms.ComboBox cmbType;
     }
 }

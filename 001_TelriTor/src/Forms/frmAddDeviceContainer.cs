@@ -1,17 +1,24 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
 using TelriTor.Tools;
-using TelriTor.Tools.Data;
 using TelriTor.Tools.Controls;
 using TelriTor;
 using TelriTor.Devices;
+using TelriTor.Devices.Functions;
+using TelriTor.Communication.Connections;
+using TelriTor.Forms.TestNetworkDevice;
 using TelriTor.Translation;
 
 namespace TelriTor.Forms
 {
-    public partial class frmSniManual : Form
+    /// <summary>
+    /// Manual entry of an interface unit (SNI) on the network: IP and MAC address and the unit's
+    /// type. The unit is tested with frmTestNetworkDevice before OK is accepted.
+    /// </summary>
+    public partial class frmAddDeviceContainer : Form
     {
         private NetworkDevice networkDevice;
         public NetworkDevice NetworkDevice 
@@ -26,7 +33,26 @@ namespace TelriTor.Forms
             }
         }
 
-        public frmSniManual()
+        /// <summary>
+        /// Device types to choose from; the interface types (IDeviceContainer and INetworkDevice)
+        /// among them are offered. Without it only the SNI is offered.
+        /// </summary>
+        public List<Type> RegisteredTypes { get; set; }
+
+        /// <summary>
+        /// Connection type the new unit is reached by, built from the IP address (e.g. TCPConnection).
+        /// </summary>
+        public Type ConnectionType { get; set; }
+
+        /// <summary>
+        /// The unit entered, once the dialog closed with OK.
+        /// </summary>
+        public GarrevexDevice Device
+        {
+            get { return networkDevice == null ? null : networkDevice.Device; }
+        }
+
+        public frmAddDeviceContainer()
         {
             InitializeComponent();
         }
@@ -35,6 +61,24 @@ namespace TelriTor.Forms
         {
             base.OnLoad(e);
             Interpreter.TranslateSubControls(this, this);
+
+            cmbType.DisplayMember = "Name";
+            cmbType.Items.Clear();
+            if (RegisteredTypes != null)
+            {
+                foreach (Type type in RegisteredTypes)
+                {
+                    if (!type.IsAbstract && typeof(IDeviceContainer).IsAssignableFrom(type) && typeof(INetworkDevice).IsAssignableFrom(type))
+                    {
+                        cmbType.Items.Add(type);
+                    }
+                }
+            }
+            if (cmbType.Items.Count == 0)
+            {
+                cmbType.Items.Add(typeof(Sni));
+            }
+            cmbType.SelectedItem = cmbType.Items.Contains(typeof(Sni)) ? typeof(Sni) : cmbType.Items[0];
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -155,9 +199,16 @@ namespace TelriTor.Forms
                 NetworkDevice.IpAddress = ip;
                 NetworkDevice.MacAddress = mac.ToUpper();
 
-                Sni sni = new Sni();
-                sni.Xport = NetworkDevice.Xport;
-                NetworkDevice.Device = sni;
+                GarrevexDevice device = (GarrevexDevice)Activator.CreateInstance((Type)cmbType.SelectedItem);
+                if (device is Sni)
+                {
+                    ((Sni)device).Xport = NetworkDevice.Xport;
+                }
+                if (ConnectionType != null)
+                {
+                    device.Connection = (Connection)Activator.CreateInstance(ConnectionType, ip);
+                }
+                NetworkDevice.Device = device;
                 NetworkDevice.Device.DeviceNr = 800;
 
                 frmTestNetworkDevice frmTest = new frmTestNetworkDevice();

@@ -1,6 +1,6 @@
-namespace TelriTor.Forms
+namespace TelriTor.Forms.TestNetworkDevice
 {
-    partial class frmTestSniConnection
+    partial class frmTestNetworkDevice
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -216,7 +216,7 @@ namespace TelriTor.Forms
             this.btnClose.UseVisualStyleBackColor = true;
             this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
-            // frmTestSniConnection
+            // frmTestNetworkDevice
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -224,7 +224,7 @@ namespace TelriTor.Forms
             this.Controls.Add(this.btnClose);
             this.Controls.Add(this.grpTestSniConnection);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
-            this.Name = "frmTestSniConnection";
+            this.Name = "frmTestNetworkDevice";
             this.Text = "Test SNI connection";
             this.grpTestSniConnection.ResumeLayout(false);
             this.grpTestSniConnection.PerformLayout();

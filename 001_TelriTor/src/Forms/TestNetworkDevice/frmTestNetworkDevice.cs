@@ -8,11 +8,12 @@ using System.Diagnostics;
 using System.Threading;
 using System.Xml;
 using TelriTor.Devices;
+using TelriTor.Devices.Functions;
 using TelriTor.Translation;
 
-namespace TelriTor.Forms
+namespace TelriTor.Forms.TestNetworkDevice
 {
-    public partial class frmTestSniConnection : Form
+    public partial class frmTestNetworkDevice : Form
     {
         /// <summary>
         /// Holds one tcp_channel entry read from deviceinfo.xml.
@@ -36,13 +37,36 @@ namespace TelriTor.Forms
 
         private List<int> deviceNrs = new List<int>();
         private NetworkDevice selectedNetworkDevice;
-        public NetworkDevice SelectedNetworkDevice
+        /// <summary>
+        /// An SNI reached through its Xport (older callers).
+        /// </summary>
+        public NetworkDevice NetworkDevice
         {
             get { return selectedNetworkDevice; }
             set { selectedNetworkDevice = value; }
         }
 
-        public frmTestSniConnection()
+        /// <summary>
+        /// The network device to test; when set it is used instead of NetworkDevice.
+        /// </summary>
+        public INetworkDevice Device { get; set; }
+
+        private string ipAddress
+        {
+            get { return Device != null ? Device.IpAddress : selectedNetworkDevice.IpAddress; }
+        }
+
+        private Connection connection
+        {
+            get { return Device != null ? Device.Connection : connection; }
+        }
+
+        /// <summary>
+        /// Set once the last test got a connection; Close then returns OK.
+        /// </summary>
+        private bool connectOk;
+
+        public frmTestNetworkDevice()
         {
             InitializeComponent();
 
@@ -54,9 +78,9 @@ namespace TelriTor.Forms
 
             Interpreter.TranslateSubControls(this, this);
 
-            if( selectedNetworkDevice != null )
+            if (Device != null || selectedNetworkDevice != null)
             {
-                lblIpAddress.Text = selectedNetworkDevice.IpAddress;
+                lblIpAddress.Text = ipAddress;
             }
 
             // The test starts as soon as the form loads. The Test button runs it again.
@@ -71,7 +95,7 @@ namespace TelriTor.Forms
                 e.Cancel = true;
             }
 
-            selectedNetworkDevice.Connection.Disconnect();
+            connection.Disconnect();
 
             base.OnClosing(e);
         }
@@ -100,7 +124,7 @@ namespace TelriTor.Forms
             if (testThread != null && testThread.IsAlive)
                 return;
 
-            ThreadManager.Start(testThreadFunc, "Test "+selectedNetworkDevice.IpAddress);
+            ThreadManager.Start(testThreadFunc, "Test "+ipAddress);
         }
 
         private delegate void setTextDelegate(Control c, String text);
@@ -142,6 +166,7 @@ namespace TelriTor.Forms
             sendCount = 0;
             receiveCount = 0;
             deviceNrs.Clear();
+            connectOk = false;
             try
             {
                 while (testState < enmTestState.DONE)
@@ -166,7 +191,7 @@ namespace TelriTor.Forms
                             try
                             {
                                 setText(lblFindInNetwork, Interpreter.GetTranslation("txtTesting"));
-                                string url = "http://" + selectedNetworkDevice.IpAddress + "/deviceinfo.xml";
+                                string url = "http://" + ipAddress + "/deviceinfo.xml";
                                 try
                                 {
                                     XmlTextReader reader = new XmlTextReader(url);
@@ -258,12 +283,13 @@ namespace TelriTor.Forms
                             break;
 
                         case enmTestState.CONNECT:
-                            if (selectedNetworkDevice.Connection.Connected)
+                            if (connection.Connected)
                             {
                                 setText(lblConnectTo, Interpreter.GetTranslation("txtOK"));
+                                connectOk = true;
                                 testState = enmTestState.SEND_XPORT;
                                 // The reply handler is attached only once the link is up.
-                                selectedNetworkDevice.Connection.EventMessageReceived += Connection_EventMessageReceived;
+                                connection.EventMessageReceived += Connection_EventMessageReceived;
                                 // Reset also stops the stopwatch, so SEND_XPORT sees it as not
                                 // running and sends its first message on the next pass.
                                 sw.Reset();
@@ -280,7 +306,7 @@ namespace TelriTor.Forms
                                 }
                                 else
                                 {
-                                    selectedNetworkDevice.Connection.Connect();
+                                    connection.Connect();
                                 }
                             }
                             break;
@@ -294,7 +320,7 @@ namespace TelriTor.Forms
                                 // "4 / 5".
                                 if (!sw.IsRunning || sw.ElapsedMilliseconds > 500)
                                 {
-                                    selectedNetworkDevice.Connection.SendMessage(new GarrevexMessage(1002, 31792));
+                                    connection.SendMessage(new GarrevexMessage(1002, 31792));
                                     sw.Reset();
                                     sw.Start();
                                     sendCount++;
@@ -321,7 +347,7 @@ namespace TelriTor.Forms
                             {
                                 if (!sw.IsRunning || sw.ElapsedMilliseconds > 500)
                                 {
-                                    selectedNetworkDevice.Connection.SendMessage(new GarrevexMessage(1001, 28674));
+                                    connection.SendMessage(new GarrevexMessage(1001, 28674));
                                     sw.Reset();
                                     sw.Start();
                                     sendCount++;
@@ -349,7 +375,7 @@ namespace TelriTor.Forms
                                 GarrevexMessage m = new GarrevexMessage();
                                 m.Broadcast = true;
                                 m.Link = 146;
-                                selectedNetworkDevice.Connection.SendMessage(m);
+                                connection.SendMessage(m);
                                 sw.Reset();
                                 sw.Start();
                             }
@@ -388,8 +414,8 @@ namespace TelriTor.Forms
 
             // This runs after the loop ends, whether it ended normally or by an exception that the
             // empty catch absorbs. The handler is detached and the buttons are re-enabled.
-            selectedNetworkDevice.Connection.Disconnect();
-            selectedNetworkDevice.Connection.EventMessageReceived -= Connection_EventMessageReceived;
+            connection.Disconnect();
+            connection.EventMessageReceived -= Connection_EventMessageReceived;
             setEnabled(btnClose, true);
             setEnabled(btnTest, true);
         }
@@ -432,7 +458,7 @@ namespace TelriTor.Forms
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            DialogResult = connectOk ? System.Windows.Forms.DialogResult.OK : System.Windows.Forms.DialogResult.Cancel;
         }
     }
 }
