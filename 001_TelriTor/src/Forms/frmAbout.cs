@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using TelriTor.Translation;
-using TelriTor.Properties;
 using System.Diagnostics;
 
 namespace TelriTor.Forms
