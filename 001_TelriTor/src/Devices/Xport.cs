@@ -227,7 +227,7 @@ namespace TelriTor.Devices
             get
             {
                 // Checked against the current IpAddress each time it is read.
-                return Tools.NetworkFunctions.InSameSubnet(IpAddress);
+                return TelriTor.Tools.NetworkFunctions.InSameSubnet(IpAddress);
             }
         }
 
@@ -410,7 +410,7 @@ namespace TelriTor.Devices
                         {
                             if (mac.Length > 0)
                                 mac += '-';
-                            mac += Tools.Converters.HexConverter.toHex(bMac);
+                            mac += TelriTor.Tools.Converters.HexConverter.toHex(bMac);
                         }
                         MacAddress = mac;
                     }
@@ -565,7 +565,7 @@ namespace TelriTor.Devices
                     {
                         if (counter > 0)
                             mac += "-";
-                        mac += Tools.Converters.HexConverter.toHex(bMac);
+                        mac += TelriTor.Tools.Converters.HexConverter.toHex(bMac);
                         ++counter;
                     }
                     if (onMac)
@@ -761,7 +761,7 @@ namespace TelriTor.Devices
                     {
                         if (counter > 0)
                             mac += "-";
-                        mac += Tools.Converters.HexConverter.toHex(bMac);
+                        mac += TelriTor.Tools.Converters.HexConverter.toHex(bMac);
                         ++counter;
                     }
                     // strMac must be in the same hyphen-separated toHex form built above, or no
@@ -777,7 +777,7 @@ namespace TelriTor.Devices
                     // Inside the local subnet, setup record 0 is read straight from the endpoint
                     // that answered and then patched, so every field other than IP, gateway and
                     // subnet keeps its current value on the device.
-                    if (Tools.NetworkFunctions.InSameSubnet(srMac.IpEnd.Address.ToString()))
+                    if (TelriTor.Tools.NetworkFunctions.InSameSubnet(srMac.IpEnd.Address.ToString()))
                     {
                         setupRecords = SetupRecord.GetXportSetupRecord(srMac.IpEnd, SetupRecord.XportCmd.GetCommand(SetupRecord.XportCmd.enmXportCmd.GET_SETUPRECORD_0));
                         srMac = null;
