@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Xml.Serialization;
 using TelriTor.Data;
-using TelriTor.Controller;
-using TelriTor.Security;
 
 
 namespace TelriTor.Devices

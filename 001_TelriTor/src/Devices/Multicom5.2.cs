@@ -1,10 +1,7 @@
 using TelriTor.Data;
 using TelriTor.Devices.DeviceParts;
 using TelriTor.Devices.Functions;
-using TelriTor.TextProtocol;
-using TelriTor.Tools.Logging;
 using TelriTor.Tools.Types;
-using TelriTor.Tools.Types.DeviceRelated;
 using System.Collections.Generic;
 using System.Net.NetworkInformation;
 

@@ -8,7 +8,6 @@ using TelriTor.Devices.DeviceParts;
 using TelriTor.Devices.Functions;
 using TelriTor.Tools.Converters;
 using TelriTor.Data;
-using TelriTor.Varia;
 using TelriTor.Translation;
 
 namespace TelriTor.Devices
@@ -443,6 +442,8 @@ namespace TelriTor.Devices
     /// Lock-free add and remove: the handler list is rebuilt and swapped in with CompareExchange,
     /// and the loop retries until no other thread changed it in between.
     /// </summary>
+    private GarrevexDevice.EventGarrevexDeviceChangedDelegate gb;
+
     public event GarrevexDevice.EventGarrevexDeviceChangedDelegate EventCodeLengthChanged
     {
       add

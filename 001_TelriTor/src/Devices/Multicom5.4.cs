@@ -2,16 +2,8 @@
 
 using System.IO.Ports;
 using System.Net.Sockets;
-using TelriTor.Devices.Commands;
 using TelriTor.Devices.DeviceParts;
 using TelriTor.Devices.Functions;
-using TelriTor.Devices.Interfaces;
-using TelriTor.Exceptions;
-using TelriTor.Log;
-using TelriTor.Services;
-using TelriTor.Services.Siren;
-using TelriTor.ShareCommunication.Commands;
-using TelriTor.Devices.Patches;
 
 #endregion
 

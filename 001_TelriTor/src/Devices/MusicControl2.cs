@@ -5,14 +5,11 @@ using System.Drawing;
 using TelriTor.Data;
 using TelriTor.Translation;
 using TelriTor.Tools.Converters;
-using TelriTor.Data.Exceptions;
 using System.Xml.Serialization;
-using TelriTor.Data.IO;
 using System.IO;
 using TelriTor.Devices.Functions;
 using System.Reflection;
 using TelriTor.Communication;
-using TelriTor.Controller.StatusWindowControl;
 
 namespace TelriTor.Devices
 {

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using TelriTor.Login;
-using TelriTor.Specification;
-using TelriTor.Specification.Metadata;
-using TelriTor.Specification.Metadata.Melodies;
 using TelriTor.Tabpages.MusicControl2;
 using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Tabpages.General;

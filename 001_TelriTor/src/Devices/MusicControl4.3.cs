@@ -1,15 +1,11 @@
 using System;
 using System.Management;
 using System.Xml.Serialization;
-using Garrevex;
 using TelriTor.Tools.Types;
-using TelriTor.OtherClasses;
 using TelriTor.Tools;
 using TelriTor.Data;
-using TelriTor.Classes;
 using TelriTor.Devices;
 using TelriTor.Devices.Functions;
-using TelriTor.Networking.Ethernet;
 
 namespace TelriTor.Devices
 {

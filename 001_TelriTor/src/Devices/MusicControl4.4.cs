@@ -1,15 +1,9 @@
  using System.Xml.Serialization;
- using Log;
- using Helper;
  
- using TelriTor.Tables;
  using TelriTor.Devices.Functions;
- using TelriTor.Devices.FieldInterfaces;
- using GarrevexDatabase;
  using System.Windows.Forms;
  using System.Data.SqlClient;
  using WeekPlanningControl;
- using FieldTypesLib;
 
  namespace TelriTor.Devices
  {

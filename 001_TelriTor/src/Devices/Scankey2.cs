@@ -1,9 +1,7 @@
 using TelriTor.Devices.Functions;
 using TelriTor.Tabpages;
-using TelriTor.Language;
 using System.Collections.Generic;
 using System.Linq;
-using TelriTor.DatabaseManager;
 using System.Windows.Forms;
 using TelriTor.Devices.DeviceParts;
 using System.Xml.Serialization;
@@ -345,6 +343,25 @@ namespace TelriTor.Devices
             
 
         }
+
+        /// <summary>
+        /// Link numbers of the key replies, as constants so ScankeyPart.Key can switch on them: the
+        /// three parts of a key (GETKEY__00 to __02) and the replies that confirm the last part of an
+        /// added or edited key and a deleted key.
+        /// </summary>
+        public static class ScankeyConstants
+        {
+            public const int MSG_LINK_KEY_RESPONSE_1 = (int)Links.LINK_SCANKEY2ACT_GETKEY__00;
+            public const int MSG_LINK_KEY_RESPONSE_2 = (int)Links.LINK_SCANKEY2ACT_GETKEY__01;
+            public const int MSG_LINK_KEY_RESPONSE_3 = (int)Links.LINK_SCANKEY2ACT_GETKEY__02;
+            public const int MSG_LINK_KEY_ADD_RESPONSE = (int)Links.LINK_SCANKEY2ACT_ADDKEY__02;
+            public const int MSG_LINK_KEY_UPDATE_RESPONSE = (int)Links.LINK_SCANKEY2ACT_EDITKEY__02;
+            public const int MSG_LINK_KEY_DEL_RESPONSE = (int)Links.LINK_SCANKEY2ACT_DELETEKEY;
+        }
+
+        protected override System.Type LinksType => typeof(Links);
+
+        protected override string LinkPrefix => "LINK_SCANKEY2";
 
         #region properties
 

@@ -7,7 +7,6 @@ using TelriTor.Tabpages.Scankey;
 using TelriTor.Tabpages.Scankey3;
 using TelriTor.Tabpages.Standard;
 using static TelriTor.Tabpages.TabDefinition;
-using TelriTor.Typen;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
@@ -382,6 +381,25 @@ namespace TelriTor.Devices
             ERROR_SCANKEY3_RESERVED47,
             ERROR_SCANKEY3_LISTSIZE,
         }
+
+        /// <summary>
+        /// Link numbers of the key replies, as constants so ScankeyPart.Key can switch on them: the
+        /// three parts of a key (GETKEY__00 to __02) and the replies that confirm the last part of an
+        /// added or edited key and a deleted key.
+        /// </summary>
+        public static class ScankeyConstants
+        {
+            public const int MSG_LINK_KEY_RESPONSE_1 = (int)Links.LINK_SCANKEY3ACT_GETKEY__00;
+            public const int MSG_LINK_KEY_RESPONSE_2 = (int)Links.LINK_SCANKEY3ACT_GETKEY__01;
+            public const int MSG_LINK_KEY_RESPONSE_3 = (int)Links.LINK_SCANKEY3ACT_GETKEY__02;
+            public const int MSG_LINK_KEY_ADD_RESPONSE = (int)Links.LINK_SCANKEY3ACT_ADDKEY__02;
+            public const int MSG_LINK_KEY_UPDATE_RESPONSE = (int)Links.LINK_SCANKEY3ACT_EDITKEY__02;
+            public const int MSG_LINK_KEY_DEL_RESPONSE = (int)Links.LINK_SCANKEY3ACT_DELETEKEY;
+        }
+
+        protected override System.Type LinksType => typeof(Links);
+
+        protected override string LinkPrefix => "LINK_SCANKEY3";
 
         /// <summary>
         /// The static member hides the base class's static DeviceID. The instance override below

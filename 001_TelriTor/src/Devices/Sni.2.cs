@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using TelriTor.Communication;
 using TelriTor.Data;
-using TelriTor.Communication.Frames;
-using TelriTor.Communication.Frames.Serial;
 namespace TelriTor.Devices
 {
     public partial class Sni : GarrevexDevice, Functions.ILicenseCodesDevice, Functions.INetworkDevice, Functions.IDeviceContainer
@@ -32,7 +30,7 @@ namespace TelriTor.Devices
                 // This table is tagged with software version 3.3 revision 'a'. The addresses and
                 // ranges below belong to that version, so a device with a different register
                 // layout would need its own table rather than edits to this one.
-                dataSettingTable.SoftwareVersion = new Tools.Types.SoftwareVersion(3.3, 'a');
+                dataSettingTable.SoftwareVersion = new TelriTor.Tools.Types.SoftwareVersion(3.3, 'a');
                 // Each entry gives an address, a link name, a display type, a value type, a
                 // minimum and a maximum. Entries are listed in ascending address order, and each
                 // address equals the previous address plus the width of the previous value type.

@@ -4,20 +4,11 @@ using TelriTor.Tabpages;
 using TelriTor.Tabpages.Standard;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TelriTor.Tabpages.Standard.Sni;
 using TelriTor.Data;
-using TelriTor.Communications;
-using TelriTor.Functions;
-using TelriTor.Tabpages.Sni3;
 using TelriTor.Devices;
 using TelriTor.Backup;
 using TelriTor.Devices.Functions;
 using TelriTor.Translation;
-using TelriTor.Devices.Enum;
-using TelriTor.Devices.Data_Type;
-using TelriTor.Devices.Alarms;
-using TelriTor.Gui;
-using TelriTor.Devices.Firmware;
 
 using System.Drawing.Design;
 

@@ -7,7 +7,6 @@ using System.Net;
 using TelriTor.Communication.Connections;
 using System.Threading;
 using System.Windows.Forms;
-using TelriTor.Devices.Configuration;
 using TelriTor.Devices.Functions;
 using TelriTor.Tools;
 
@@ -18,38 +17,6 @@ namespace TelriTor.Devices
     /// </summary>
     public partial class Sni : GarrevexDevice, ILicenseCodesDevice, INetworkDevice, IDeviceContainer
     {
-        #region BACKUP/RESTORE 
-        protected enum enmBackupState
-        {
-            START,
-            SEND_REQUEST_IP,
-            GET_REQUEST_IP,
-            SEND_REQUEST_SUBNET,
-            GET_REQUEST_SUBNET,
-            SEND_REQUEST_GATEWAY,
-            GET_REQUEST_GATEWAY,
-            SEND_REQUEST_DNS,
-            GET_REQUEST_DNS,
-            DONE
-        }
-
-        protected enum enmRestoreState
-        {
-            START,
-            SEND_SET_IP,
-            GET_SET_IP,
-            SEND_SET_SUBNET,
-            GET_SET_SUBNET,
-            SEND_SET_GATEWAY,
-            GET_SET_GATEWAY,
-            SEND_SET_DNS,
-            GET_SET_DNS,
-            RESET_XPORT_WAIT,
-            RESET_XPORT,
-            DONE
-        }
-        #endregion
-
         /// <summary>
         /// This adds one request for each network setting that has not been read yet. When xport is
         /// null, all six are requested.
@@ -474,9 +441,8 @@ namespace TelriTor.Devices
             {
                 case (int)GarrevexMessage.enmLink.ETHERNET_SET_IP:
                     // Moving forward one step goes from GET_SET_* to the next SEND_SET_*. From
-                    // GET_SET_DNS it goes to RESET_XPORT_WAIT, not RESET_XPORT, so no reset
-                    // message is sent after DNS is set, and the wait state finishes after five
-                    // seconds.
+                    // GET_SET_DNS it goes to RESET_XPORT, which sends the reset, and then waits
+                    // five seconds in RESET_XPORT_WAIT.
                     if (restoreState == enmRestoreState.GET_SET_IP) restoreState++;
                     break;
                 case (int)GarrevexMessage.enmLink.ETHERNET_SET_SUBNET:

@@ -1,13 +1,11 @@
 using System;
 using System.Collections.Generic;
 using TelriTor.Devices;
-using TelriTor.Property;
 using System.Xml.Serialization;
 using static TelriTor.Tabpages.TabDefinition;
 using TelriTor.Tabpages.Standard;
 using TelriTor.Login;
 using TelriTor.Translation;
-using TelriTor.Grid;
 namespace TelriTor.Devices
 {
     /// <summary>

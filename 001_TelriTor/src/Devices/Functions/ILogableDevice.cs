@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using TelriTor.Communication;
 using TelriTor.Communication.Connections;
 using TelriTor.Database;
-using TelriTor.Devices.Tools.LogCollector;
+using static TelriTor.Devices.Tools.LogCollector;
 
 namespace TelriTor.Devices.Functions
 {
