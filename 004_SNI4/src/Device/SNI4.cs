@@ -1874,6 +1874,42 @@ namespace SNI4.Device
     //***********************************************************************************************
     //***********************************************************************************************
     //***********************************************************************************************
+    #region Device info
+    /// <summary>
+    /// The serial number as text; "-" while it is not known.
+    /// </summary>
+    public string GetSerialNr()
+    {
+      return SerialNr == -1 ? "-" : SerialNr.ToString();
+    }
+
+    /// <summary>
+    /// The software version as text; "-" while it is not known.
+    /// </summary>
+    public new string GetSoftwareVersion()
+    {
+      return SoftwareVersionReceived ? SoftwareVersion.ToString() : "-";
+    }
+
+    /// <summary>
+    /// The MAC address as text; "-" while it is not known.
+    /// </summary>
+    public string GetMacAddress()
+    {
+      return string.IsNullOrEmpty(MacAddress) ? "-" : MacAddress;
+    }
+
+    /// <summary>
+    /// The IP address the SNI4 has now; "-" while it is not known.
+    /// </summary>
+    public string GetLocalIpAddress()
+    {
+      return string.IsNullOrEmpty(IpAddress) ? "-" : IpAddress;
+    }
+    #endregion
+    //***********************************************************************************************
+    //***********************************************************************************************
+    //***********************************************************************************************
     #region ToString
     public override string ToString()
     {
