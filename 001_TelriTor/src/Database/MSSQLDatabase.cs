@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Data;
 using Microsoft.Win32;
-using MySql.Data.MySqlClient;
-using MySql.Data.Types;
 using System.Threading;
 using TelriTor.Tools;
 
