@@ -46,7 +46,7 @@ namespace RenveRel.Tests
                     s.ReadTimeout = 5000;
                     // 0xA5 | len 7 | src 1003 | dst 5 | link 128 | flags 0 | sum
                     Assert.Equal(new byte[] { 0xA5, 7, 0, 0xEB, 0x03, 5, 0, 0x80, 0, 0, 0x73 }, ReadBytes(s, 11));
-                    // The reply: src 5, dst 1003, link 128 | 0x8000, serial 0x030201 and device id 16.
+                    // The reply: src 5, dst 1003, link 128 | 0x8000, serial 0x030201 and version 16.0.
                     byte[] answer = { 0xA5, 12, 0, 5, 0, 0xEB, 0x03, 0x80, 0x80, 0, 1, 2, 3, 0x10, 0, 0x09 };
                     s.Write(answer, 0, answer.Length);
                     Assert.True(got.WaitOne(5000));
@@ -55,6 +55,7 @@ namespace RenveRel.Tests
                 Assert.True(reply.Reply);
                 Assert.Equal(128, reply.Link);
                 Assert.Equal(new byte[] { 1, 2, 3, 0x10, 0 }, reply.Data);
+                Assert.Equal(0x030201, device.SerialNr);
             }
             finally
             {
