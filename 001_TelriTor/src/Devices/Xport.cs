@@ -11,7 +11,6 @@ using TelriTor.Tools.Types;
 using TelriTor.Communication.Connections.RealConnections;
 using TelriTor.Communication;
 using TelriTor.Communication.Connections;
-using TelriTor.Communication.Protocol;
 using TelriTor.Data;
 
 namespace TelriTor.Devices

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using TelriTor.Communication;
 using TelriTor.Tools;
 using TelriTor.Tools.Types;
-using TelriTor.Chat;
 using TelriTor.Errors;
 using TelriTor.Communication.Connections;
 using TelriTor.Database;
