@@ -273,10 +273,11 @@ namespace RenveRel
                 {
                     case "DbServer":
                         // The old value holds server and instance in one string. For example,
-                        // "PC01\SQLEXPRESS" gives server "PC01" and instance "SQLEXPRESS".
-                        string[] tempStrings = xi.Value.Split(new char[] { '\\' });
+                        // "PC01\SQLEXPRESS" gives server "PC01" and instance "SQLEXPRESS"; a
+                        // server without instance gives an empty instance.
+                        string[] tempStrings = (xi.Value ?? "").Split(new char[] { '\\' });
                         settings.DbServer = tempStrings[0];
-                        settings.DbServerInstance = tempStrings[1];
+                        settings.DbServerInstance = tempStrings.Length > 1 ? tempStrings[1] : "";
                         // An explicit server name turns off the default server. An empty one
                         // leaves that flag as it was.
                         if (settings.DbServer != "")

@@ -234,7 +234,7 @@ namespace RenveRel
 					if (!(bd is UnknownDevice))
 					{
 					    bool found = false;
-					    foreach (TabDefinition definition in tabManager.TabDefinitions)
+					    foreach (TabDefinition definition in definitions)
 					    {
 							if (definition.DeviceTypeName == bd.DeviceType)
 							{
@@ -493,7 +493,15 @@ namespace RenveRel
 						if (menuItem.Tag is string)
 						{
 							// Open project
+							if (!closeProject())
+								return;
 							Project p = Project.Load((string)menuItem.Tag);
+							if (p == null)
+							{
+								MessageBox.Show(Interpreter.GetTranslation("txtOpenProjectFailed"), Interpreter.GetTranslation("txtError"),
+								                MessageBoxButtons.OK, MessageBoxIcon.Error);
+								return;
+							}
 							openProject(p);
 						}
 					}
@@ -563,8 +571,7 @@ namespace RenveRel
 							// The display name is the text after the last backslash without
 							// ".bsprj", so "C:\Jobs\Site A.bsprj" shows "Site A". Paths whose file
 							// no longer exists are skipped.
-							string name = p.Substring(p.LastIndexOf('\\') + 1);
-							name = name.Replace(".bsprj", "");
+							string name = Path.GetFileNameWithoutExtension(p.Replace('\\', Path.DirectorySeparatorChar));
 
 							ToolStripMenuItem item = new ToolStripMenuItem();
 							item.Text = name;
@@ -1407,7 +1414,11 @@ namespace RenveRel
 			if (!forceRestart)
 			{
 				if (!closeProject())
+				{
+					closing = false;
+					communicating = true;
 					return false;
+				}
 			}
 			// The scheduler stops before the communication layers, so no tick runs against them
 			// while they shut down.
@@ -1511,8 +1522,10 @@ namespace RenveRel
 			NetworkInterface.RegisterDevices(currentProject.Devices);
 			NetworkInterface.RegisterDevices(currentProject.NetworkDevices);
 
-			NetworkInterface.EventMessageReceived +=NetworkInterface_EventMessageReceived;
-			NetworkInterface.EventMessageSend +=NetworkInterface_EventMessageSend;
+			NetworkInterface.EventMessageReceived -= NetworkInterface_EventMessageReceived;
+			NetworkInterface.EventMessageReceived += NetworkInterface_EventMessageReceived;
+			NetworkInterface.EventMessageSend -= NetworkInterface_EventMessageSend;
+			NetworkInterface.EventMessageSend += NetworkInterface_EventMessageSend;
 
 			NetworkInterface.Start();
 
@@ -2068,6 +2081,8 @@ namespace RenveRel
 			f.LoginSystem = loginSystem;
 			if (f.ShowDialog() == DialogResult.OK)
 			{
+				tempUser = null;
+				swTempUser.Reset();
 				loginSystem.CurrentUser = f.SelectedUser;
 				loadSettings();
 				updateUser();
@@ -2211,6 +2226,7 @@ namespace RenveRel
 				                    Interpreter.GetTranslation("txtDeleteDevice"), MessageBoxButtons.YesNo,
 				                    MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 				{
+					closeCommunication();
 					// A selected network device is removed in preference to a plain device.
 					if (treeMngr.SelectedNetworkDevice != null)
 					{
@@ -2222,6 +2238,7 @@ namespace RenveRel
 					}
 					treeMngr.Clear();
 					setTreeView();
+					openCommunication();
 				}
 			}
 		}
@@ -2311,7 +2328,7 @@ namespace RenveRel
 				tempUser = new User(Interpreter.GetTranslation("txtTemporarilyUser"), "",
 				                    enmLoginLevel.Service);
 				tempUser.FullName = Interpreter.GetTranslation("txtTemporarilyUser");
-				swTempUser.Start();
+				swTempUser.Restart();
 				loginSystem.CurrentUser = tempUser;
 				loadSettings();
 				updateUser();

@@ -291,14 +291,14 @@ namespace RenveRel.Forms
                     tabControlSettings.TabPages.Remove(tabPageFunctionRestrictions);
                 }
 
-                // The indices follow the designer order General (0), Database (1), Scankey (2).
+                // Selected by page, as removed pages shift the indices.
                 switch (tabName)
                 {
                     case "Scankey":
-						tabControlSettings.SelectedIndex = 2;
+						tabControlSettings.SelectTab(tabPageScankeySettings);
                         break;
                     case "Database":
-						tabControlSettings.SelectedIndex = 1;
+						tabControlSettings.SelectTab(tabPageDatabase);
                         break;
                 }
             }
