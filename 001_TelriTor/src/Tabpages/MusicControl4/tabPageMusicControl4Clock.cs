@@ -6,7 +6,6 @@ using Microsoft.Win32;
 using TelriTor.Communication;
 using TelriTor.Tools.Converters;
 using TelriTor.Tools.Controls;
-using TelriTor.Language;
 using TelriTor.Translation;
 using System.Globalization;
 using TelriTor.Tabpages;

@@ -8,7 +8,7 @@ using TelriTor.Communication;
 using TelriTor.Devices;
 using TelriTor.Tools.Controls;
 
-using TelriTor.Devices.MusicControl4;
+using static TelriTor.Devices.MusicControl4;
 
 namespace TelriTor.Tabpages.MusicControl4 {
     public class tabPageMusicControl4Inputs : GarrevexUserControl {

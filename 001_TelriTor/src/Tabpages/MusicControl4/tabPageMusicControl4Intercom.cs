@@ -2,13 +2,10 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using TelriTor.Readers;
 using TelriTor.Tools;
 using TelriTor.Communication;
 using TelriTor.Translation;
 using TelriTor.Tools.Controls;
-using TelriTor.Tools.Comparable;
-using TelriTor.Controls;
 
 namespace TelriTor.Tabpages.MusicControl4
 {

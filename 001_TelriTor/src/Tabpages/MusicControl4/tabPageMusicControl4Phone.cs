@@ -1,7 +1,4 @@
 using System;
-using TelriTor.Devices.AdministrationGroup;
-using TelriTor.Devices.AreaGroup;
-using TelriTor.Procedures;
 using System.Linq;
 using System.Windows.Forms;
 using TelriTor.Communication;
@@ -10,7 +7,6 @@ using TelriTor.Forms;
 using TelriTor.Tabpages;
 using TelriTor.Tools;
 using TelriTor.Translation;
-using TelriTor.Translation.HardwareTranslations;
 using TelriTor.Tools.Controls;
 
 namespace TelriTor.Tabpages.MusicControl4

@@ -12,11 +12,8 @@ using TelriTor.Report;
 using TelriTor.Report.Scankey;
 using TelriTor.Settings;
 using TelriTor.Tools;
-using TelriTor.Tools.Communication;
 using TelriTor.Translation;
 using TelriTor.Tools.Controls;
-using TelriTor.Functions;
-using TelriTor.Tools.Types.Controls;
 #endregion
 
 namespace TelriTor.Tabpages.Scankey

@@ -3,13 +3,11 @@ using System.Windows.Forms;
 using TelriTor.Devices;
 using TelriTor.Tabpages;
 using TelriTor.Communication;
-using TelriTor.Utilities;
 using TelriTor.Communication.Connections;
 
 using TelriTor.Tools.Types;
 using TelriTor.Tools.Controls;
 using TelriTor.Communication.Commands;
-using TelriTor.Tools.Functions;
 using TelriTor.Translation;
 
 

@@ -1,5 +1,5 @@
 using TelriTor.Devices;
-using TelriTor.Devices.MusicControl4;
+using static TelriTor.Devices.MusicControl4;
 using TelriTor.Tabpages;
 using TelriTor.Translation;
 using System;
