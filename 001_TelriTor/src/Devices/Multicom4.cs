@@ -961,13 +961,12 @@ namespace TelriTor.Devices
             return ((int)Links.LINK_MULTICOMCONTROLACT_SETPHONENR__00 + index);
         }
         /// <summary>
-        /// Builds the link name from the Multicom3 name by text replacement, for example index 5
-        /// gives LINK_MULTICOMCONTROLCFG_BELL5DELAY. This relies on the Multicom3 and Multicom4
-        /// names matching.
+        /// Builds the link name from the BELL1DELAY name by text replacement, for example index 5
+        /// gives LINK_MULTICOMCONTROLCFG_BELL5DELAY.
         /// </summary>
         public string DialDelayLink(int index)
         {
-            string link = Multicom3.Links.LINK_MULTICOMCONTROLCFG_BELL1DELAY.ToString();
+            string link = Links.LINK_MULTICOMCONTROLCFG_BELL1DELAY.ToString();
             link = link.Replace("BELL1", "BELL" + index.ToString());
             return link;
         }
