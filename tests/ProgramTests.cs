@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using TelriTor.Communication.Connections;
+using TelriTor.Devices;
+using TelriTor.Forms;
+using TelriTor.Login;
+using TelriTor.Projects;
+using TelriTor.Settings;
+using TelriTor.Translation;
+using Xunit;
+
+namespace RenveRel.Tests
+{
+    /// <summary>
+    /// The program's own jobs: settings, projects, login, start-up screen, translations, start.
+    /// </summary>
+    public class ProgramTests
+    {
+        static string TempFile(string name)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "program-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+            Directory.CreateDirectory(dir);
+            return Path.Combine(dir, name);
+        }
+
+        static void Click(Form f, string handler)
+        {
+            f.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, EventArgs.Empty });
+        }
+
+        static T Find<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true)[0];
+        }
+
+        [Fact]
+        public void SettingsAreSavedAndLoaded()
+        {
+            GarrevexStudioSettings s = new GarrevexStudioSettings();
+            s.Filename = TempFile("Settings.xml");
+            s.LastProjectOpened = "/tmp/a.bsprj";
+            s.LastProjectOpened = "/tmp/b.bsprj";
+            s.AutoDetectComPorts = false;
+            s.UsedCommPorts = new[] { "/dev/ttyS1" };
+            s.Scankey2Settings.NrOfKeys = 12;
+            s.Lightswitch2Settings.OverviewSettings["Sensor2"] = false;
+            Assert.True(s.Save());
+
+            GarrevexStudioSettings l = GarrevexStudioSettings.Load(s.Filename, false);
+            Assert.Equal("/tmp/b.bsprj", l.LastProjectOpened);
+            Assert.Equal(new[] { "/tmp/b.bsprj", "/tmp/a.bsprj" }, l.RecentProjects);
+            Assert.Equal(new[] { "/dev/ttyS1" }, l.GetUsedPorts());
+            Assert.Equal(12, l.Scankey2Settings.NrOfKeys);
+            Assert.False(l.Lightswitch2Settings.OverviewSettings["Sensor2"]);
+            Assert.Null(GarrevexStudioSettings.Load(TempFile("missing.xml"), false));
+        }
+
+        static Project ProjectWithDevice(string file)
+        {
+            GarrevexDevice.UseGarrevexDevices = true;
+            GarrevexDevice.UseSnis = true;
+            Project p = new Project();
+            p.Name = "Site A";
+            GarrevexDevice bd = new Scankey2();
+            bd.DeviceNr = 17;
+            bd.Connection = new RS232Connection("/dev/ttyS3");
+            p.Devices.Add(bd);
+            Assert.True(p.Save(file));
+            return p;
+        }
+
+        [Fact]
+        public void ProjectSavedAndOpenedAgainHoldsItsDevices()
+        {
+            string file = TempFile("site.bsprj");
+            ProjectWithDevice(file);
+
+            Project p = Project.Load(file);
+            Assert.Equal("Site A", p.Name);
+            Assert.Equal(file, p.Filename);
+            Assert.False(p.Changed);
+            GarrevexDevice bd = Assert.Single(p.Devices);
+            Assert.IsType<Scankey2>(bd);
+            Assert.Equal(17, bd.DeviceNr);
+            Assert.Equal("/dev/ttyS3", Assert.IsType<RS232Connection>(bd.Connection).PortName);
+
+            p.Devices.Clear();
+            Assert.True(p.Changed);
+            Assert.Null(Project.Load(TempFile("missing.bsprj")));
+        }
+
+        [Fact]
+        public void LoginWithWrongPasswordIsRefused()
+        {
+            LoginSystem ls = new LoginSystem();
+            ls.Users.Add(new User("admin", "secret", enmLoginLevel.Amateur));
+            using (frmLogin f = new frmLogin())
+            {
+                f.LoginSystem = ls;
+                Find<ComboBox>(f, "cmbUsername").Text = "admin";
+                Find<TextBox>(f, "txtBoxPassword").Text = "wrong";
+                Click(f, "btnOK_Click");
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+                Assert.Null(f.SelectedUser);
+
+                Find<TextBox>(f, "txtBoxPassword").Text = "secret";
+                Click(f, "btnOK_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal("admin", f.SelectedUser.Username);
+            }
+        }
+
+        [Fact]
+        public void TemporaryLoginNeedsTheResponseToItsCode()
+        {
+            using (frmTempLogin f = new frmTempLogin())
+            {
+                f.Show();
+                int code = int.Parse(Find<Label>(f, "lblCode").Text);
+                Find<TextBox>(f, "txtBoxResponse").Text = (code + 1).ToString();
+                Click(f, "btnOK_Click");
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+
+                Find<TextBox>(f, "txtBoxResponse").Text = (code ^ 13041985).ToString();
+                Click(f, "btnOK_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void SplashScreenReportsOkAfterItsTexts()
+        {
+            using (frmSplashScreen splash = new frmSplashScreen())
+            {
+                splash.StatusTexts = new[] { "one", "two" };
+                splash.Show();
+                DateTime end = DateTime.Now.AddSeconds(10);
+                while (splash.DialogResult != DialogResult.OK && DateTime.Now < end)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(50);
+                }
+                Assert.Equal(DialogResult.OK, splash.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void TranslationsShipWithTheProgram()
+        {
+            Assert.Equal("Program loading", Interpreter.GetTranslation("txtProgramLoading"));
+        }
+
+        [Fact]
+        public void ProgramStartsWithTheProjectGivenOnTheCommandLine()
+        {
+            string file = TempFile("start.bsprj");
+            ProjectWithDevice(file);
+            frmMain main = new frmMain();
+            try
+            {
+                main.ProjectPath = file;
+                main.Init();
+                TelriTor.Tools.Controls.ControlFunctions.Update();
+                Assert.Contains("(Site A)", main.Text);
+                TreeView tree = Find<TreeView>(main, "treeView1");
+                Assert.Contains(allNodes(tree.Nodes), n => n.Tag is Scankey2);
+            }
+            finally
+            {
+                main.ExitApplication();
+                main.Dispose();
+            }
+        }
+
+        static List<TreeNode> allNodes(TreeNodeCollection nodes)
+        {
+            List<TreeNode> all = new List<TreeNode>();
+            foreach (TreeNode n in nodes)
+            {
+                all.Add(n);
+                all.AddRange(allNodes(n.Nodes));
+            }
+            return all;
+        }
+    }
+}
