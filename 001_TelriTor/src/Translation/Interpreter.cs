@@ -795,7 +795,7 @@ namespace TelriTor.Translation
         /// </summary>
         /// <param name="name">key of this translation</param>
         /// <returns>the translated string</returns>
-        public static string GetTranslation(string name, string[] objs)
+        public static string GetTranslation(string name, params string[] objs)
         {
             if (name != "")
             {
