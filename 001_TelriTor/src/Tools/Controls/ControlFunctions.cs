@@ -262,19 +262,11 @@ namespace TelriTor.Tools.Controls
         }
 
         /// <summary>
-        /// Adds rows of cell values, each with its tag, to a grid.
+        /// Adds the rows to a grid.
         /// </summary>
-        public static void AddRows(this DataGridView dgv, List<object[]> rows, List<object> tags, bool block = false)
+        public static void AddRows(this DataGridView dgv, List<DataGridViewRow> rows, bool block = false)
         {
-            run(dgv, null, delegate
-            {
-                for (int i = 0; i < rows.Count; i++)
-                {
-                    int index = dgv.Rows.Add(rows[i]);
-                    if (tags != null && i < tags.Count)
-                        dgv.Rows[index].Tag = tags[i];
-                }
-            }, block);
+            run(dgv, null, delegate { dgv.Rows.AddRange(rows.ToArray()); }, block);
         }
 
         /// <summary>
