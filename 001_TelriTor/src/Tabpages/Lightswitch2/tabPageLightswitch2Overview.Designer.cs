@@ -33,16 +33,12 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblOutputs = new System.Windows.Forms.TableLayoutPanel();
             this.txtOutput1 = new System.Windows.Forms.Label();
             this.lblOutput1Name = new System.Windows.Forms.Label();
-            this.lblOutput1Status = new System.Windows.Forms.Label();
             this.txtOutput2 = new System.Windows.Forms.Label();
             this.lblOutput2Name = new System.Windows.Forms.Label();
-            this.lblOutput2Status = new System.Windows.Forms.Label();
             this.txtOutput3 = new System.Windows.Forms.Label();
             this.lblOutput3Name = new System.Windows.Forms.Label();
-            this.lblOutput3Status = new System.Windows.Forms.Label();
             this.txtOutput4 = new System.Windows.Forms.Label();
             this.lblOutput4Name = new System.Windows.Forms.Label();
-            this.lblOutput4Status = new System.Windows.Forms.Label();
             this.grpStatus = new System.Windows.Forms.GroupBox();
             this.tblStatus = new System.Windows.Forms.TableLayoutPanel();
             this.txtLightStatus = new System.Windows.Forms.Label();
@@ -94,22 +90,17 @@ namespace TelriTor.Tabpages.Lightswitch2
             //
             this.tblOutputs.AutoSize = true;
             this.tblOutputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
-            this.tblOutputs.ColumnCount = 3;
-            this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOutputs.ColumnCount = 2;
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOutputs.Controls.Add(this.txtOutput1, 0, 0);
             this.tblOutputs.Controls.Add(this.lblOutput1Name, 1, 0);
-            this.tblOutputs.Controls.Add(this.lblOutput1Status, 2, 0);
             this.tblOutputs.Controls.Add(this.txtOutput2, 0, 1);
             this.tblOutputs.Controls.Add(this.lblOutput2Name, 1, 1);
-            this.tblOutputs.Controls.Add(this.lblOutput2Status, 2, 1);
             this.tblOutputs.Controls.Add(this.txtOutput3, 0, 2);
             this.tblOutputs.Controls.Add(this.lblOutput3Name, 1, 2);
-            this.tblOutputs.Controls.Add(this.lblOutput3Status, 2, 2);
             this.tblOutputs.Controls.Add(this.txtOutput4, 0, 3);
             this.tblOutputs.Controls.Add(this.lblOutput4Name, 1, 3);
-            this.tblOutputs.Controls.Add(this.lblOutput4Status, 2, 3);
             this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tblOutputs.Name = "tblOutputs";
             this.tblOutputs.RowCount = 4;
@@ -172,23 +163,14 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblOutput1Name.Text = "-";
             this.lblOutput1Name.Name = "lblOutput1Name";
             this.lblOutput1Name.TabIndex = 2;
-            this.lblOutput1Name.Tag = "STATIC";
-            //
-            // lblOutput1Status
-            //
-            this.lblOutput1Status.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.lblOutput1Status.AutoSize = true;
-            this.lblOutput1Status.Text = "-";
-            this.lblOutput1Status.Name = "lblOutput1Status";
-            this.lblOutput1Status.TabIndex = 3;
-            this.lblOutput1Status.Tag = "STATIC";
+            this.lblOutput1Name.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT01NAME___00";
             //
             // txtOutput2
             //
             this.txtOutput2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtOutput2.AutoSize = true;
             this.txtOutput2.Name = "txtOutput2";
-            this.txtOutput2.TabIndex = 4;
+            this.txtOutput2.TabIndex = 3;
             this.txtOutput2.Text = "Output 2";
             //
             // lblOutput2Name
@@ -197,24 +179,15 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblOutput2Name.AutoSize = true;
             this.lblOutput2Name.Text = "-";
             this.lblOutput2Name.Name = "lblOutput2Name";
-            this.lblOutput2Name.TabIndex = 5;
-            this.lblOutput2Name.Tag = "STATIC";
-            //
-            // lblOutput2Status
-            //
-            this.lblOutput2Status.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.lblOutput2Status.AutoSize = true;
-            this.lblOutput2Status.Text = "-";
-            this.lblOutput2Status.Name = "lblOutput2Status";
-            this.lblOutput2Status.TabIndex = 6;
-            this.lblOutput2Status.Tag = "STATIC";
+            this.lblOutput2Name.TabIndex = 4;
+            this.lblOutput2Name.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT02NAME___00";
             //
             // txtOutput3
             //
             this.txtOutput3.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtOutput3.AutoSize = true;
             this.txtOutput3.Name = "txtOutput3";
-            this.txtOutput3.TabIndex = 7;
+            this.txtOutput3.TabIndex = 5;
             this.txtOutput3.Text = "Output 3";
             //
             // lblOutput3Name
@@ -223,24 +196,15 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblOutput3Name.AutoSize = true;
             this.lblOutput3Name.Text = "-";
             this.lblOutput3Name.Name = "lblOutput3Name";
-            this.lblOutput3Name.TabIndex = 8;
-            this.lblOutput3Name.Tag = "STATIC";
-            //
-            // lblOutput3Status
-            //
-            this.lblOutput3Status.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.lblOutput3Status.AutoSize = true;
-            this.lblOutput3Status.Text = "-";
-            this.lblOutput3Status.Name = "lblOutput3Status";
-            this.lblOutput3Status.TabIndex = 9;
-            this.lblOutput3Status.Tag = "STATIC";
+            this.lblOutput3Name.TabIndex = 6;
+            this.lblOutput3Name.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT03NAME___00";
             //
             // txtOutput4
             //
             this.txtOutput4.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtOutput4.AutoSize = true;
             this.txtOutput4.Name = "txtOutput4";
-            this.txtOutput4.TabIndex = 10;
+            this.txtOutput4.TabIndex = 7;
             this.txtOutput4.Text = "Output 4";
             //
             // lblOutput4Name
@@ -249,24 +213,15 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblOutput4Name.AutoSize = true;
             this.lblOutput4Name.Text = "-";
             this.lblOutput4Name.Name = "lblOutput4Name";
-            this.lblOutput4Name.TabIndex = 11;
-            this.lblOutput4Name.Tag = "STATIC";
-            //
-            // lblOutput4Status
-            //
-            this.lblOutput4Status.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.lblOutput4Status.AutoSize = true;
-            this.lblOutput4Status.Text = "-";
-            this.lblOutput4Status.Name = "lblOutput4Status";
-            this.lblOutput4Status.TabIndex = 12;
-            this.lblOutput4Status.Tag = "STATIC";
+            this.lblOutput4Name.TabIndex = 8;
+            this.lblOutput4Name.Tag = "STATUS_LIGHTCONTROLNAME_OUTPUT04NAME___00";
             //
             // txtLightStatus
             //
             this.txtLightStatus.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtLightStatus.AutoSize = true;
             this.txtLightStatus.Name = "txtLightStatus";
-            this.txtLightStatus.TabIndex = 13;
+            this.txtLightStatus.TabIndex = 9;
             this.txtLightStatus.Text = "Light status";
             //
             // lblLightStatus
@@ -275,7 +230,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblLightStatus.AutoSize = true;
             this.lblLightStatus.Text = "-";
             this.lblLightStatus.Name = "lblLightStatus";
-            this.lblLightStatus.TabIndex = 14;
+            this.lblLightStatus.TabIndex = 10;
             this.lblLightStatus.Tag = "STATUS_LIGHTCONTROLACT_LIGHTSTATUS0";
             //
             // txtTempInside
@@ -283,7 +238,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.txtTempInside.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTempInside.AutoSize = true;
             this.txtTempInside.Name = "txtTempInside";
-            this.txtTempInside.TabIndex = 15;
+            this.txtTempInside.TabIndex = 11;
             this.txtTempInside.Text = "Temperature inside";
             //
             // lblTempInside
@@ -292,7 +247,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblTempInside.AutoSize = true;
             this.lblTempInside.Text = "-";
             this.lblTempInside.Name = "lblTempInside";
-            this.lblTempInside.TabIndex = 16;
+            this.lblTempInside.TabIndex = 12;
             this.lblTempInside.Tag = "STATUS_LIGHTCONTROLACT_TEMPINSIDE";
             //
             // txtTempOutside
@@ -300,7 +255,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.txtTempOutside.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtTempOutside.AutoSize = true;
             this.txtTempOutside.Name = "txtTempOutside";
-            this.txtTempOutside.TabIndex = 17;
+            this.txtTempOutside.TabIndex = 13;
             this.txtTempOutside.Text = "Temperature outside";
             //
             // lblTempOutside
@@ -309,7 +264,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblTempOutside.AutoSize = true;
             this.lblTempOutside.Text = "-";
             this.lblTempOutside.Name = "lblTempOutside";
-            this.lblTempOutside.TabIndex = 18;
+            this.lblTempOutside.TabIndex = 14;
             this.lblTempOutside.Tag = "STATUS_LIGHTCONTROLACT_TEMPOUTSIDE";
             //
             // txtSensor1
@@ -317,7 +272,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.txtSensor1.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSensor1.AutoSize = true;
             this.txtSensor1.Name = "txtSensor1";
-            this.txtSensor1.TabIndex = 19;
+            this.txtSensor1.TabIndex = 15;
             this.txtSensor1.Text = "Sensor 1";
             //
             // lblSensor1
@@ -326,7 +281,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblSensor1.AutoSize = true;
             this.lblSensor1.Text = "-";
             this.lblSensor1.Name = "lblSensor1";
-            this.lblSensor1.TabIndex = 20;
+            this.lblSensor1.TabIndex = 16;
             this.lblSensor1.Tag = "STATUS_LIGHTCONTROLACT_SENSOR1DATA";
             //
             // txtSensor2
@@ -334,7 +289,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.txtSensor2.Anchor = System.Windows.Forms.AnchorStyles.Left;
             this.txtSensor2.AutoSize = true;
             this.txtSensor2.Name = "txtSensor2";
-            this.txtSensor2.TabIndex = 21;
+            this.txtSensor2.TabIndex = 17;
             this.txtSensor2.Text = "Sensor 2";
             //
             // lblSensor2
@@ -343,7 +298,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.lblSensor2.AutoSize = true;
             this.lblSensor2.Text = "-";
             this.lblSensor2.Name = "lblSensor2";
-            this.lblSensor2.TabIndex = 22;
+            this.lblSensor2.TabIndex = 18;
             this.lblSensor2.Tag = "STATUS_LIGHTCONTROLACT_SENSOR2DATA";
             //
             // tabPageLightswitch2Overview
@@ -374,16 +329,12 @@ namespace TelriTor.Tabpages.Lightswitch2
         private System.Windows.Forms.TableLayoutPanel tblOutputs;
         private System.Windows.Forms.Label txtOutput1;
         private System.Windows.Forms.Label lblOutput1Name;
-        private System.Windows.Forms.Label lblOutput1Status;
         private System.Windows.Forms.Label txtOutput2;
         private System.Windows.Forms.Label lblOutput2Name;
-        private System.Windows.Forms.Label lblOutput2Status;
         private System.Windows.Forms.Label txtOutput3;
         private System.Windows.Forms.Label lblOutput3Name;
-        private System.Windows.Forms.Label lblOutput3Status;
         private System.Windows.Forms.Label txtOutput4;
         private System.Windows.Forms.Label lblOutput4Name;
-        private System.Windows.Forms.Label lblOutput4Status;
         private System.Windows.Forms.GroupBox grpStatus;
         private System.Windows.Forms.TableLayoutPanel tblStatus;
         private System.Windows.Forms.Label txtLightStatus;

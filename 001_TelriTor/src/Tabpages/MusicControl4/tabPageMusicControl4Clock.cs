@@ -72,7 +72,7 @@ namespace TelriTor.Tabpages.MusicControl4
 		{
 			base.TimerTick();
 			string s = System.DateTime.Now.ToString("dd-MM-yyyy HH:mm:ss");
-			s = DateTimeConverter.ToString(DateTime.Now, "HH:mm:ss (dddd dd MMMM yyyy)");
+			s = TelriTor.Tools.Converters.DateTimeConverter.ToString(DateTime.Now, "HH:mm:ss (dddd dd MMMM yyyy)");
 			ControlFunctions.SetText(lblTimeOnPc, s);
 			// The timezone and interval boxes are editable only when the device software is
 			// strictly newer than 5.0a. This is re-evaluated on every tick.

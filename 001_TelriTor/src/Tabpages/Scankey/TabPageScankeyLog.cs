@@ -47,7 +47,7 @@ namespace TelriTor.Tabpages.Scankey
 
             // The designer links this combo to the Scankey2 config field, and Scankey3 devices
             // relink it to their own field.
-            if (SelectedDevice is Scankey3)
+            if (SelectedDevice is Devices.Scankey3)
             {
                 cmbLogEnabled.SetTag("LINK_SCANKEY3CFG_ENABLELOG", true);
             }
@@ -80,9 +80,9 @@ namespace TelriTor.Tabpages.Scankey
             foreach (GarrevexDevice bd in AllDevices)
             {
                 if (bd is Devices.Scankey) scankeys.Add(bd as Devices.Scankey);
-                if (bd is Sni)
+                if (bd is Devices.Sni)
                 {
-                    Sni sni = (Sni)bd;
+                    Devices.Sni sni = (Devices.Sni)bd;
                     if (sni.LicenseCodePresent(Devices.Functions.License.Code.LogLicense))
                     {
                         licensePresent = true;
@@ -117,7 +117,7 @@ namespace TelriTor.Tabpages.Scankey
         {
             // Disables the log-enable combo when the page closes, and never blocks the close.
             cmbLogEnabled.SetEnabled(false, true);
-            return true;
+            return base.Close();
         }
 
         private void updateNote()
@@ -141,9 +141,9 @@ namespace TelriTor.Tabpages.Scankey
             {
                 foreach (GarrevexDevice bd in AllDevices)
                 {
-                    if (bd is Sni)
+                    if (bd is Devices.Sni)
                     {
-                        Sni sni = (Sni)bd;
+                        Devices.Sni sni = (Devices.Sni)bd;
                         if (sni.LicenseCodePresent(Devices.Functions.License.Code.LogLicense))
                         {
                             updatedLicensePresent = true;

@@ -1251,10 +1251,10 @@ namespace TelriTor.Tabpages.Scankey
                 // Scankey3 and ScankeyReader get 15409, and every other device gets 11313. The
                 // reply is handled in ProcessMessage, which fills this bar.
                 int delKeys = 11313;
-                if (SelectedDevice is Scankey3)
+                if (SelectedDevice is Devices.Scankey3)
                     delKeys = 15409;
 
-                if (SelectedDevice is ScankeyReader)
+                if (SelectedDevice is Devices.ScankeyReader)
                     delKeys = 15409;
 
                 // 11313 = old scankey

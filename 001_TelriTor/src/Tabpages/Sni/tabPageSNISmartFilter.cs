@@ -63,7 +63,7 @@ namespace TelriTor.Tabpages.Sni
         {
             base.TimerTick();
             // One address is probed per tick, so a full sweep of 0 to 127 takes 128 ticks.
-            GarrevexMessage message = new GarrevexMessage(base.SelectedDevice, (int)Links.SNI_SMARTFILTER_SCANDEVICE, new byte[] { (byte)currentIndex });
+            GarrevexMessage message = new GarrevexMessage(base.SelectedDevice, (int)Devices.Sni.Links.LINK_SNICONTROLACT_GETDETECTEDDEVICES, new byte[] { (byte)currentIndex });
             NetworkInterface.Send(message);
             currentIndex++;
             if (currentIndex > 127)
@@ -160,7 +160,7 @@ namespace TelriTor.Tabpages.Sni
             Int32 devNr;
             switch (message.Link)
             {
-                case (Int32)Links.SNI_SMARTFILTER_SCANDEVICE:
+                case (Int32)Devices.Sni.Links.LINK_SNICONTROLACT_GETDETECTEDDEVICES:
                     // Replies shorter than 4 bytes are ignored, and device number 0 is never
                     // listed.
                     if (message.Data != null && message.Data.Length >= 4)
@@ -182,7 +182,7 @@ namespace TelriTor.Tabpages.Sni
 
         private void btnClear_Click(object sender, EventArgs e)
         {
-            GarrevexMessage message = new GarrevexMessage(base.SelectedDevice, (int)Links.SNI_SMARTFILTER_CLEARLIST);
+            GarrevexMessage message = new GarrevexMessage(base.SelectedDevice, (int)Devices.Sni.Links.LINK_SNICONTROLACT_CLEARSMARTFILTERLIST);
             NetworkInterface.Send(message);
             // The device list and the grid are both cleared; devices reappear as later sweeps
             // reach them.

@@ -25,7 +25,7 @@ namespace TelriTor.Tabpages.Sni
         {
             switch (message.Link)
             {
-                case (int)Links.SNI_SYSTEM_RESTOREFACTORYSETTINGS:
+                case (int)Devices.Sni.Links.LINK_SNICONTROLACT_CONFIGFACTORY:
                     lblFactorySettingsStatus.SetText(Interpreter.GetTranslation("txtReady"));
                     // The device confirmed the reset; "ready" stays up for 20 more timer ticks.
                     statusTextTimeout = 20;
@@ -61,7 +61,7 @@ namespace TelriTor.Tabpages.Sni
                 // never answers.
                 statusTextTimeout = 20;
                 lblFactorySettingsStatus.SetText(Interpreter.GetTranslation("txtBusy"));
-                GarrevexMessage message = new GarrevexMessage(base.SelectedDevice, (int)Links.SNI_SYSTEM_RESTOREFACTORYSETTINGS);
+                GarrevexMessage message = new GarrevexMessage(base.SelectedDevice, (int)Devices.Sni.Links.LINK_SNICONTROLACT_CONFIGFACTORY);
                 NetworkInterface.Send(message);
             }
         }

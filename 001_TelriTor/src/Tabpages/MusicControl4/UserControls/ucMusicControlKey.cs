@@ -41,8 +41,8 @@ namespace TelriTor.Tabpages.MusicControl4.UserControls
         public override void Translate()
         {
             base.Translate();
-            // Heading comes from translation id "txtKey" plus key text, e.g. "txtKey3".
-            this.grpKey.Text = Interpreter.GetTranslation("txtKey" + this.keyText);
+            // Heading is the translated "Key" plus the key text, as KeyText sets it.
+            this.grpKey.Text = Interpreter.GetTranslation("txtKey") + " " + this.keyText;
         }
 
         public override void Open()
