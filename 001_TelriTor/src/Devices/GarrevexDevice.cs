@@ -36,8 +36,9 @@ namespace TelriTor.Devices
         public const int BROADCAST_ID = 0x3FF;
 
         /// <summary>
-        /// Link of the version information: the reply holds the serial number (3 bytes) and the
-        /// software version (2 bytes).
+        /// Link of the version information (as BackupManager reads it): the reply holds the serial
+        /// number (3 bytes) and the software version (2 bytes). enmLinkNumber.VERSIONINFO replies
+        /// the same.
         /// </summary>
         public const int LINK_VERSIONINFO = 128;
 
@@ -649,7 +650,7 @@ namespace TelriTor.Devices
                 return null;
             int link = message.Link & 0x7FFF;
             byte[] data = message.Data;
-            if (link == LINK_VERSIONINFO)
+            if (link == LINK_VERSIONINFO || link == (int)enmLinkNumber.VERSIONINFO)
             {
                 if (data == null || data.Length < 2)
                     return null;
@@ -677,47 +678,50 @@ namespace TelriTor.Devices
                 processErrors(link, data);
             }
 
-            ControlData cd;
+            if (data != null && data.Length > 0)
+                processIdentity(link, data);
+
             try
             {
-                cd = ProcessMessages(new List<GarrevexMessage> { message }, false);
+                return ProcessMessages(new List<GarrevexMessage> { message }, false);
             }
             catch (Exception ex)
             {
                 log.Debug("[GarrevexDevice] ProcessMessage " + link, ex);
                 return null;
             }
-            if (cd == null)
-                return null;
+        }
 
+        /// <summary>
+        /// Keeps the serial number and the name when the link is one of theirs; the name once
+        /// every part of it has arrived.
+        /// </summary>
+        private void processIdentity(int link, byte[] data)
+        {
             string linkName = GetLinkName(link);
-            if (!string.IsNullOrEmpty(linkName) && linkName == LinkNameGetSerialNr && cd.RawValue != null && cd.RawValue.Length > 0)
+            if (!string.IsNullOrEmpty(linkName) && linkName == LinkNameGetSerialNr)
             {
-                int serial = (int)(cd.Value & 0xFFFFFF);
+                int serial = data[0] | (data.Length > 1 ? data[1] << 8 : 0) | (data.Length > 2 ? data[2] << 16 : 0);
                 if (serialNr != -1 && serialNr != serial)
                     EventDifferentDevice?.Invoke(this);
                 SerialNr = serial;
             }
             List<int> nameLinks = GetLinkIds(LinkNameGetName);
-            if (nameLinks.Contains(link) && data != null)
+            if (!nameLinks.Contains(link))
+                return;
+            lock (nameParts)
             {
-                lock (nameParts)
-                {
-                    nameParts[link] = data;
-                    if (nameLinks.All(nameParts.ContainsKey))
-                    {
-                        List<byte> all = new List<byte>();
-                        foreach (int l in nameLinks)
-                            all.AddRange(nameParts[l]);
-                        DataSetting ds = GetDataSetting(nameLinks[0]);
-                        string text = ds != null ? ds.ConvertDataArrayToString(all.ToArray()) : null;
-                        Name = text == null ? "" : text.Trim();
-                        NameReceived = true;
-                        nameParts.Clear();
-                    }
-                }
+                nameParts[link] = data;
+                if (!nameLinks.All(nameParts.ContainsKey))
+                    return;
+                List<byte> all = new List<byte>();
+                foreach (int l in nameLinks)
+                    all.AddRange(nameParts[l]);
+                string text = new DataSetting("DTYPE_NAME", "VTYPE_UNKNOWN").ConvertDataArrayToString(all.ToArray());
+                Name = text == null ? "" : text.Trim();
+                NameReceived = true;
+                nameParts.Clear();
             }
-            return cd;
         }
 
         /// <summary>
