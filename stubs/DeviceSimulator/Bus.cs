@@ -30,10 +30,21 @@ namespace DeviceSimulator
                 bool broadcast = (request.Flags & Frame.FLAG_BROADCAST) != 0 || request.Destination == BroadcastId;
                 foreach (SimDevice device in Devices)
                 {
-                    if (broadcast)
-                        replies.AddRange(device.Handle(request, device.Number));
-                    else if (device.Answers(request.Destination))
-                        replies.AddRange(device.Handle(request, request.Destination));
+                    try
+                    {
+                        if (broadcast)
+                        {
+                            // the interface unit itself does not answer the searches on its bus
+                            if (device.OtherNumbers.Count == 0)
+                                replies.AddRange(device.Handle(request, device.Number));
+                        }
+                        else if (device.Answers(request.Destination))
+                            replies.AddRange(device.Handle(request, request.Destination));
+                    }
+                    catch (Exception ex)
+                    {
+                        Console.WriteLine(device.ClassName + " " + request + ": " + ex.Message);
+                    }
                 }
                 if (Verbose)
                 {

@@ -1,6 +1,16 @@
 // Part of the device stand-in (stands in for the Garrevex devices): builds a simulated device from its
-// command-line description and gives it the links every device answers.
+// command-line description with the project's own device class (TelriTor / SNI4), which sizes every
+// value by its DataSetting tables and names its links, and gives it the links every device answers:
+// identity, version, device number, serial, name, clock, licence codes, Scankey keys and groups, and
+// the XPort links of an SNI.
 using System;
+using System.Collections.Generic;
+using System.Net;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using TelriTor.Communication;
+using TelriTor.Communication.Commands;
+using TelriTor.Tools.Types;
 
 namespace DeviceSimulator
 {
@@ -9,23 +19,298 @@ namespace DeviceSimulator
     /// </summary>
     public static class DeviceModels
     {
+        /// <summary>Device number of the XPort inside an SNI.</summary>
+        public const int XPORT = 1002;
+        /// <summary>Device number of the SNI's own processor.</summary>
+        public const int SNI_MICRO = 1001;
+
+        /// <summary>Software version reported when the command line names none: the one the backup templates are made for (TABS).</summary>
+        private static readonly Dictionary<string, string> versions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
+        {
+            { "Scankey2", "4.0a" }, { "Scankey3", "4.0a" }, { "LightSwitch2", "2.0a" }, { "Multicom5", "5.0a" }, { "MusicControl4", "5.0a" },
+            { "MusicControl2O", "2.0a" }, { "MusicControl2R", "2.0a" }, { "MusicControl2OR", "2.0a" },
+        };
+
+        private static readonly Type deviceBase = typeof(SoftwareVersion).Assembly.GetType("TelriTor.Devices.GarrevexDevice");
+
+        static DeviceModels()
+        {
+            // every device class of the library is known, and the plug-in device is registered as the program does (frmMain)
+            try
+            {
+                deviceBase.GetProperty("UseGarrevexDevices").SetValue(null, true);
+                deviceBase.GetProperty("UseSnis").SetValue(null, true);
+                Type sni4 = Assembly.Load("SNI4").GetType("SNI4.Device.SNI4");
+                if (deviceBase != null && sni4 != null)
+                    deviceBase.GetMethod("AddType").Invoke(null, new object[] { sni4 });
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine("device classes not available: " + ex.Message);
+            }
+        }
+
         /// <summary>
-        /// Builds a device from CLASS-OR-ID:NUMBER[:SERIAL[:NAME]].
+        /// Builds a device from CLASS-OR-ID[@VERSION]:NUMBER[:SERIAL[:NAME]].
         /// </summary>
         public static SimDevice Create(string spec)
         {
             string[] p = spec.Split(new[] { ':' }, 4);
+            string cls = p[0];
             SimDevice d = new SimDevice();
-            d.ClassName = p[0];
-            d.DeviceId = int.Parse(p[0]);
+            int at = cls.IndexOf('@');
+            if (at >= 0)
+            {
+                d.Version = cls.Substring(at + 1);
+                cls = cls.Substring(0, at);
+            }
             d.Number = int.Parse(p[1]);
             d.Serial = p.Length > 2 ? int.Parse(p[2]) : 100000 + d.Number;
-            d.Name = p.Length > 3 ? p[3] : p[0] + " " + d.Number;
+            int id;
+            bool numeric = int.TryParse(cls, out id);
+            object created = null;
+            if (deviceBase != null)
+                created = numeric ? deviceBase.GetMethod("CreateDevice", new[] { typeof(int) }).Invoke(null, new object[] { id })
+                                  : deviceBase.GetMethod("CreateDevice", new[] { typeof(string) }).Invoke(null, new object[] { cls });
+            if (created == null && !numeric)
+                throw new ArgumentException("unknown device class " + cls);
+            d.DeviceId = numeric ? id : 0;
+            d.ClassName = cls;
+            d.Name = p.Length > 3 ? p[3] : cls + " " + d.Number;
+            if (created != null)
+                Configure(d, created);
+            if (d.Version == null)
+                d.Version = "3.0a";
+            Identity(d);
             return d;
         }
 
+        private static List<Frame> Reply(int link, byte[] data)
+        {
+            return SimDevice.Reply(link, data);
+        }
+
         /// <summary>
-        /// Gives the devices on the bus their special links.
+        /// The links every device answers the same way.
+        /// </summary>
+        private static void Identity(SimDevice d)
+        {
+            d.Handlers[(int)LinkNames.LINK_ASK_SERIAL_NR] = r => Reply(r.Link, d.Identity());
+            d.Handlers[(int)LinkNames.LINK_ASK_DEVICE_ID] = r => Reply(r.Link, d.Identity());      // = SEARCH_DEVICE
+            d.Handlers[(int)LinkNames.LINK_SEND_DEVICE_NUMBER] = r => Reply(r.Link, new byte[0]);
+            d.Handlers[(int)enmLinkNumber.VERSIONINFO] = r =>                                      // = CONNECT
+            {
+                SoftwareVersion v = new SoftwareVersion(d.Version);
+                byte[] id = d.Identity();
+                return Reply(r.Link, new byte[] { id[0], id[1], id[2], (byte)((v.MainVersion << 4) | v.SubVersion), (byte)v.VersionLetter });
+            };
+        }
+
+        /// <summary>
+        /// Gives the simulated device the sizes, names and special links of the project's device class.
+        /// </summary>
+        private static void Configure(SimDevice d, dynamic dev)
+        {
+            d.DeviceId = dev.DeviceId;
+            d.ClassName = dev.GetType().Name;
+            if (d.Version == null)
+                d.Version = versions.ContainsKey(d.ClassName) ? versions[d.ClassName] : "3.0a";
+            dev.DeviceNr = d.Number;
+            dev.SerialNr = d.Serial;
+            dev.SoftwareVersion = new SoftwareVersion(d.Version);
+            Func<int, dynamic> setting = link =>
+            {
+                try
+                {
+                    return dev.GetDataSetting(link);
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine(d.ClassName + ".GetDataSetting(0x" + link.ToString("X4") + "): " + ex.Message);
+                    return null;
+                }
+            };
+            d.SizeOf = link =>
+            {
+                dynamic ds = setting(link);
+                return ds == null ? -1 : (int)ds.DataBytes;
+            };
+            Func<int, string> name = link => setting(link) == null ? (string)dev.GetLinkName(link) : (string)setting(link).LinkName;
+            Func<string, int> linkOf = linkName => string.IsNullOrEmpty(linkName) ? -1 : (int)dev.GetLinkId(linkName);
+
+            // As carrier of licence codes the device holds none (zeros: NoLicense) and refuses every code written.
+            d.RefusesWrite = link => Regex.IsMatch(name(link) ?? "", "LICEN[CS]E|DEVICECODE");
+
+            Store(d, setting, linkOf((string)dev.LinkNameGetDeviceNr), ds => ds.ConvertValueToDataArray(d.Number));
+            Store(d, setting, linkOf((string)dev.LinkNameGetSerialNr), ds => ds.ConvertValueToDataArray(d.Serial));
+            List<int> nameLinks = dev.GetLinkIds((string)dev.LinkNameGetName);
+            if (nameLinks.Count > 0)
+            {
+                dynamic ds = setting(nameLinks[0]);
+                byte[] text = ds == null ? new byte[0] : (byte[])ds.ConvertStringToDataArray(d.Name);
+                int pos = 0;
+                foreach (int link in nameLinks)
+                {
+                    int size = d.SizeOf(link);
+                    byte[] part = new byte[size > 0 ? size : Math.Max(0, text.Length - pos)];
+                    if (pos < text.Length)
+                        Array.Copy(text, pos, part, 0, Math.Min(part.Length, text.Length - pos));
+                    pos += part.Length;
+                    d.Memory[link] = part;
+                }
+            }
+            int time = linkOf((string)dev.LinkNameGetTime);
+            if (time >= 0)
+                d.Handlers[time] = r => Reply(r.Link, Clock(DateTime.Now));
+
+            Func<string, int> action = suffix => ActionLink(dev.GetType(), suffix);
+            if (action("ACT_GETKEY__00") >= 0)
+                Scankey(d, action);
+            if (d.ClassName == "Sni")
+                Xport(d);
+        }
+
+        private static void Store(SimDevice d, Func<int, dynamic> setting, int link, Func<dynamic, byte[]> value)
+        {
+            dynamic ds = link < 0 ? null : setting(link);
+            if (ds != null)
+                d.Memory[link] = value(ds);
+        }
+
+        /// <summary>
+        /// The devices' clock layout: hour, minute, second, day (weekday in the top 3 bits, 0 = Monday), month, year - 2000.
+        /// </summary>
+        private static byte[] Clock(DateTime t)
+        {
+            int weekday = ((int)t.DayOfWeek + 6) % 7;
+            return new byte[] { (byte)t.Hour, (byte)t.Minute, (byte)t.Second, (byte)(t.Day | (weekday << 5)), (byte)t.Month, (byte)(t.Year - 2000) };
+        }
+
+        /// <summary>
+        /// The link of the device's Links enum whose name ends in the suffix (e.g. ACT_GETKEY__00); -1 when none.
+        /// </summary>
+        private static int ActionLink(Type deviceType, string suffix)
+        {
+            for (Type t = deviceType; t != null && t != typeof(object); t = t.BaseType)
+            {
+                Type links = t.GetNestedType("Links", BindingFlags.Public | BindingFlags.NonPublic);
+                if (links != null && links.IsEnum)
+                    foreach (string n in Enum.GetNames(links))
+                        if (n.EndsWith(suffix))
+                            return Convert.ToInt32(Enum.Parse(links, n));
+            }
+            return -1;
+        }
+
+        /// <summary>
+        /// Scankey keys (three parts: key word + 4 bytes each) and groups (two parts per group and day).
+        /// A key read is answered with its three parts; adds, edits and deletes are kept and echoed.
+        /// </summary>
+        private static void Scankey(SimDevice d, Func<string, int> action)
+        {
+            Dictionary<int, byte[][]> keys = new Dictionary<int, byte[][]>();
+            Dictionary<int, byte[][]> groups = new Dictionary<int, byte[][]>();
+            Func<Frame, int> keyNr = r => r.Data.Length >= 2 ? r.Data[0] | (r.Data[1] << 8) : 0;
+            Func<int, byte[][]> key = nr =>
+            {
+                byte[][] parts;
+                if (!keys.TryGetValue(nr, out parts))
+                {
+                    parts = new byte[3][];
+                    for (int i = 0; i < 3; i++)
+                        parts[i] = new byte[] { (byte)nr, (byte)(nr >> 8), 0, 0, 0, 0 };
+                }
+                return parts;
+            };
+            d.Handlers[action("ACT_GETKEY__00")] = r =>
+            {
+                byte[][] parts = key(keyNr(r));
+                List<Frame> replies = new List<Frame>();
+                for (int i = 0; i < 3; i++)
+                    replies.Add(new Frame { Link = action("ACT_GETKEY__0" + i), Data = (byte[])parts[i].Clone() });
+                return replies;
+            };
+            foreach (string verb in new[] { "ACT_ADDKEY__0", "ACT_EDITKEY__0" })
+                for (int i = 0; i < 3; i++)
+                {
+                    int part = i;
+                    int link = action(verb + i);
+                    if (link >= 0)
+                        d.Handlers[link] = r =>
+                        {
+                            byte[][] parts = key(keyNr(r));
+                            byte[] data = new byte[6];
+                            Array.Copy(r.Data, data, Math.Min(6, r.Data.Length));
+                            parts[part] = data;
+                            keys[keyNr(r)] = parts;
+                            return Reply(r.Link, r.Data);
+                        };
+                }
+            if (action("ACT_DELETEKEY") >= 0)
+                d.Handlers[action("ACT_DELETEKEY")] = r =>
+                {
+                    keys.Remove(keyNr(r));
+                    return Reply(r.Link, r.Data);
+                };
+            Func<Frame, int> groupDay = r => r.Data.Length >= 2 ? (r.Data[0] << 8) | r.Data[1] : 0;
+            Func<int, byte[][]> group = gd =>
+            {
+                byte[][] parts;
+                if (!groups.TryGetValue(gd, out parts))
+                    parts = new[] { new byte[] { (byte)(gd >> 8), (byte)gd, 0, 0, 0, 0 }, new byte[] { (byte)(gd >> 8), (byte)gd, 0, 0, 0 } };
+                return parts;
+            };
+            if (action("ACT_GETGROUP__00") >= 0)
+                d.Handlers[action("ACT_GETGROUP__00")] = r =>
+                {
+                    byte[][] parts = group(groupDay(r));
+                    return new List<Frame> { new Frame { Link = action("ACT_GETGROUP__00"), Data = parts[0] }, new Frame { Link = action("ACT_GETGROUP__01"), Data = parts[1] } };
+                };
+            for (int i = 0; i < 2; i++)
+            {
+                int part = i;
+                int link = action("ACT_SETGROUP__0" + i);
+                if (link >= 0)
+                    d.Handlers[link] = r =>
+                    {
+                        byte[][] parts = group(groupDay(r));
+                        parts[part] = (byte[])r.Data.Clone();
+                        groups[groupDay(r)] = parts;
+                        return Reply(r.Link, r.Data);
+                    };
+            }
+        }
+
+        /// <summary>
+        /// An SNI: it answers as its processor (1001) and its XPort (1002) too; the XPort links give its addresses.
+        /// </summary>
+        private static void Xport(SimDevice d)
+        {
+            d.OtherNumbers.Add(SNI_MICRO);
+            d.OtherNumbers.Add(XPORT);
+            byte[] ip = IPAddress.Loopback.GetAddressBytes();
+            d.Memory[31792] = ip;                                       // GETIPNUMBER: the address in use
+            d.Memory[31797] = new byte[] { 0, 0, 0x68, (byte)'a' };     // GETXPORTSWVERSION: bytes 2-3 the version (6.8a)
+            d.Memory[31973] = ip;                                       // XPORTGETIP
+            d.Memory[31974] = new byte[] { 255, 0, 0, 0 };              // XPORTGETSUBNET
+            d.Memory[31975] = new byte[] { 0, 0, 0, 0 };                // XPORTGETGATEWAY
+            d.Memory[31976] = new byte[] { 0, 0, 0, 0 };                // XPORTGETDNS
+            d.Memory[31977] = new byte[] { 0x00, 0x20, 0x4A, 0x00, 0x00, 0x01 };  // XPORTGETMAC
+            for (int i = 0; i < 4; i++)
+            {
+                int get = 31973 + i;                                    // XPORTSETIP..SETDNS (31968-31971) set what XPORTGET.. reads
+                d.Handlers[31968 + i] = r =>
+                {
+                    d.Memory[get] = (byte[])r.Data.Clone();
+                    return Reply(r.Link, r.Data);
+                };
+            }
+            d.Handlers[31776] = r => Reply(r.Link, new byte[0]);         // RESETXPORT
+            d.Memory[(int)LinkMessageSNIControl.ACT_XPORTCANLAN_REQUEST_NETWORK_LOAD] = new byte[6];   // [4] CAN load %, [5] LAN load %
+        }
+
+        /// <summary>
+        /// Settings for the whole bus.
         /// </summary>
         public static void Configure(Bus bus)
         {

@@ -21,7 +21,7 @@ namespace DeviceSimulator
         /// <summary>Name.</summary>
         public string Name = "";
         /// <summary>Software version as the device reports it.</summary>
-        public string Version = "3.0a";
+        public string Version;
         /// <summary>Class name, for the console.</summary>
         public string ClassName = "";
 
@@ -29,8 +29,10 @@ namespace DeviceSimulator
         public readonly Dictionary<int, byte[]> Memory = new Dictionary<int, byte[]>();
         /// <summary>Number of data bytes of a link, or -1 when the device's tables do not know it.</summary>
         public Func<int, int> SizeOf = link => -1;
-        /// <summary>Links answered by a handler instead of the memory: request frame in, reply data frames out (none: no reply).</summary>
-        public readonly Dictionary<int, Func<Frame, List<byte[]>>> Handlers = new Dictionary<int, Func<Frame, List<byte[]>>>();
+        /// <summary>True for a link whose writes the device refuses (licence codes): the reply carries the value it keeps.</summary>
+        public Func<int, bool> RefusesWrite = link => false;
+        /// <summary>Links answered by a handler instead of the memory: request frame in, replies out (Link and Data set; none: no reply).</summary>
+        public readonly Dictionary<int, Func<Frame, List<Frame>>> Handlers = new Dictionary<int, Func<Frame, List<Frame>>>();
 
         /// <summary>
         /// True when a frame to this destination is for this device.
@@ -66,37 +68,41 @@ namespace DeviceSimulator
         public List<Frame> Handle(Frame request, int answeredAs)
         {
             int link = request.Link & 0x7FFF;
-            List<byte[]> datas;
-            Func<Frame, List<byte[]>> handler;
+            List<Frame> replies;
+            Func<Frame, List<Frame>> handler;
             if (Handlers.TryGetValue(link, out handler))
-                datas = handler(request);
+                replies = handler(request);
             else if (request.Data.Length == 0)
-                datas = new List<byte[]> { Read(link) };
+                replies = Reply(link, Read(link));
+            else if ((request.Flags & Frame.FLAG_WRITE) == 0 && SizeOf(link) > request.Data.Length)
+                replies = Reply(link, Read(link));      // shorter than the value: parameters of a read (e.g. an index)
+            else if (RefusesWrite(link))
+                replies = Reply(link, Read(link));
             else
             {
-                int size = SizeOf(link);
-                if ((request.Flags & Frame.FLAG_WRITE) == 0 && size > request.Data.Length)
-                {
-                    // data shorter than the value: parameters of a read (e.g. an index)
-                    datas = new List<byte[]> { Read(link) };
-                }
-                else
-                {
-                    Memory[link] = (byte[])request.Data.Clone();
-                    datas = new List<byte[]> { request.Data };
-                }
+                Memory[link] = (byte[])request.Data.Clone();
+                replies = Reply(link, request.Data);
             }
-            List<Frame> replies = new List<Frame>();
-            if (datas == null)
-                return replies;
-            foreach (byte[] data in datas)
-                replies.Add(new Frame { Source = answeredAs, Destination = request.Source, Link = link | Frame.REPLY, Data = data });
+            foreach (Frame reply in replies)
+            {
+                reply.Source = answeredAs;
+                reply.Destination = request.Source;
+                reply.Link |= Frame.REPLY;
+            }
             return replies;
+        }
+
+        /// <summary>
+        /// One reply on the link with the data.
+        /// </summary>
+        public static List<Frame> Reply(int link, byte[] data)
+        {
+            return new List<Frame> { new Frame { Link = link, Data = data } };
         }
 
         public override string ToString()
         {
-            return string.Format("{0} nr {1} serial {2} id {3} \"{4}\"", ClassName, Number, Serial, DeviceId, Name);
+            return string.Format("{0} v{1} nr {2} serial {3} id {4} \"{5}\"", ClassName, Version, Number, Serial, DeviceId, Name);
         }
     }
 }

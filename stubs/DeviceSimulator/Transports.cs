@@ -33,7 +33,7 @@ namespace DeviceSimulator
                 while (true)
                 {
                     TcpClient client = listener.AcceptTcpClient();
-                    Start(() => Serve(bus, client.GetStream(), "tcp"), "tcp client");
+                    Start(() => Serve(bus, client.GetStream(), client.GetStream(), "tcp"), "tcp client");
                 }
             }, "tcp");
         }
@@ -71,8 +71,10 @@ namespace DeviceSimulator
                 {
                     try
                     {
-                        using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1))
-                            Serve(bus, stream, "serial");
+                        // one stream to read and another to write: a pty opened once ReadWrite under Mono sends back what it read
+                        using (FileStream input = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1))
+                        using (FileStream output = new FileStream(path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
+                            Serve(bus, input, output, "serial");
                     }
                     catch (Exception ex)
                     {
@@ -83,20 +85,20 @@ namespace DeviceSimulator
             }, "serial");
         }
 
-        private static void Serve(Bus bus, Stream stream, string via)
+        private static void Serve(Bus bus, Stream input, Stream output, string via)
         {
             FrameReader reader = new FrameReader();
             byte[] buffer = new byte[4096];
             try
             {
                 int n;
-                while ((n = stream.Read(buffer, 0, buffer.Length)) > 0)
+                while ((n = input.Read(buffer, 0, buffer.Length)) > 0)
                     foreach (Frame request in reader.Add(buffer, n))
                         foreach (Frame reply in bus.Handle(request, via))
                         {
                             byte[] b = reply.Encode();
-                            stream.Write(b, 0, b.Length);
-                            stream.Flush();
+                            output.Write(b, 0, b.Length);
+                            output.Flush();
                         }
             }
             catch (IOException)
@@ -104,7 +106,8 @@ namespace DeviceSimulator
             }
             finally
             {
-                stream.Close();
+                input.Close();
+                output.Close();
             }
         }
     }

@@ -155,7 +155,7 @@ namespace DeviceSimulator
             sb.AppendFormat("  <name>{0}</name>\r\n", System.Security.SecurityElement.Escape(Sni.Name));
             sb.AppendFormat("  <serial>{0}</serial>\r\n", Sni.Serial);
             sb.AppendFormat("  <sw_version>{0}</sw_version>\r\n", Sni.Version);
-            sb.Append("  <xport_version>6.8</xport_version>\r\n");
+            sb.Append("  <xport_version>6.8a</xport_version>\r\n");
             sb.Append("  <hw_version>1</hw_version>\r\n");
             sb.AppendFormat("  <tcp_port>{0}</tcp_port>\r\n", TcpPort);
             sb.AppendFormat("  <mac>{0}</mac>\r\n", BitConverter.ToString(Mac));
