@@ -1238,11 +1238,10 @@ namespace TelriTor.Devices
         /// </summary>
         public virtual List<TabDefinition.TabDef> GetTabPages()
         {
-            List<TabDefinition.TabDef> tabs = new List<TabDefinition.TabDef>();
-            Type info = typeof(GarrevexDevice).Assembly.GetType("TelriTor.Tabpages.Standard.tabPageDeviceInfo");
-            if (info != null)
-                tabs.Add(new TabDefinition.TabDef(100, info, enmLoginLevel.LEVEL1));
-            return tabs;
+            return new List<TabDefinition.TabDef>
+            {
+                new TabDefinition.TabDef(100, typeof(TelriTor.Tabpages.Standard.tabPageDeviceInfo), enmLoginLevel.LEVEL1),
+            };
         }
         #endregion
 
