@@ -6,6 +6,7 @@ using TelriTor.Communication;
 using TelriTor.Communication.Connections;
 using TelriTor.Data;
 using TelriTor.Devices;
+using TelriTor.Tools.Types;
 using Xunit;
 
 namespace RenveRel.Tests
@@ -67,6 +68,14 @@ namespace RenveRel.Tests
 
             DataSetting mac = new DataSetting("DTYPE_MAC", "VTYPE_ARRAY06");
             Assert.Equal("00-20-4A-90-3E-62", mac.ConvertDataArrayToString(new byte[] { 0x00, 0x20, 0x4A, 0x90, 0x3E, 0x62 }));
+        }
+
+        [Fact]
+        public void VersionFromADecimalKeepsItsSubNumber()
+        {
+            // 3.3 - 3 is 0.2999... in binary; the Sni's link table is tagged v3.3a this way.
+            Assert.Equal("v3.3a", new SoftwareVersion(3.3, 'a').ToString());
+            Assert.Equal("v4.3g", new SoftwareVersion(4.3, 'g').ToString());
         }
 
         [Fact]

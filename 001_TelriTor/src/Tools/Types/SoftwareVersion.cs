@@ -177,11 +177,12 @@ namespace TelriTor.Tools.Types
         public SoftwareVersion(double version, char letter)
         {
             // The fraction times ten, truncated, becomes the sub number, so only one decimal digit
-            // counts.
+            // counts. It is first rounded to 6 places, since 3.3 - 3 is 0.2999..., which would
+            // truncate to 2.
             mainVersionNr = (int)version;
             double subVal = version - mainVersionNr;
             subVal *= 10;
-            subVersionNr = (int)subVal;
+            subVersionNr = (int)Math.Round(subVal, 6);
             versionLetter = letter;
          }
 
