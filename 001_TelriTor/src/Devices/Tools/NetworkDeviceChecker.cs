@@ -227,8 +227,9 @@ namespace TelriTor.Devices.Tools {
 
                                     nwDev.IpAddress = nwDev2.IpAddress;
                                 }
-                                // Compares references, not values, so settings are copied whenever
-                                // the found device has its own Xport object.
+                                // Xport's != compares values (IP and MAC, and with CompareType FULL
+                                // also config IP, subnet and gateway), so settings are copied only
+                                // when they differ.
                                 if (nwDev.Xport != nwDev2.Xport) {
                                     nwDev.Xport.ConfigIpAddress = nwDev2.Xport.ConfigIpAddress;
                                     nwDev.Xport.Subnet = nwDev2.Xport.Subnet;
