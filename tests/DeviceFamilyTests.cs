@@ -73,7 +73,7 @@ namespace RenveRel.Tests
                             if (s.ReadByte() != 0xA5)
                                 continue;
                             byte[] len = read(s, 2);
-                            byte[] body = read(s, len[0] + (len[1] << 8) - 2);
+                            byte[] body = read(s, len[0] + (len[1] << 8) + 1);
                             int dst = body[2] + (body[3] << 8);
                             int link = (body[4] + (body[5] << 8)) & 0x7FFF;
                             byte[] data = body.Skip(7).Take(body.Length - 8).ToArray();
