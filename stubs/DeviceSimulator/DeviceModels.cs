@@ -138,6 +138,14 @@ namespace DeviceSimulator
             Func<int, string> name = link => setting(link) == null ? (string)dev.GetLinkName(link) : (string)setting(link).LinkName;
             Func<string, int> linkOf = linkName => string.IsNullOrEmpty(linkName) ? -1 : (int)dev.GetLinkId(linkName);
 
+            // A link the tables do not size (information and GET actions the code reads by index) reads as 32 zero bytes;
+            // other actions are answered empty.
+            d.UnsizedRead = link =>
+            {
+                string n = name(link) ?? "";
+                return n.Contains("ACT_") && !n.Contains("ACT_GET") ? 0 : 32;
+            };
+
             // As carrier of licence codes the device holds none (zeros: NoLicense) and refuses every code written.
             d.RefusesWrite = link => Regex.IsMatch(name(link) ?? "", "LICEN[CS]E|DEVICECODE");
 

@@ -29,6 +29,8 @@ namespace DeviceSimulator
         public readonly Dictionary<int, byte[]> Memory = new Dictionary<int, byte[]>();
         /// <summary>Number of data bytes of a link, or -1 when the device's tables do not know it.</summary>
         public Func<int, int> SizeOf = link => -1;
+        /// <summary>Number of zero bytes read from a link the tables give no size and nothing was written to.</summary>
+        public Func<int, int> UnsizedRead = link => 0;
         /// <summary>True for a link whose writes the device refuses (licence codes): the reply carries the value it keeps.</summary>
         public Func<int, bool> RefusesWrite = link => false;
         /// <summary>Links answered by a handler instead of the memory: request frame in, replies out (Link and Data set; none: no reply).</summary>
@@ -59,7 +61,7 @@ namespace DeviceSimulator
             if (Memory.TryGetValue(link, out value))
                 return value;
             int size = SizeOf(link);
-            return new byte[size > 0 ? size : 0];
+            return new byte[size > 0 ? size : UnsizedRead(link)];
         }
 
         /// <summary>
