@@ -11,8 +11,6 @@ using TelriTor.Devices.Functions;
 using TelriTor.Tabpages.General;
 using TelriTor.Translation;
 using TelriTor.Tabpages.Standard;
-using TelriTor.Devices.Tools.LinkTester;
-using TelriTor.Devices.Tools.FirmwareFlasher;
 using TelriTor.Data;
 using TelriTor.Data.DataTypes;
 using TelriTor.Backup;
@@ -20,7 +18,6 @@ using TelriTor.Login;
 using Code = TelriTor.Devices.Functions.License.Code;
 using TelriTor.Devices.Tools.NetworkTest;
 using TelriTor.Communication.Connections;
-using TelriTor.Data.ValueTypes;
 using SNI4.TabPages;
 
 namespace SNI4.Device
