@@ -284,5 +284,19 @@ namespace RenveRel.Tests
                 Assert.Equal(Multicom5.enmExtensionType.IO, mc5.GetExtension());
             }
         }
+        [Fact]
+        public void Sni4ReadsItsEightLicenceSlotsAndFindsNoCodeOnADeviceWithoutOne()
+        {
+            SNI4.Device.SNI4 sni4 = new SNI4.Device.SNI4();
+            using (Loopback dev = new Loopback(800))
+            {
+                dev.Attach(sni4);
+                sni4.Connection.Connect();
+                sni4.GetLicenseCodes();
+                Assert.True(dev.WaitFor(() => dev.Received.Count(r => r.Item1 >= (int)SNI4.Device.SNI4.Links.LINK_SNICFG_LICENSECODE_00 && r.Item1 <= (int)SNI4.Device.SNI4.Links.LINK_SNICFG_LICENSECODE_07) == 8));
+                Thread.Sleep(300);
+                Assert.False(sni4.LicenseCodePresent(Code.LogLicense));
+            }
+        }
     }
 }
