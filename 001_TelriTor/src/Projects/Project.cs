@@ -53,7 +53,8 @@ namespace TelriTor.Projects
         public List<AutoDetectSettings> AutoDetectSettings { get; set; }
 
         /// <summary>
-        /// True when the project differs from what was last loaded or saved.
+        /// True when the project differs from what was last loaded or saved (a COM port that is
+        /// not active does not count).
         /// </summary>
         [XmlIgnore]
         public bool Changed
@@ -62,7 +63,7 @@ namespace TelriTor.Projects
             {
                 try
                 {
-                    return toXml() != (savedXml ?? toXml(new Project()));
+                    return compareXml() != (savedXml ?? new Project().compareXml());
                 }
                 catch (Exception ex)
                 {
@@ -103,6 +104,23 @@ namespace TelriTor.Projects
             return toXml(this);
         }
 
+        /// <summary>
+        /// The XML with only the active COM ports, for Changed.
+        /// </summary>
+        private string compareXml()
+        {
+            List<AutoDetectSettings> all = AutoDetectSettings;
+            AutoDetectSettings = all == null ? null : all.FindAll(a => a.Enabled);
+            try
+            {
+                return toXml();
+            }
+            finally
+            {
+                AutoDetectSettings = all;
+            }
+        }
+
         private static string toXml(Project p)
         {
             using (StringWriter sw = new Utf8StringWriter())
@@ -140,7 +158,7 @@ namespace TelriTor.Projects
                 if (p.Devices == null) p.Devices = new List<GarrevexDevice>();
                 if (p.NetworkDevices == null) p.NetworkDevices = new List<NetworkDevice>();
                 p.Filename = path;
-                p.savedXml = p.toXml();
+                p.savedXml = p.compareXml();
                 return p;
             }
             catch (Exception ex)
@@ -173,7 +191,7 @@ namespace TelriTor.Projects
                     Directory.CreateDirectory(dir);
                 File.WriteAllText(path, xml, Encoding.UTF8);
                 Filename = path;
-                savedXml = xml;
+                savedXml = compareXml();
                 return true;
             }
             catch (Exception ex)
