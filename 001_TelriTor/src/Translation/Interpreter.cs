@@ -830,9 +830,11 @@ namespace TelriTor.Translation
                     // This also creates the manufacturer and program folders under common
                     // application data, so the missing file can be saved there later.
                     setMissingPath();
-                    if (File.Exists(Application.StartupPath + "\\" + XML_TRANSLATIONS))
+                    // The folder of the program (also of a test assembly run by another program).
+                    string translationsPath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, XML_TRANSLATIONS);
+                    if (File.Exists(translationsPath))
                     {
-                        translations = ObjectXMLSerializer<List<Translation>>.Load(Application.StartupPath + "\\" + XML_TRANSLATIONS);
+                        translations = ObjectXMLSerializer<List<Translation>>.Load(translationsPath);
                     }
                     if (File.Exists(missingTranslationsPath))
                     {
