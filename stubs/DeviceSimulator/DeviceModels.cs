@@ -167,9 +167,12 @@ namespace DeviceSimulator
                     d.Memory[link] = part;
                 }
             }
-            int time = linkOf((string)dev.LinkNameGetTime);
-            if (time >= 0)
-                d.Handlers[time] = r => Reply(r.Link, Clock(DateTime.Now));
+            // the clock: the device's LinkNameGetTime, and the time information links (SNI4, MusicControl4 INFO_TIME)
+            List<int> clocks = Links(dev.GetType(), "INFO_TIME");
+            clocks.Add(linkOf((string)dev.LinkNameGetTime));
+            foreach (int time in clocks)
+                if (time >= 0)
+                    d.Handlers[time] = r => Reply(r.Link, Clock(DateTime.Now));
 
             Func<string, int> action = suffix => ActionLink(dev.GetType(), suffix);
             if (action("ACT_GETKEY__00") >= 0)
@@ -199,15 +202,25 @@ namespace DeviceSimulator
         /// </summary>
         private static int ActionLink(Type deviceType, string suffix)
         {
+            List<int> found = Links(deviceType, suffix);
+            return found.Count > 0 ? found[0] : -1;
+        }
+
+        /// <summary>
+        /// The links of the device's Links enums whose names end in the suffix.
+        /// </summary>
+        private static List<int> Links(Type deviceType, string suffix)
+        {
+            List<int> found = new List<int>();
             for (Type t = deviceType; t != null && t != typeof(object); t = t.BaseType)
             {
                 Type links = t.GetNestedType("Links", BindingFlags.Public | BindingFlags.NonPublic);
                 if (links != null && links.IsEnum)
                     foreach (string n in Enum.GetNames(links))
                         if (n.EndsWith(suffix))
-                            return Convert.ToInt32(Enum.Parse(links, n));
+                            found.Add(Convert.ToInt32(Enum.Parse(links, n)));
             }
-            return -1;
+            return found;
         }
 
         /// <summary>

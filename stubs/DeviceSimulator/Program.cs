@@ -40,7 +40,17 @@ namespace DeviceSimulator
             }
             foreach (string spec in specs)
             {
-                SimDevice device = DeviceModels.Create(spec);
+                SimDevice device;
+                try
+                {
+                    device = DeviceModels.Create(spec);
+                }
+                catch (Exception ex)
+                {
+                    Exception inner = ex.InnerException ?? ex;
+                    Console.WriteLine("device " + spec + ": " + inner.GetType().Name + " " + inner.Message);
+                    return 2;
+                }
                 bus.Devices.Add(device);
                 Console.WriteLine("device " + device);
             }
