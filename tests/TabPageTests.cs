@@ -10,8 +10,17 @@ using TelriTor.Communication;
 using TelriTor.Communication.Connections;
 using TelriTor.Devices;
 using TelriTor.Login;
+using TelriTor.Data;
 using TelriTor.Tabpages;
+using TelriTor.Tabpages.General;
+using TelriTor.Tabpages.Lightswitch2;
+using TelriTor.Tabpages.Multicom;
+using TelriTor.Tabpages.Multicom5;
+using TelriTor.Tabpages.MusicControl2;
+using TelriTor.Tabpages.MusicControl4;
+using TelriTor.Tabpages.Scankey;
 using TelriTor.Tabpages.Standard;
+using TelriTor.Tools.Controls;
 using Xunit;
 
 namespace RenveRel.Tests
@@ -23,7 +32,8 @@ namespace RenveRel.Tests
     {
         /// <summary>
         /// A device on 127.0.0.1: answers every frame of the PC from its memory of link values
-        /// (a write is kept and echoed, a read gets the kept value, else zeros of sizeOf(link)).
+        /// (data of the link's full size, or flagged write, is kept; every frame is answered with
+        /// the kept value, else zeros of sizeOf(link)).
         /// </summary>
         class Answerer : IDisposable
         {
@@ -59,7 +69,7 @@ namespace RenveRel.Tests
                             byte[] value;
                             lock (Memory)
                             {
-                                if ((body[6] & 1) != 0)
+                                if (data.Length > 0 && ((body[6] & 1) != 0 || data.Length >= sizeOf(link)))
                                     Memory[link] = data;
                                 if (!Memory.TryGetValue(link, out value))
                                     value = new byte[Math.Max(sizeOf(link), 0)];
@@ -106,26 +116,33 @@ namespace RenveRel.Tests
         }
 
         /// <summary>
-        /// The device reached over TCP at the answerer, its tabs loaded by a TabManager and the page
-        /// of type T opened.
+        /// The device reached over TCP at the answerer, its tabs loaded by a TabManager in a shown
+        /// window and the page of the type opened.
         /// </summary>
-        static T open<T>(GarrevexDevice device, Answerer answerer, out TabManager tabs) where T : GarrevexUserControl
+        static GarrevexUserControl open(GarrevexDevice device, Answerer answerer, Type pageType, out Form form)
         {
             device.Connection = new TCPConnection("127.0.0.1", answerer.Port);
             NetworkInterface.RegisterDevice(device);
-            tabs = new TabManager(new TabControl());
+            form = new Form();
+            TabControl tabControl = new TabControl() { Dock = DockStyle.Fill };
+            form.Controls.Add(tabControl);
+            form.Show();
+            TabManager tabs = new TabManager(tabControl);
             tabs.SelectedDevice = device;
             tabs.LoadTabpages(device, enmLoginLevel.Service);
-            tabs.SelectTabPage(typeof(T));
-            T page = Assert.IsType<T>(tabs.CurrentUC);
+            tabs.SelectTabPage(pageType);
+            GarrevexUserControl page = tabs.CurrentUC;
+            Assert.IsType(pageType, page);
             page.Ready = true;
             return page;
         }
 
-        static void close(GarrevexDevice device)
+        static void close(GarrevexUserControl page, GarrevexDevice device, Form form)
         {
+            page.Close();
             NetworkInterface.UnRegisterConnection(device.Connection);
             device.Connection.Disconnect();
+            form.Dispose();
         }
 
         /// <summary>
@@ -135,6 +152,8 @@ namespace RenveRel.Tests
         {
             for (int i = 0; i < 200; i++)
             {
+                ControlFunctions.Update();
+                Application.DoEvents();
                 page.TimerTick();
                 if (condition())
                     return true;
@@ -146,7 +165,7 @@ namespace RenveRel.Tests
         [Fact]
         public void BackupOfADeviceIsWrittenToAFileAndRestoredIntoIt()
         {
-            SNI4.Device.SNI4 device = new SNI4.Device.SNI4();
+            GarrevexNetworkDevice device = (GarrevexNetworkDevice)Activator.CreateInstance(Type.GetType("SNI4.Device.SNI4, SNI4", true));
             device.DeviceNr = 808;
             string file = Path.Combine(Path.GetTempPath(), "TabPageTests_backup.xml");
             using (Answerer answerer = new Answerer(link => device.GetDataSetting(link) != null ? device.GetDataSetting(link).DataBytes : 1))
@@ -155,8 +174,8 @@ namespace RenveRel.Tests
                 answerer.Memory[GarrevexDevice.LINK_VERSIONINFO] = new byte[] { 1, 2, 3, 0x40, (byte)'a' };
                 int name0 = device.GetLinkId("LINK_SNICFG_DEVICENAME___00");
                 answerer.Memory[name0] = new byte[] { (byte)'H', (byte)'a', (byte)'l', (byte)'l', 32, 32 };
-                TabManager tabs;
-                tabPageBackup page = open<tabPageBackup>(device, answerer, out tabs);
+                Form form;
+                tabPageBackup page = (tabPageBackup)open(device, answerer, typeof(tabPageBackup), out form);
                 try
                 {
                     page.StartBackup(file);
@@ -172,9 +191,57 @@ namespace RenveRel.Tests
                 }
                 finally
                 {
-                    page.Close();
-                    close(device);
+                    close(page, device, form);
                     File.Delete(file);
+                }
+            }
+        }
+        /// <summary>
+        /// Value of the link as the device shows it for these bytes.
+        /// </summary>
+        static string text(GarrevexDevice device, int link, byte[] data)
+        {
+            return device.ProcessMessage(new GarrevexMessage(device, link) { Data = data }).StringValue.Trim();
+        }
+
+        [Theory]
+        [InlineData(typeof(Scankey3), typeof(tabPageGeneral), "txtBoxDebugLevel", "LINK_SCANKEY3CFG_DEBUGLEVEL")]
+        [InlineData(typeof(Multicom4), typeof(tabPageNetworkSettings), "txtBoxIpAddress", "LINK_MULTICOMCOMMCFG_IPADDRESS")]
+        [InlineData(typeof(Multicom4), typeof(tabPageMulticomPhone), "txtBoxRingCount", "LINK_MULTICOMCONTROLCFG_RINGCOUNT")]
+        [InlineData(typeof(Multicom2), typeof(tabPageMulticomPhone), "txtBoxRingCount", "LINK_MULTICOMCFG_RINGCOUNT")]
+        [InlineData(typeof(Multicom5), typeof(tabPageMulticom5Phone), "txtBoxRingCount", "LINK_MULTICOM5CFG_RING_COUNT")]
+        [InlineData(typeof(LightSwitch2), typeof(tabPageLightswitch2System), "txtBoxGeneralSwitchDelay", "LINK_LIGHTCONTROLCFG_GENERALSWITCHDELAY")]
+        [InlineData(typeof(MusicControl2O), typeof(tabPageMusicControl2Volume), "txtBoxVolumeMusic", "LINK_MUSICCTRLCFG_VOLUMEMUSIC")]
+        [InlineData(typeof(MusicControl4), typeof(tabPageMusicControl4PhoneKeys), "txtBoxKeyMelodyVolume1", "LINK_MUSICCONTROL4EXT_KEYMELODYVOLUME_00")]
+        [InlineData(typeof(Scankey2), typeof(tabPageScankeyIO), "txtBoxOpen1Group", "LINK_SCANKEY2CFG_INPUTOPEN1GROUP")]
+        public void PageShowsTheValueOfTheDeviceAndWritesAnEditedOneBack(Type deviceType, Type pageType, string controlName, string linkName)
+        {
+            GarrevexDevice device = (GarrevexDevice)Activator.CreateInstance(deviceType);
+            device.DeviceNr = 901;
+            int link = device.GetLinkId(linkName);
+            int size = device.GetDataSetting(link).DataBytes;
+            byte[] held = new byte[size], edited = new byte[size];
+            held[0] = 3;
+            edited[0] = 5;
+            using (Answerer answerer = new Answerer(l => device.GetDataSetting(l) != null ? device.GetDataSetting(l).DataBytes : 1))
+            {
+                answerer.Memory[link] = held;
+                Form form;
+                GarrevexUserControl page = open(device, answerer, pageType, out form);
+                try
+                {
+                    Control control = page.Controls.Find(controlName, true)[0];
+                    page.Read();
+                    string shown = text(device, link, held);
+                    Assert.True(until(page, () => control.Text.Trim() == shown && control.BackColor == ControlFunctions.CONTROL_COLOR_OK), control.Text + " != " + shown);
+
+                    control.Text = text(device, link, edited);
+                    page.Write();
+                    Assert.True(until(page, () => { lock (answerer.Memory) return answerer.Memory[link][0] == 5; }), control.Text + " not written");
+                }
+                finally
+                {
+                    close(page, device, form);
                 }
             }
         }

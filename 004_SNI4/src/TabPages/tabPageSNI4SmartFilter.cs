@@ -9,7 +9,6 @@ using TelriTor.Devices;
 using TelriTor.Tools.Controls;
 using TelriTor.Translation;
 using TelriTor.Tools;
-using TelriTor.Tools.Log;
 
 namespace SNI4.TabPages
 {
