@@ -165,7 +165,7 @@ namespace RenveRel.Tests
         [Fact]
         public void BackupOfADeviceIsWrittenToAFileAndRestoredIntoIt()
         {
-            GarrevexNetworkDevice device = (GarrevexNetworkDevice)Activator.CreateInstance(Type.GetType("SNI4.Device.SNI4, SNI4", true));
+            SNI4.Device.SNI4 device = new SNI4.Device.SNI4();
             device.DeviceNr = 808;
             string file = Path.Combine(Path.GetTempPath(), "TabPageTests_backup.xml");
             using (Answerer answerer = new Answerer(link => device.GetDataSetting(link) != null ? device.GetDataSetting(link).DataBytes : 1))
@@ -214,6 +214,7 @@ namespace RenveRel.Tests
         [InlineData(typeof(MusicControl2O), typeof(tabPageMusicControl2Volume), "txtBoxVolumeMusic", "LINK_MUSICCTRLCFG_VOLUMEMUSIC")]
         [InlineData(typeof(MusicControl4), typeof(tabPageMusicControl4PhoneKeys), "txtBoxKeyMelodyVolume1", "LINK_MUSICCONTROL4EXT_KEYMELODYVOLUME_00")]
         [InlineData(typeof(Scankey2), typeof(tabPageScankeyIO), "txtBoxOpen1Group", "LINK_SCANKEY2CFG_INPUTOPEN1GROUP")]
+        [InlineData(typeof(SNI4.Device.SNI4), typeof(SNI4.TabPages.tabPageSNI4Connections), "txtBoxIpAddress1", "LINK_SNICOMMCFG_TCP_CONNECT_IP_00")]
         public void PageShowsTheValueOfTheDeviceAndWritesAnEditedOneBack(Type deviceType, Type pageType, string controlName, string linkName)
         {
             GarrevexDevice device = (GarrevexDevice)Activator.CreateInstance(deviceType);
