@@ -52,11 +52,6 @@ namespace TelriTor.Communication
         public static event EventAutoDetectConnectionsChangedDelegate EventAutoDetectConnectionsChanged;
 
         /// <summary>
-        /// Device number asked when the number of the device is not known.
-        /// </summary>
-        private const int ASK_DEVICE_NR = 1002;
-
-        /// <summary>
         /// A found device that sent nothing for this long is lost.
         /// </summary>
         private static readonly TimeSpan DeviceTimeout = TimeSpan.FromSeconds(15);
@@ -265,8 +260,9 @@ namespace TelriTor.Communication
                         else if (lastAsk.AddSeconds(1) < DateTime.Now)
                         {
                             lastAsk = DateTime.Now;
-                            Connection.SendMessage(new GarrevexMessage(ASK_DEVICE_NR, (int)LinkNames.LINK_ASK_SERIAL_NR));
-                            Connection.SendMessage(new GarrevexMessage(ASK_DEVICE_NR, (int)LinkNames.LINK_ASK_DEVICE_ID));
+                            // Broadcast: the number of the device on the port is not known yet.
+                            Connection.SendMessage(new GarrevexMessage((int)LinkNames.LINK_ASK_SERIAL_NR));
+                            Connection.SendMessage(new GarrevexMessage((int)LinkNames.LINK_ASK_DEVICE_ID));
                         }
                         break;
                     case enmAutoDetectState.DeviceFound:
