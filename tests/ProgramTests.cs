@@ -159,6 +159,9 @@ namespace RenveRel.Tests
             string file = TempFile("start.bsprj");
             ProjectWithDevice(file);
             frmMain main = new frmMain();
+            // The program's own settings file is put back afterwards.
+            string settingsFile = Path.Combine(TelriTor.Settings.Settings.DataFolder, "Settings.xml");
+            byte[] settings = File.Exists(settingsFile) ? File.ReadAllBytes(settingsFile) : null;
             try
             {
                 main.ProjectPath = file;
@@ -172,6 +175,10 @@ namespace RenveRel.Tests
             {
                 main.ExitApplication();
                 main.Dispose();
+                if (settings != null)
+                    File.WriteAllBytes(settingsFile, settings);
+                else
+                    File.Delete(settingsFile);
             }
         }
 
