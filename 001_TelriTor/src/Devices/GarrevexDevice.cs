@@ -63,6 +63,11 @@ namespace TelriTor.Devices
         /// Handler of the events that tell about a device.
         /// </summary>
         public delegate void EventGarrevexDeviceChangedDelegate(GarrevexDevice device);
+        /// <summary>
+        /// The device answering is another one; deviceType is the class of the device that answered
+        /// when it is known, else null.
+        /// </summary>
+        public delegate void EventDifferentDeviceDelegate(GarrevexDevice device, Type deviceType);
 
         /// <summary>
         /// Kind of factory reset.
@@ -296,7 +301,7 @@ namespace TelriTor.Devices
         /// <summary>
         /// Raised when the device answering is another one than this (other serial number).
         /// </summary>
-        public event EventGarrevexDeviceChangedDelegate EventDifferentDevice;
+        public event EventDifferentDeviceDelegate EventDifferentDevice;
         /// <summary>
         /// Raised when SerialNr changes.
         /// </summary>
@@ -658,7 +663,7 @@ namespace TelriTor.Devices
                 {
                     int serial = data[0] | (data[1] << 8) | (data[2] << 16);
                     if (serialNr != -1 && serialNr != serial)
-                        EventDifferentDevice?.Invoke(this);
+                        EventDifferentDevice?.Invoke(this, null);
                     SerialNr = serial;
                     SoftwareVersion = new SoftwareVersion(data[3], data[4]);
                 }
@@ -703,7 +708,7 @@ namespace TelriTor.Devices
             {
                 int serial = data[0] | (data.Length > 1 ? data[1] << 8 : 0) | (data.Length > 2 ? data[2] << 16 : 0);
                 if (serialNr != -1 && serialNr != serial)
-                    EventDifferentDevice?.Invoke(this);
+                    EventDifferentDevice?.Invoke(this, null);
                 SerialNr = serial;
             }
             List<int> nameLinks = GetLinkIds(LinkNameGetName);
