@@ -80,7 +80,6 @@ namespace SNI4.TabPages
             // tblTcpConnections
             //
             this.tblTcpConnections.AutoSize = true;
-            this.tblTcpConnections.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblTcpConnections.ColumnCount = 4;
             this.tblTcpConnections.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblTcpConnections.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -101,13 +100,14 @@ namespace SNI4.TabPages
             this.tblTcpConnections.Controls.Add(this.cmbType3, 1, 3);
             this.tblTcpConnections.Controls.Add(this.txtBoxIpAddress3, 2, 3);
             this.tblTcpConnections.Controls.Add(this.lblStatus3, 3, 3);
-            this.tblTcpConnections.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblTcpConnections.Location = new System.Drawing.Point(6, 19);
             this.tblTcpConnections.Name = "tblTcpConnections";
             this.tblTcpConnections.RowCount = 4;
-            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTcpConnections.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTcpConnections.Size = new System.Drawing.Size(619, 131);
             this.tblTcpConnections.TabIndex = 0;
             //
             // txtType

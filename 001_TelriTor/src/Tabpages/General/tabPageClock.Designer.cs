@@ -85,7 +85,6 @@ namespace TelriTor.Tabpages.General
             // tblTime
             //
             this.tblTime.AutoSize = true;
-            this.tblTime.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblTime.ColumnCount = 2;
             this.tblTime.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblTime.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -97,13 +96,14 @@ namespace TelriTor.Tabpages.General
             this.tblTime.Controls.Add(this.lblLastSync, 1, 2);
             this.tblTime.Controls.Add(this.txtSyncWithPc, 0, 3);
             this.tblTime.Controls.Add(this.btnSync, 1, 3);
-            this.tblTime.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblTime.Location = new System.Drawing.Point(6, 19);
             this.tblTime.Name = "tblTime";
             this.tblTime.RowCount = 4;
-            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblTime.Size = new System.Drawing.Size(402, 144);
             this.tblTime.TabIndex = 0;
             //
             // grpSetTime
@@ -120,7 +120,6 @@ namespace TelriTor.Tabpages.General
             // tblSetTime
             //
             this.tblSetTime.AutoSize = true;
-            this.tblSetTime.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblSetTime.ColumnCount = 2;
             this.tblSetTime.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblSetTime.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -130,12 +129,13 @@ namespace TelriTor.Tabpages.General
             this.tblSetTime.Controls.Add(this.dtpTime, 1, 1);
             this.tblSetTime.Controls.Add(this.txtSetTimeInDevice, 0, 2);
             this.tblSetTime.Controls.Add(this.btnSet, 1, 2);
-            this.tblSetTime.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblSetTime.Location = new System.Drawing.Point(6, 19);
             this.tblSetTime.Name = "tblSetTime";
             this.tblSetTime.RowCount = 3;
             this.tblSetTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblSetTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSetTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblSetTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblSetTime.Size = new System.Drawing.Size(478, 109);
             this.tblSetTime.TabIndex = 0;
             //
             // txtTimeOnPc
@@ -199,7 +199,7 @@ namespace TelriTor.Tabpages.General
             // btnSync
             //
             this.btnSync.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSync.AutoSize = true;
+            this.btnSync.Size = new System.Drawing.Size(97, 23);
             this.btnSync.Text = "Synchronise";
             this.btnSync.UseVisualStyleBackColor = true;
             this.btnSync.Click += new System.EventHandler(this.btnSync_Click);
@@ -250,7 +250,7 @@ namespace TelriTor.Tabpages.General
             // btnSet
             //
             this.btnSet.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSet.AutoSize = true;
+            this.btnSet.Size = new System.Drawing.Size(75, 23);
             this.btnSet.Text = "Set";
             this.btnSet.UseVisualStyleBackColor = true;
             this.btnSet.Click += new System.EventHandler(this.btnSet_Click);

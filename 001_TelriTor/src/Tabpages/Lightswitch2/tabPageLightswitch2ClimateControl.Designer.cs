@@ -118,7 +118,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblTemperature
             //
             this.tblTemperature.AutoSize = true;
-            this.tblTemperature.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblTemperature.ColumnCount = 3;
             this.tblTemperature.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblTemperature.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -147,18 +146,19 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblTemperature.Controls.Add(this.lblTempInside, 1, 7);
             this.tblTemperature.Controls.Add(this.txtTempOutside, 0, 8);
             this.tblTemperature.Controls.Add(this.lblTempOutside, 1, 8);
-            this.tblTemperature.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblTemperature.Location = new System.Drawing.Point(6, 19);
             this.tblTemperature.Name = "tblTemperature";
             this.tblTemperature.RowCount = 9;
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTemperature.Size = new System.Drawing.Size(531, 301);
             this.tblTemperature.TabIndex = 0;
             //
             // grpVentilation
@@ -175,7 +175,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblVentilation
             //
             this.tblVentilation.AutoSize = true;
-            this.tblVentilation.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblVentilation.ColumnCount = 3;
             this.tblVentilation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblVentilation.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -193,14 +192,15 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblVentilation.Controls.Add(this.cmbVentilatorActive, 1, 3);
             this.tblVentilation.Controls.Add(this.txtVentUseOutsideTemp, 0, 4);
             this.tblVentilation.Controls.Add(this.cmbVentUseOutsideTemp, 1, 4);
-            this.tblVentilation.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblVentilation.Location = new System.Drawing.Point(6, 19);
             this.tblVentilation.Name = "tblVentilation";
             this.tblVentilation.RowCount = 5;
-            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVentilation.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVentilation.Size = new System.Drawing.Size(558, 172);
             this.tblVentilation.TabIndex = 0;
             //
             // grpDayNight
@@ -217,7 +217,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblDayNight
             //
             this.tblDayNight.AutoSize = true;
-            this.tblDayNight.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblDayNight.ColumnCount = 2;
             this.tblDayNight.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblDayNight.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -225,11 +224,12 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblDayNight.Controls.Add(this.cmbDayNightLink, 1, 0);
             this.tblDayNight.Controls.Add(this.txtOutsideDeviceNr, 0, 1);
             this.tblDayNight.Controls.Add(this.txtBoxOutsideDeviceNr, 1, 1);
-            this.tblDayNight.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblDayNight.Location = new System.Drawing.Point(6, 19);
             this.tblDayNight.Name = "tblDayNight";
             this.tblDayNight.RowCount = 2;
-            this.tblDayNight.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDayNight.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblDayNight.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDayNight.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDayNight.Size = new System.Drawing.Size(498, 74);
             this.tblDayNight.TabIndex = 0;
             //
             // txtTemperatureDay

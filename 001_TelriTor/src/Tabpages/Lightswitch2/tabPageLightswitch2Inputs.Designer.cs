@@ -73,7 +73,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblInputs
             //
             this.tblInputs.AutoSize = true;
-            this.tblInputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblInputs.ColumnCount = 2;
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -85,13 +84,14 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblInputs.Controls.Add(this.cmbInput3Type, 1, 2);
             this.tblInputs.Controls.Add(this.txtInput4, 0, 3);
             this.tblInputs.Controls.Add(this.cmbInput4Type, 1, 3);
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.Name = "tblInputs";
             this.tblInputs.RowCount = 4;
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.Size = new System.Drawing.Size(335, 139);
             this.tblInputs.TabIndex = 0;
             //
             // txtInput1

@@ -98,7 +98,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblOutputs
             //
             this.tblOutputs.AutoSize = true;
-            this.tblOutputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblOutputs.ColumnCount = 7;
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -140,14 +139,15 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblOutputs.Controls.Add(this.txtBoxOutput4DeviceNr, 4, 4);
             this.tblOutputs.Controls.Add(this.txtBoxDriveTime4, 5, 4);
             this.tblOutputs.Controls.Add(this.unitDriveTime4, 6, 4);
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.Name = "tblOutputs";
             this.tblOutputs.RowCount = 5;
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.Size = new System.Drawing.Size(918, 163);
             this.tblOutputs.TabIndex = 0;
             //
             // txtHeaderName

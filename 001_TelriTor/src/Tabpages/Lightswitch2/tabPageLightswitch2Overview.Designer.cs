@@ -89,7 +89,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblOutputs
             //
             this.tblOutputs.AutoSize = true;
-            this.tblOutputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblOutputs.ColumnCount = 2;
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -101,13 +100,14 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblOutputs.Controls.Add(this.lblOutput3Name, 1, 2);
             this.tblOutputs.Controls.Add(this.txtOutput4, 0, 3);
             this.tblOutputs.Controls.Add(this.lblOutput4Name, 1, 3);
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.Name = "tblOutputs";
             this.tblOutputs.RowCount = 4;
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.Size = new System.Drawing.Size(219, 139);
             this.tblOutputs.TabIndex = 0;
             //
             // grpStatus
@@ -124,7 +124,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblStatus
             //
             this.tblStatus.AutoSize = true;
-            this.tblStatus.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblStatus.ColumnCount = 2;
             this.tblStatus.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblStatus.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -138,14 +137,15 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblStatus.Controls.Add(this.lblSensor1, 1, 3);
             this.tblStatus.Controls.Add(this.txtSensor2, 0, 4);
             this.tblStatus.Controls.Add(this.lblSensor2, 1, 4);
-            this.tblStatus.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblStatus.Location = new System.Drawing.Point(6, 19);
             this.tblStatus.Name = "tblStatus";
             this.tblStatus.RowCount = 5;
-            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblStatus.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblStatus.Size = new System.Drawing.Size(319, 172);
             this.tblStatus.TabIndex = 0;
             //
             // txtOutput1

@@ -103,7 +103,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblPresets
             //
             this.tblPresets.AutoSize = true;
-            this.tblPresets.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblPresets.ColumnCount = 5;
             this.tblPresets.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblPresets.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -128,13 +127,14 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblPresets.Controls.Add(this.cmbPreset3Type, 2, 3);
             this.tblPresets.Controls.Add(this.txtBoxPresetOnTimeout3, 3, 3);
             this.tblPresets.Controls.Add(this.unitPresetOnTimeout3, 4, 3);
-            this.tblPresets.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblPresets.Location = new System.Drawing.Point(6, 19);
             this.tblPresets.Name = "tblPresets";
             this.tblPresets.RowCount = 4;
-            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPresets.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPresets.Size = new System.Drawing.Size(660, 131);
             this.tblPresets.TabIndex = 0;
             //
             // grpPresetSwitching
@@ -151,7 +151,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblPresetSwitching
             //
             this.tblPresetSwitching.AutoSize = true;
-            this.tblPresetSwitching.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblPresetSwitching.ColumnCount = 3;
             this.tblPresetSwitching.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblPresetSwitching.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -170,14 +169,15 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblPresetSwitching.Controls.Add(this.txtSwitch4, 0, 4);
             this.tblPresetSwitching.Controls.Add(this.txtBoxPresetEnable4, 1, 4);
             this.tblPresetSwitching.Controls.Add(this.txtBoxPresetDisable4, 2, 4);
-            this.tblPresetSwitching.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblPresetSwitching.Location = new System.Drawing.Point(6, 19);
             this.tblPresetSwitching.Name = "tblPresetSwitching";
             this.tblPresetSwitching.RowCount = 5;
-            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPresetSwitching.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPresetSwitching.Size = new System.Drawing.Size(376, 163);
             this.tblPresetSwitching.TabIndex = 0;
             //
             // txtHeaderName

@@ -85,7 +85,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblSensors
             //
             this.tblSensors.AutoSize = true;
-            this.tblSensors.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblSensors.ColumnCount = 7;
             this.tblSensors.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblSensors.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -114,12 +113,13 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblSensors.Controls.Add(this.txtBoxSensor2Offset, 4, 2);
             this.tblSensors.Controls.Add(this.lblSensor2Data, 5, 2);
             this.tblSensors.Controls.Add(this.lblSensor2Voltage, 6, 2);
-            this.tblSensors.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblSensors.Location = new System.Drawing.Point(6, 19);
             this.tblSensors.Name = "tblSensors";
             this.tblSensors.RowCount = 3;
-            this.tblSensors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSensors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSensors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblSensors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblSensors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSensors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSensors.Size = new System.Drawing.Size(727, 98);
             this.tblSensors.TabIndex = 0;
             //
             // txtHeaderType

@@ -86,7 +86,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblSystem
             //
             this.tblSystem.AutoSize = true;
-            this.tblSystem.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblSystem.ColumnCount = 3;
             this.tblSystem.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblSystem.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -112,16 +111,17 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblSystem.Controls.Add(this.txtResetFactory, 0, 6);
             this.tblSystem.Controls.Add(this.btnResetFactory, 1, 6);
             this.tblSystem.Controls.Add(this.lblResetFactoryStatus, 2, 6);
-            this.tblSystem.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblSystem.Location = new System.Drawing.Point(6, 19);
             this.tblSystem.Name = "tblSystem";
             this.tblSystem.RowCount = 7;
-            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblSystem.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblSystem.Size = new System.Drawing.Size(506, 241);
             this.tblSystem.TabIndex = 0;
             //
             // txtGeneralSwitchDelay
@@ -285,7 +285,7 @@ namespace TelriTor.Tabpages.Lightswitch2
             // btnResetFactory
             //
             this.btnResetFactory.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnResetFactory.AutoSize = true;
+            this.btnResetFactory.Size = new System.Drawing.Size(75, 23);
             this.btnResetFactory.Text = "Reset";
             this.btnResetFactory.UseVisualStyleBackColor = true;
             this.btnResetFactory.Click += new System.EventHandler(this.btnResetFactory_Click);

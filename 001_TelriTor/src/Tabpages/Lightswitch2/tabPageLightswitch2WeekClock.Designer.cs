@@ -98,7 +98,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblWeekClocks
             //
             this.tblWeekClocks.AutoSize = true;
-            this.tblWeekClocks.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblWeekClocks.ColumnCount = 3;
             this.tblWeekClocks.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblWeekClocks.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -114,13 +113,14 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblWeekClocks.Controls.Add(this.txtWeekClock3, 0, 3);
             this.tblWeekClocks.Controls.Add(this.txtBoxWeekClock3Enable, 1, 3);
             this.tblWeekClocks.Controls.Add(this.txtBoxWeekClock3Disable, 2, 3);
-            this.tblWeekClocks.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblWeekClocks.Location = new System.Drawing.Point(6, 19);
             this.tblWeekClocks.Name = "tblWeekClocks";
             this.tblWeekClocks.RowCount = 4;
-            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblWeekClocks.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblWeekClocks.Size = new System.Drawing.Size(349, 131);
             this.tblWeekClocks.TabIndex = 0;
             //
             // grpTimeTable
@@ -137,7 +137,6 @@ namespace TelriTor.Tabpages.Lightswitch2
             // tblTimeTable
             //
             this.tblTimeTable.AutoSize = true;
-            this.tblTimeTable.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblTimeTable.ColumnCount = 2;
             this.tblTimeTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblTimeTable.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -157,17 +156,18 @@ namespace TelriTor.Tabpages.Lightswitch2
             this.tblTimeTable.Controls.Add(this.txtBoxSaturday, 1, 6);
             this.tblTimeTable.Controls.Add(this.txtSunday, 0, 7);
             this.tblTimeTable.Controls.Add(this.txtBoxSunday, 1, 7);
-            this.tblTimeTable.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblTimeTable.Location = new System.Drawing.Point(6, 19);
             this.tblTimeTable.Name = "tblTimeTable";
             this.tblTimeTable.RowCount = 8;
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeTable.Size = new System.Drawing.Size(362, 269);
             this.tblTimeTable.TabIndex = 0;
             //
             // txtHeaderEnable

@@ -76,7 +76,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblDriver
             //
             this.tblDriver.AutoSize = true;
-            this.tblDriver.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblDriver.ColumnCount = 3;
             this.tblDriver.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblDriver.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -92,13 +91,14 @@ namespace TelriTor.Tabpages.Multicom
             this.tblDriver.Controls.Add(this.txtLongPulseTimeout, 0, 3);
             this.tblDriver.Controls.Add(this.txtBoxLongPulseTimeout, 1, 3);
             this.tblDriver.Controls.Add(this.unitLongPulseTimeout, 2, 3);
-            this.tblDriver.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblDriver.Location = new System.Drawing.Point(6, 19);
             this.tblDriver.Name = "tblDriver";
             this.tblDriver.RowCount = 4;
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.Size = new System.Drawing.Size(368, 139);
             this.tblDriver.TabIndex = 0;
             //
             // txtDriverFuncEnable

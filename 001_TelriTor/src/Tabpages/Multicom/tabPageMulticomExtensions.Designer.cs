@@ -77,7 +77,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblExtensions
             //
             this.tblExtensions.AutoSize = true;
-            this.tblExtensions.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblExtensions.ColumnCount = 2;
             this.tblExtensions.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblExtensions.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -93,15 +92,16 @@ namespace TelriTor.Tabpages.Multicom
             this.tblExtensions.Controls.Add(this.cmbLock2Function, 1, 4);
             this.tblExtensions.Controls.Add(this.txtBellOnBlockOut, 0, 5);
             this.tblExtensions.Controls.Add(this.chkBellOnBlockOut, 1, 5);
-            this.tblExtensions.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblExtensions.Location = new System.Drawing.Point(6, 19);
             this.tblExtensions.Name = "tblExtensions";
             this.tblExtensions.RowCount = 6;
-            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblExtensions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblExtensions.Size = new System.Drawing.Size(462, 204);
             this.tblExtensions.TabIndex = 0;
             //
             // txtExtIoFunction

@@ -72,7 +72,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblFactory
             //
             this.tblFactory.AutoSize = true;
-            this.tblFactory.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblFactory.ColumnCount = 3;
             this.tblFactory.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblFactory.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -84,12 +83,13 @@ namespace TelriTor.Tabpages.Multicom
             this.tblFactory.Controls.Add(this.txtResetFactory, 0, 2);
             this.tblFactory.Controls.Add(this.btnResetFactory, 1, 2);
             this.tblFactory.Controls.Add(this.lblResetFactoryStatus, 2, 2);
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.Name = "tblFactory";
             this.tblFactory.RowCount = 3;
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblFactory.Size = new System.Drawing.Size(495, 112);
             this.tblFactory.TabIndex = 0;
             //
             // txtDebugLevel
@@ -137,7 +137,7 @@ namespace TelriTor.Tabpages.Multicom
             // btnResetFactory
             //
             this.btnResetFactory.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnResetFactory.AutoSize = true;
+            this.btnResetFactory.Size = new System.Drawing.Size(75, 23);
             this.btnResetFactory.Text = "Reset";
             this.btnResetFactory.UseVisualStyleBackColor = true;
             this.btnResetFactory.Click += new System.EventHandler(this.btnResetFactory_Click);

@@ -103,7 +103,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblOutputs
             //
             this.tblOutputs.AutoSize = true;
-            this.tblOutputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblOutputs.ColumnCount = 4;
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -133,16 +132,17 @@ namespace TelriTor.Tabpages.Multicom
             this.tblOutputs.Controls.Add(this.txtExtern, 0, 6);
             this.tblOutputs.Controls.Add(this.txtBoxDriveTimeExtern, 2, 6);
             this.tblOutputs.Controls.Add(this.unitDriveTimeExtern, 3, 6);
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.Name = "tblOutputs";
             this.tblOutputs.RowCount = 7;
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.Size = new System.Drawing.Size(526, 228);
             this.tblOutputs.TabIndex = 0;
             //
             // grpInputs
@@ -159,7 +159,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblInputs
             //
             this.tblInputs.AutoSize = true;
-            this.tblInputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblInputs.ColumnCount = 2;
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -171,13 +170,14 @@ namespace TelriTor.Tabpages.Multicom
             this.tblInputs.Controls.Add(this.cmbBlockType, 1, 2);
             this.tblInputs.Controls.Add(this.txtBell, 0, 3);
             this.tblInputs.Controls.Add(this.cmbBellType, 1, 3);
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.Name = "tblInputs";
             this.tblInputs.RowCount = 4;
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.Size = new System.Drawing.Size(371, 139);
             this.tblInputs.TabIndex = 0;
             //
             // txtHeaderType

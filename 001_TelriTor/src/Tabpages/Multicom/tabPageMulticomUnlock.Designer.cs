@@ -134,7 +134,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblKeylockCodes
             //
             this.tblKeylockCodes.AutoSize = true;
-            this.tblKeylockCodes.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblKeylockCodes.ColumnCount = 4;
             this.tblKeylockCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblKeylockCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -175,18 +174,19 @@ namespace TelriTor.Tabpages.Multicom
             this.tblKeylockCodes.Controls.Add(this.txtBoxKeylockCode8, 1, 8);
             this.tblKeylockCodes.Controls.Add(this.cmbKeylockLinkOut8, 2, 8);
             this.tblKeylockCodes.Controls.Add(this.cmbKeylockLinkDn8, 3, 8);
-            this.tblKeylockCodes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblKeylockCodes.Location = new System.Drawing.Point(6, 19);
             this.tblKeylockCodes.Name = "tblKeylockCodes";
             this.tblKeylockCodes.RowCount = 9;
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.Size = new System.Drawing.Size(562, 293);
             this.tblKeylockCodes.TabIndex = 0;
             //
             // grpUnlockCodes
@@ -203,7 +203,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblUnlockCodes
             //
             this.tblUnlockCodes.AutoSize = true;
-            this.tblUnlockCodes.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblUnlockCodes.ColumnCount = 2;
             this.tblUnlockCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblUnlockCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -223,17 +222,18 @@ namespace TelriTor.Tabpages.Multicom
             this.tblUnlockCodes.Controls.Add(this.txtBoxUnlockCode7, 1, 6);
             this.tblUnlockCodes.Controls.Add(this.txtUnlockCode8, 0, 7);
             this.tblUnlockCodes.Controls.Add(this.txtBoxUnlockCode8, 1, 7);
-            this.tblUnlockCodes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblUnlockCodes.Location = new System.Drawing.Point(6, 19);
             this.tblUnlockCodes.Name = "tblUnlockCodes";
             this.tblUnlockCodes.RowCount = 8;
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlockCodes.Size = new System.Drawing.Size(272, 269);
             this.tblUnlockCodes.TabIndex = 0;
             //
             // grpOptions
@@ -250,7 +250,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblOptions
             //
             this.tblOptions.AutoSize = true;
-            this.tblOptions.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblOptions.ColumnCount = 2;
             this.tblOptions.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOptions.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -260,12 +259,13 @@ namespace TelriTor.Tabpages.Multicom
             this.tblOptions.Controls.Add(this.chkHashDisable, 1, 1);
             this.tblOptions.Controls.Add(this.txtLongUnlockTime, 0, 2);
             this.tblOptions.Controls.Add(this.chkLongUnlockTime, 1, 2);
-            this.tblOptions.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblOptions.Location = new System.Drawing.Point(6, 19);
             this.tblOptions.Name = "tblOptions";
             this.tblOptions.RowCount = 3;
-            this.tblOptions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOptions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOptions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOptions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOptions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOptions.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOptions.Size = new System.Drawing.Size(245, 107);
             this.tblOptions.TabIndex = 0;
             //
             // txtHeaderCode

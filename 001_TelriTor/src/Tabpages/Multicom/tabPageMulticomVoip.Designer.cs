@@ -72,7 +72,6 @@ namespace TelriTor.Tabpages.Multicom
             // tblNetworkTime
             //
             this.tblNetworkTime.AutoSize = true;
-            this.tblNetworkTime.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblNetworkTime.ColumnCount = 3;
             this.tblNetworkTime.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblNetworkTime.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -84,12 +83,13 @@ namespace TelriTor.Tabpages.Multicom
             this.tblNetworkTime.Controls.Add(this.txtInternetTimeInterval, 0, 2);
             this.tblNetworkTime.Controls.Add(this.txtBoxInternetTimeInterval, 1, 2);
             this.tblNetworkTime.Controls.Add(this.unitInternetTimeInterval, 2, 2);
-            this.tblNetworkTime.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblNetworkTime.Location = new System.Drawing.Point(6, 19);
             this.tblNetworkTime.Name = "tblNetworkTime";
             this.tblNetworkTime.RowCount = 3;
-            this.tblNetworkTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblNetworkTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblNetworkTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblNetworkTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblNetworkTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblNetworkTime.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblNetworkTime.Size = new System.Drawing.Size(565, 107);
             this.tblNetworkTime.TabIndex = 0;
             //
             // txtNtpServer

@@ -94,7 +94,6 @@ namespace TelriTor.Tabpages.Multicom3
             // tblBell
             //
             this.tblBell.AutoSize = true;
-            this.tblBell.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblBell.ColumnCount = 3;
             this.tblBell.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblBell.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -104,11 +103,12 @@ namespace TelriTor.Tabpages.Multicom3
             this.tblBell.Controls.Add(this.txtDialDelay, 0, 1);
             this.tblBell.Controls.Add(this.txtBoxDialDelay, 1, 1);
             this.tblBell.Controls.Add(this.unitDialDelay, 2, 1);
-            this.tblBell.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblBell.Location = new System.Drawing.Point(6, 19);
             this.tblBell.Name = "tblBell";
             this.tblBell.RowCount = 2;
-            this.tblBell.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblBell.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblBell.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblBell.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblBell.Size = new System.Drawing.Size(349, 74);
             this.tblBell.TabIndex = 0;
             //
             // grpNumbers
@@ -125,7 +125,6 @@ namespace TelriTor.Tabpages.Multicom3
             // tblNumbers
             //
             this.tblNumbers.AutoSize = true;
-            this.tblNumbers.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblNumbers.ColumnCount = 4;
             this.tblNumbers.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblNumbers.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -149,14 +148,15 @@ namespace TelriTor.Tabpages.Multicom3
             this.tblNumbers.Controls.Add(this.txtBoxNumber4, 1, 4);
             this.tblNumbers.Controls.Add(this.txtBoxDialTime4, 2, 4);
             this.tblNumbers.Controls.Add(this.unitDialTime4, 3, 4);
-            this.tblNumbers.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblNumbers.Location = new System.Drawing.Point(6, 19);
             this.tblNumbers.Name = "tblNumbers";
             this.tblNumbers.RowCount = 5;
-            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblNumbers.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblNumbers.Size = new System.Drawing.Size(517, 163);
             this.tblNumbers.TabIndex = 0;
             //
             // txtBell

@@ -118,7 +118,7 @@ namespace TelriTor.Tabpages.Multicom3
             foreach (TextBox box in numberBoxes)
             {
                 box.Text = "";
-                box.BackColor = ControlFunctions.CONTROL_COLOR_DEFAULT;
+                box.BackColor = System.Drawing.SystemColors.Window;
             }
         }
 

@@ -113,7 +113,6 @@ namespace TelriTor.Tabpages.Multicom5
             // tblKeylockCodes
             //
             this.tblKeylockCodes.AutoSize = true;
-            this.tblKeylockCodes.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblKeylockCodes.ColumnCount = 3;
             this.tblKeylockCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblKeylockCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -150,20 +149,21 @@ namespace TelriTor.Tabpages.Multicom5
             this.tblKeylockCodes.Controls.Add(this.txtCode10, 0, 10);
             this.tblKeylockCodes.Controls.Add(this.txtBoxCode10, 1, 10);
             this.tblKeylockCodes.Controls.Add(this.txtBoxCodeOutputs10, 2, 10);
-            this.tblKeylockCodes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblKeylockCodes.Location = new System.Drawing.Point(6, 19);
             this.tblKeylockCodes.Name = "tblKeylockCodes";
             this.tblKeylockCodes.RowCount = 11;
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeylockCodes.Size = new System.Drawing.Size(329, 358);
             this.tblKeylockCodes.TabIndex = 0;
             //
             // grpTempMaster
@@ -180,7 +180,6 @@ namespace TelriTor.Tabpages.Multicom5
             // tblTempMaster
             //
             this.tblTempMaster.AutoSize = true;
-            this.tblTempMaster.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblTempMaster.ColumnCount = 3;
             this.tblTempMaster.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblTempMaster.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -195,13 +194,14 @@ namespace TelriTor.Tabpages.Multicom5
             this.tblTempMaster.Controls.Add(this.txtSetTempMaster, 0, 3);
             this.tblTempMaster.Controls.Add(this.btnSetTempMaster, 1, 3);
             this.tblTempMaster.Controls.Add(this.lblSetTempMasterStatus, 2, 3);
-            this.tblTempMaster.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblTempMaster.Location = new System.Drawing.Point(6, 19);
             this.tblTempMaster.Name = "tblTempMaster";
             this.tblTempMaster.RowCount = 4;
-            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTempMaster.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblTempMaster.Size = new System.Drawing.Size(422, 149);
             this.tblTempMaster.TabIndex = 0;
             //
             // txtHeaderCode
@@ -480,7 +480,7 @@ namespace TelriTor.Tabpages.Multicom5
             // btnGetTempMaster
             //
             this.btnGetTempMaster.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnGetTempMaster.AutoSize = true;
+            this.btnGetTempMaster.Size = new System.Drawing.Size(75, 23);
             this.btnGetTempMaster.Text = "Read";
             this.btnGetTempMaster.UseVisualStyleBackColor = true;
             this.btnGetTempMaster.Click += new System.EventHandler(this.btnGetTempMaster_Click);
@@ -528,7 +528,7 @@ namespace TelriTor.Tabpages.Multicom5
             // btnSetTempMaster
             //
             this.btnSetTempMaster.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetTempMaster.AutoSize = true;
+            this.btnSetTempMaster.Size = new System.Drawing.Size(75, 23);
             this.btnSetTempMaster.Text = "Set";
             this.btnSetTempMaster.UseVisualStyleBackColor = true;
             this.btnSetTempMaster.Click += new System.EventHandler(this.btnSetTempMaster_Click);

@@ -104,7 +104,6 @@ namespace TelriTor.Tabpages.Multicom5
             // tblPhone
             //
             this.tblPhone.AutoSize = true;
-            this.tblPhone.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblPhone.ColumnCount = 3;
             this.tblPhone.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblPhone.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -134,18 +133,19 @@ namespace TelriTor.Tabpages.Multicom5
             this.tblPhone.Controls.Add(this.txtMulticomIdReportTime, 0, 8);
             this.tblPhone.Controls.Add(this.txtBoxMulticomIdReportTime, 1, 8);
             this.tblPhone.Controls.Add(this.unitMulticomIdReportTime, 2, 8);
-            this.tblPhone.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblPhone.Location = new System.Drawing.Point(6, 19);
             this.tblPhone.Name = "tblPhone";
             this.tblPhone.RowCount = 9;
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPhone.Size = new System.Drawing.Size(432, 301);
             this.tblPhone.TabIndex = 0;
             //
             // grpDriver
@@ -162,7 +162,6 @@ namespace TelriTor.Tabpages.Multicom5
             // tblDriver
             //
             this.tblDriver.AutoSize = true;
-            this.tblDriver.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblDriver.ColumnCount = 3;
             this.tblDriver.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblDriver.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -175,12 +174,13 @@ namespace TelriTor.Tabpages.Multicom5
             this.tblDriver.Controls.Add(this.txtDriverFunctionReportTime, 0, 2);
             this.tblDriver.Controls.Add(this.txtBoxDriverFunctionReportTime, 1, 2);
             this.tblDriver.Controls.Add(this.unitDriverFunctionReportTime, 2, 2);
-            this.tblDriver.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblDriver.Location = new System.Drawing.Point(6, 19);
             this.tblDriver.Name = "tblDriver";
             this.tblDriver.RowCount = 3;
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.Size = new System.Drawing.Size(368, 107);
             this.tblDriver.TabIndex = 0;
             //
             // txtRingCount

@@ -78,7 +78,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblDriveTimes
             //
             this.tblDriveTimes.AutoSize = true;
-            this.tblDriveTimes.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblDriveTimes.ColumnCount = 4;
             this.tblDriveTimes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblDriveTimes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -97,13 +96,14 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblDriveTimes.Controls.Add(this.txtAlarmTimedTime, 0, 3);
             this.tblDriveTimes.Controls.Add(this.txtBoxAlarmTimedTime, 1, 3);
             this.tblDriveTimes.Controls.Add(this.unitAlarmTimedTime, 2, 3);
-            this.tblDriveTimes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblDriveTimes.Location = new System.Drawing.Point(6, 19);
             this.tblDriveTimes.Name = "tblDriveTimes";
             this.tblDriveTimes.RowCount = 4;
-            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriveTimes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriveTimes.Size = new System.Drawing.Size(454, 131);
             this.tblDriveTimes.TabIndex = 0;
             //
             // txtHeaderDriveTime

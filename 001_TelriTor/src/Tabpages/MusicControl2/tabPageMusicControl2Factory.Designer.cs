@@ -78,7 +78,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblFactory
             //
             this.tblFactory.AutoSize = true;
-            this.tblFactory.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblFactory.ColumnCount = 3;
             this.tblFactory.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblFactory.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -96,15 +95,16 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblFactory.Controls.Add(this.txtResetFactory, 0, 5);
             this.tblFactory.Controls.Add(this.btnResetFactory, 1, 5);
             this.tblFactory.Controls.Add(this.lblResetFactoryStatus, 2, 5);
-            this.tblFactory.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblFactory.Location = new System.Drawing.Point(6, 19);
             this.tblFactory.Name = "tblFactory";
             this.tblFactory.RowCount = 6;
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblFactory.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblFactory.Size = new System.Drawing.Size(531, 209);
             this.tblFactory.TabIndex = 0;
             //
             // txtDebugLevel
@@ -204,7 +204,7 @@ namespace TelriTor.Tabpages.MusicControl2
             // btnResetFactory
             //
             this.btnResetFactory.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnResetFactory.AutoSize = true;
+            this.btnResetFactory.Size = new System.Drawing.Size(75, 23);
             this.btnResetFactory.Text = "Reset";
             this.btnResetFactory.UseVisualStyleBackColor = true;
             this.btnResetFactory.Click += new System.EventHandler(this.btnResetFactory_Click);

@@ -112,7 +112,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblRelays
             //
             this.tblRelays.AutoSize = true;
-            this.tblRelays.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblRelays.ColumnCount = 3;
             this.tblRelays.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblRelays.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -125,12 +124,13 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblRelays.Controls.Add(this.txtRelay2, 0, 2);
             this.tblRelays.Controls.Add(this.cmbRelay2Type, 1, 2);
             this.tblRelays.Controls.Add(this.cmbRelay2Function, 2, 2);
-            this.tblRelays.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblRelays.Location = new System.Drawing.Point(6, 19);
             this.tblRelays.Name = "tblRelays";
             this.tblRelays.RowCount = 3;
-            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblRelays.Size = new System.Drawing.Size(537, 98);
             this.tblRelays.TabIndex = 0;
             //
             // grpAlarmInputs
@@ -147,7 +147,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblAlarmInputs
             //
             this.tblAlarmInputs.AutoSize = true;
-            this.tblAlarmInputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblAlarmInputs.ColumnCount = 5;
             this.tblAlarmInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblAlarmInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -179,15 +178,16 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblAlarmInputs.Controls.Add(this.cmbAlarm5Type, 1, 5);
             this.tblAlarmInputs.Controls.Add(this.txtBoxAlarm5Time, 3, 5);
             this.tblAlarmInputs.Controls.Add(this.unitAlarm5Time, 4, 5);
-            this.tblAlarmInputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblAlarmInputs.Location = new System.Drawing.Point(6, 19);
             this.tblAlarmInputs.Name = "tblAlarmInputs";
             this.tblAlarmInputs.RowCount = 6;
-            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblAlarmInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblAlarmInputs.Size = new System.Drawing.Size(701, 196);
             this.tblAlarmInputs.TabIndex = 0;
             //
             // grpExtension
@@ -204,16 +204,16 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblExtension
             //
             this.tblExtension.AutoSize = true;
-            this.tblExtension.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblExtension.ColumnCount = 2;
             this.tblExtension.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblExtension.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblExtension.Controls.Add(this.txtExtIoFunction, 0, 0);
             this.tblExtension.Controls.Add(this.cmbExtIoFunction, 1, 0);
-            this.tblExtension.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblExtension.Location = new System.Drawing.Point(6, 19);
             this.tblExtension.Name = "tblExtension";
             this.tblExtension.RowCount = 1;
-            this.tblExtension.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblExtension.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblExtension.Size = new System.Drawing.Size(389, 42);
             this.tblExtension.TabIndex = 0;
             //
             // txtHeaderType

@@ -77,7 +77,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblMelodies
             //
             this.tblMelodies.AutoSize = true;
-            this.tblMelodies.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblMelodies.ColumnCount = 2;
             this.tblMelodies.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblMelodies.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -93,15 +92,16 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblMelodies.Controls.Add(this.cmbAlarm5Melody, 1, 4);
             this.tblMelodies.Controls.Add(this.txtIntercomMelody, 0, 5);
             this.tblMelodies.Controls.Add(this.cmbIntercomMelody, 1, 5);
-            this.tblMelodies.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblMelodies.Location = new System.Drawing.Point(6, 19);
             this.tblMelodies.Name = "tblMelodies";
             this.tblMelodies.RowCount = 6;
-            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMelodies.Size = new System.Drawing.Size(409, 204);
             this.tblMelodies.TabIndex = 0;
             //
             // txtAlarm1Melody

@@ -80,7 +80,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblPlannedAlarm
             //
             this.tblPlannedAlarm.AutoSize = true;
-            this.tblPlannedAlarm.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblPlannedAlarm.ColumnCount = 3;
             this.tblPlannedAlarm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblPlannedAlarm.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -100,16 +99,17 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblPlannedAlarm.Controls.Add(this.unitDriveTime, 2, 5);
             this.tblPlannedAlarm.Controls.Add(this.txtMelody, 0, 6);
             this.tblPlannedAlarm.Controls.Add(this.cmbMelody, 1, 6);
-            this.tblPlannedAlarm.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblPlannedAlarm.Location = new System.Drawing.Point(6, 19);
             this.tblPlannedAlarm.Name = "tblPlannedAlarm";
             this.tblPlannedAlarm.RowCount = 7;
-            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPlannedAlarm.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblPlannedAlarm.Size = new System.Drawing.Size(505, 236);
             this.tblPlannedAlarm.TabIndex = 0;
             //
             // txtAlarm

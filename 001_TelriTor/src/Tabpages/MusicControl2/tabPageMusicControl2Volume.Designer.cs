@@ -95,7 +95,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblVolume
             //
             this.tblVolume.AutoSize = true;
-            this.tblVolume.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblVolume.ColumnCount = 3;
             this.tblVolume.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblVolume.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -118,15 +117,16 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblVolume.Controls.Add(this.txtVolumeMax, 0, 5);
             this.tblVolume.Controls.Add(this.txtBoxVolumeMax, 1, 5);
             this.tblVolume.Controls.Add(this.unitVolumeMax, 2, 5);
-            this.tblVolume.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblVolume.Location = new System.Drawing.Point(6, 19);
             this.tblVolume.Name = "tblVolume";
             this.tblVolume.RowCount = 6;
-            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVolume.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblVolume.Size = new System.Drawing.Size(332, 204);
             this.tblVolume.TabIndex = 0;
             //
             // grpMute
@@ -143,7 +143,6 @@ namespace TelriTor.Tabpages.MusicControl2
             // tblMute
             //
             this.tblMute.AutoSize = true;
-            this.tblMute.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblMute.ColumnCount = 3;
             this.tblMute.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblMute.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -154,11 +153,12 @@ namespace TelriTor.Tabpages.MusicControl2
             this.tblMute.Controls.Add(this.txtMuteTimeAlarm, 0, 1);
             this.tblMute.Controls.Add(this.txtBoxMuteTimeAlarm, 1, 1);
             this.tblMute.Controls.Add(this.unitMuteTimeAlarm, 2, 1);
-            this.tblMute.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblMute.Location = new System.Drawing.Point(6, 19);
             this.tblMute.Name = "tblMute";
             this.tblMute.RowCount = 2;
-            this.tblMute.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblMute.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblMute.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMute.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblMute.Size = new System.Drawing.Size(368, 74);
             this.tblMute.TabIndex = 0;
             //
             // txtVolumeMusic

@@ -95,7 +95,6 @@ namespace TelriTor.Tabpages.MusicControl4
             // tblRelays
             //
             this.tblRelays.AutoSize = true;
-            this.tblRelays.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblRelays.ColumnCount = 5;
             this.tblRelays.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblRelays.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -115,12 +114,13 @@ namespace TelriTor.Tabpages.MusicControl4
             this.tblRelays.Controls.Add(this.cmbRelay2Function, 2, 2);
             this.tblRelays.Controls.Add(this.txtBoxRelay2DriveTime, 3, 2);
             this.tblRelays.Controls.Add(this.unitRelay2DriveTime, 4, 2);
-            this.tblRelays.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblRelays.Location = new System.Drawing.Point(6, 19);
             this.tblRelays.Name = "tblRelays";
             this.tblRelays.RowCount = 3;
-            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblRelays.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblRelays.Size = new System.Drawing.Size(654, 98);
             this.tblRelays.TabIndex = 0;
             //
             // grpInputs
@@ -137,7 +137,6 @@ namespace TelriTor.Tabpages.MusicControl4
             // tblInputs
             //
             this.tblInputs.AutoSize = true;
-            this.tblInputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblInputs.ColumnCount = 3;
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -153,14 +152,15 @@ namespace TelriTor.Tabpages.MusicControl4
             this.tblInputs.Controls.Add(this.txtSuppressInputsTime, 0, 4);
             this.tblInputs.Controls.Add(this.txtBoxSuppressInputsTime, 1, 4);
             this.tblInputs.Controls.Add(this.unitSuppressInputsTime, 2, 4);
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.Name = "tblInputs";
             this.tblInputs.RowCount = 5;
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.Size = new System.Drawing.Size(420, 172);
             this.tblInputs.TabIndex = 0;
             //
             // txtHeaderType

@@ -97,7 +97,6 @@ namespace TelriTor.Tabpages.MusicControl4
             // tblKeys
             //
             this.tblKeys.AutoSize = true;
-            this.tblKeys.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblKeys.ColumnCount = 4;
             this.tblKeys.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblKeys.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -115,13 +114,14 @@ namespace TelriTor.Tabpages.MusicControl4
             this.tblKeys.Controls.Add(this.ucKey10, 1, 3);
             this.tblKeys.Controls.Add(this.ucKey11, 2, 3);
             this.tblKeys.Controls.Add(this.ucKey12, 3, 3);
-            this.tblKeys.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblKeys.Location = new System.Drawing.Point(6, 19);
             this.tblKeys.Name = "tblKeys";
             this.tblKeys.RowCount = 4;
             this.tblKeys.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblKeys.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblKeys.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblKeys.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblKeys.Size = new System.Drawing.Size(751, 485);
             this.tblKeys.TabIndex = 0;
             //
             // grpKeyMelodies
@@ -138,7 +138,6 @@ namespace TelriTor.Tabpages.MusicControl4
             // tblKeyMelodies
             //
             this.tblKeyMelodies.AutoSize = true;
-            this.tblKeyMelodies.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblKeyMelodies.ColumnCount = 5;
             this.tblKeyMelodies.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblKeyMelodies.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -159,18 +158,20 @@ namespace TelriTor.Tabpages.MusicControl4
             this.tblKeyMelodies.Controls.Add(this.txtBoxKeyMelodyIndex2, 2, 2);
             this.tblKeyMelodies.Controls.Add(this.txtBoxKeyMelodyTime2, 3, 2);
             this.tblKeyMelodies.Controls.Add(this.txtBoxKeyMelodyVolume2, 4, 2);
-            this.tblKeyMelodies.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblKeyMelodies.Location = new System.Drawing.Point(6, 19);
             this.tblKeyMelodies.Name = "tblKeyMelodies";
             this.tblKeyMelodies.RowCount = 3;
-            this.tblKeyMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeyMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblKeyMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblKeyMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblKeyMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeyMelodies.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblKeyMelodies.Size = new System.Drawing.Size(497, 98);
             this.tblKeyMelodies.TabIndex = 0;
             //
             // ucKey1
             //
             this.ucKey1.KeyIndex = 0;
             this.ucKey1.KeyText = "1";
+            this.ucKey1.Size = new System.Drawing.Size(169, 93);
             this.ucKey1.Name = "ucKey1";
             this.ucKey1.TabIndex = 1;
             //
@@ -178,6 +179,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey2.KeyIndex = 1;
             this.ucKey2.KeyText = "2";
+            this.ucKey2.Size = new System.Drawing.Size(169, 93);
             this.ucKey2.Name = "ucKey2";
             this.ucKey2.TabIndex = 2;
             //
@@ -185,6 +187,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey3.KeyIndex = 2;
             this.ucKey3.KeyText = "3";
+            this.ucKey3.Size = new System.Drawing.Size(169, 93);
             this.ucKey3.Name = "ucKey3";
             this.ucKey3.TabIndex = 3;
             //
@@ -192,6 +195,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey4.KeyIndex = 3;
             this.ucKey4.KeyText = "4";
+            this.ucKey4.Size = new System.Drawing.Size(169, 93);
             this.ucKey4.Name = "ucKey4";
             this.ucKey4.TabIndex = 4;
             //
@@ -199,6 +203,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey5.KeyIndex = 4;
             this.ucKey5.KeyText = "5";
+            this.ucKey5.Size = new System.Drawing.Size(169, 93);
             this.ucKey5.Name = "ucKey5";
             this.ucKey5.TabIndex = 5;
             //
@@ -206,6 +211,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey6.KeyIndex = 5;
             this.ucKey6.KeyText = "6";
+            this.ucKey6.Size = new System.Drawing.Size(169, 93);
             this.ucKey6.Name = "ucKey6";
             this.ucKey6.TabIndex = 6;
             //
@@ -213,6 +219,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey7.KeyIndex = 6;
             this.ucKey7.KeyText = "7";
+            this.ucKey7.Size = new System.Drawing.Size(169, 93);
             this.ucKey7.Name = "ucKey7";
             this.ucKey7.TabIndex = 7;
             //
@@ -220,6 +227,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey8.KeyIndex = 7;
             this.ucKey8.KeyText = "8";
+            this.ucKey8.Size = new System.Drawing.Size(169, 93);
             this.ucKey8.Name = "ucKey8";
             this.ucKey8.TabIndex = 8;
             //
@@ -227,6 +235,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey9.KeyIndex = 8;
             this.ucKey9.KeyText = "9";
+            this.ucKey9.Size = new System.Drawing.Size(169, 93);
             this.ucKey9.Name = "ucKey9";
             this.ucKey9.TabIndex = 9;
             //
@@ -234,6 +243,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey10.KeyIndex = 9;
             this.ucKey10.KeyText = "*";
+            this.ucKey10.Size = new System.Drawing.Size(169, 93);
             this.ucKey10.Name = "ucKey10";
             this.ucKey10.TabIndex = 10;
             //
@@ -241,6 +251,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey11.KeyIndex = 10;
             this.ucKey11.KeyText = "0";
+            this.ucKey11.Size = new System.Drawing.Size(169, 93);
             this.ucKey11.Name = "ucKey11";
             this.ucKey11.TabIndex = 11;
             //
@@ -248,6 +259,7 @@ namespace TelriTor.Tabpages.MusicControl4
             //
             this.ucKey12.KeyIndex = 11;
             this.ucKey12.KeyText = "#";
+            this.ucKey12.Size = new System.Drawing.Size(169, 93);
             this.ucKey12.Name = "ucKey12";
             this.ucKey12.TabIndex = 12;
             //

@@ -117,7 +117,6 @@ namespace TelriTor.Tabpages.Scankey
             // tblInputs
             //
             this.tblInputs.AutoSize = true;
-            this.tblInputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblInputs.ColumnCount = 4;
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -133,12 +132,13 @@ namespace TelriTor.Tabpages.Scankey
             this.tblInputs.Controls.Add(this.cmbOpen2Type, 1, 2);
             this.tblInputs.Controls.Add(this.txtBoxOpen2Group, 2, 2);
             this.tblInputs.Controls.Add(this.cmbOpen2Function, 3, 2);
-            this.tblInputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblInputs.Location = new System.Drawing.Point(6, 19);
             this.tblInputs.Name = "tblInputs";
             this.tblInputs.RowCount = 3;
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblInputs.Size = new System.Drawing.Size(536, 98);
             this.tblInputs.TabIndex = 0;
             //
             // grpOutputs
@@ -155,7 +155,6 @@ namespace TelriTor.Tabpages.Scankey
             // tblOutputs
             //
             this.tblOutputs.AutoSize = true;
-            this.tblOutputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblOutputs.ColumnCount = 4;
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -183,15 +182,16 @@ namespace TelriTor.Tabpages.Scankey
             this.tblOutputs.Controls.Add(this.cmbBuzzerType, 1, 5);
             this.tblOutputs.Controls.Add(this.txtBoxBuzzerDriveTime, 2, 5);
             this.tblOutputs.Controls.Add(this.unitBuzzerDriveTime, 3, 5);
-            this.tblOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblOutputs.Name = "tblOutputs";
             this.tblOutputs.RowCount = 6;
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblOutputs.Size = new System.Drawing.Size(452, 196);
             this.tblOutputs.TabIndex = 0;
             //
             // grpDriver
@@ -208,7 +208,6 @@ namespace TelriTor.Tabpages.Scankey
             // tblDriver
             //
             this.tblDriver.AutoSize = true;
-            this.tblDriver.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblDriver.ColumnCount = 3;
             this.tblDriver.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblDriver.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -221,12 +220,13 @@ namespace TelriTor.Tabpages.Scankey
             this.tblDriver.Controls.Add(this.txtDriverTimeHorn, 0, 2);
             this.tblDriver.Controls.Add(this.txtBoxDriverTimeHorn, 1, 2);
             this.tblDriver.Controls.Add(this.unitDriverTimeHorn, 2, 2);
-            this.tblDriver.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblDriver.Location = new System.Drawing.Point(6, 19);
             this.tblDriver.Name = "tblDriver";
             this.tblDriver.RowCount = 3;
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblDriver.Size = new System.Drawing.Size(368, 107);
             this.tblDriver.TabIndex = 0;
             //
             // txtHeaderInputType

@@ -73,7 +73,6 @@ namespace TelriTor.Tabpages.Scankey
             // tblTimeClock
             //
             this.tblTimeClock.AutoSize = true;
-            this.tblTimeClock.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblTimeClock.ColumnCount = 3;
             this.tblTimeClock.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblTimeClock.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -86,12 +85,13 @@ namespace TelriTor.Tabpages.Scankey
             this.tblTimeClock.Controls.Add(this.txtLock2, 0, 2);
             this.tblTimeClock.Controls.Add(this.cmbTimeClockLock2, 1, 2);
             this.tblTimeClock.Controls.Add(this.chkTimeClockEnable2, 2, 2);
-            this.tblTimeClock.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblTimeClock.Location = new System.Drawing.Point(6, 19);
             this.tblTimeClock.Name = "tblTimeClock";
             this.tblTimeClock.RowCount = 3;
-            this.tblTimeClock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeClock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblTimeClock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblTimeClock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tblTimeClock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeClock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblTimeClock.Size = new System.Drawing.Size(337, 98);
             this.tblTimeClock.TabIndex = 0;
             //
             // txtHeaderGroup

@@ -87,7 +87,6 @@ namespace TelriTor.Tabpages.Standard
             // tblBackup
             //
             this.tblBackup.AutoSize = true;
-            this.tblBackup.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblBackup.ColumnCount = 3;
             this.tblBackup.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblBackup.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -99,12 +98,13 @@ namespace TelriTor.Tabpages.Standard
             this.tblBackup.Controls.Add(this.pbarBackup, 1, 1);
             this.tblBackup.Controls.Add(this.txtBackupState, 0, 2);
             this.tblBackup.Controls.Add(this.lblBackupState, 1, 2);
-            this.tblBackup.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblBackup.Location = new System.Drawing.Point(6, 19);
             this.tblBackup.Name = "tblBackup";
             this.tblBackup.RowCount = 3;
+            this.tblBackup.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
             this.tblBackup.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblBackup.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblBackup.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblBackup.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblBackup.Size = new System.Drawing.Size(579, 110);
             this.tblBackup.TabIndex = 0;
             //
             // grpRestore
@@ -121,7 +121,6 @@ namespace TelriTor.Tabpages.Standard
             // tblRestore
             //
             this.tblRestore.AutoSize = true;
-            this.tblRestore.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblRestore.ColumnCount = 3;
             this.tblRestore.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblRestore.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -135,13 +134,14 @@ namespace TelriTor.Tabpages.Standard
             this.tblRestore.Controls.Add(this.lblRestoreState, 1, 2);
             this.tblRestore.Controls.Add(this.txtNotification, 0, 3);
             this.tblRestore.Controls.Add(this.lblNotification, 1, 3);
-            this.tblRestore.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblRestore.Location = new System.Drawing.Point(6, 19);
             this.tblRestore.Name = "tblRestore";
             this.tblRestore.RowCount = 4;
+            this.tblRestore.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
             this.tblRestore.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblRestore.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblRestore.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblRestore.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblRestore.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblRestore.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblRestore.Size = new System.Drawing.Size(615, 143);
             this.tblRestore.TabIndex = 0;
             //
             // txtBackup
@@ -155,7 +155,7 @@ namespace TelriTor.Tabpages.Standard
             // btnBackup
             //
             this.btnBackup.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnBackup.AutoSize = true;
+            this.btnBackup.Size = new System.Drawing.Size(125, 23);
             this.btnBackup.Text = "Start backup...";
             this.btnBackup.UseVisualStyleBackColor = true;
             this.btnBackup.Click += new System.EventHandler(this.btnBackup_Click);
@@ -165,7 +165,7 @@ namespace TelriTor.Tabpages.Standard
             // btnStopBackup
             //
             this.btnStopBackup.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnStopBackup.AutoSize = true;
+            this.btnStopBackup.Size = new System.Drawing.Size(75, 23);
             this.btnStopBackup.Text = "Stop";
             this.btnStopBackup.UseVisualStyleBackColor = true;
             this.btnStopBackup.Click += new System.EventHandler(this.btnStopBackup_Click);
@@ -216,7 +216,7 @@ namespace TelriTor.Tabpages.Standard
             // btnRestore
             //
             this.btnRestore.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnRestore.AutoSize = true;
+            this.btnRestore.Size = new System.Drawing.Size(132, 23);
             this.btnRestore.Text = "Start restore...";
             this.btnRestore.UseVisualStyleBackColor = true;
             this.btnRestore.Click += new System.EventHandler(this.btnRestore_Click);
@@ -226,7 +226,7 @@ namespace TelriTor.Tabpages.Standard
             // btnStopRestore
             //
             this.btnStopRestore.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnStopRestore.AutoSize = true;
+            this.btnStopRestore.Size = new System.Drawing.Size(75, 23);
             this.btnStopRestore.Text = "Stop";
             this.btnStopRestore.UseVisualStyleBackColor = true;
             this.btnStopRestore.Click += new System.EventHandler(this.btnStopRestore_Click);

@@ -69,7 +69,6 @@ namespace TelriTor.Tabpages.Standard
             // tblErrors
             //
             this.tblErrors.AutoSize = true;
-            this.tblErrors.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblErrors.ColumnCount = 3;
             this.tblErrors.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblErrors.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -78,11 +77,12 @@ namespace TelriTor.Tabpages.Standard
             this.tblErrors.Controls.Add(this.lblErrorCount, 1, 0);
             this.tblErrors.Controls.Add(this.btnResetErrors, 2, 0);
             this.tblErrors.Controls.Add(this.dgvErrors, 1, 1);
-            this.tblErrors.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblErrors.Location = new System.Drawing.Point(6, 19);
             this.tblErrors.Name = "tblErrors";
             this.tblErrors.RowCount = 2;
+            this.tblErrors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
             this.tblErrors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblErrors.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblErrors.Size = new System.Drawing.Size(794, 294);
             this.tblErrors.TabIndex = 0;
             //
             // txtErrorCount
@@ -105,7 +105,7 @@ namespace TelriTor.Tabpages.Standard
             // btnResetErrors
             //
             this.btnResetErrors.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnResetErrors.AutoSize = true;
+            this.btnResetErrors.Size = new System.Drawing.Size(104, 23);
             this.btnResetErrors.Text = "Reset errors";
             this.btnResetErrors.UseVisualStyleBackColor = true;
             this.btnResetErrors.Click += new System.EventHandler(this.btnResetErrors_Click);

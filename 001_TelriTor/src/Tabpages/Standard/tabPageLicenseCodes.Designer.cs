@@ -89,7 +89,6 @@ namespace TelriTor.Tabpages.Standard
             // tblLicenseCodes
             //
             this.tblLicenseCodes.AutoSize = true;
-            this.tblLicenseCodes.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblLicenseCodes.ColumnCount = 3;
             this.tblLicenseCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblLicenseCodes.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -118,17 +117,18 @@ namespace TelriTor.Tabpages.Standard
             this.tblLicenseCodes.Controls.Add(this.txtLicenseCode8, 0, 7);
             this.tblLicenseCodes.Controls.Add(this.lblLicenseCode8, 1, 7);
             this.tblLicenseCodes.Controls.Add(this.btnSetCode8, 2, 7);
-            this.tblLicenseCodes.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblLicenseCodes.Location = new System.Drawing.Point(6, 19);
             this.tblLicenseCodes.Name = "tblLicenseCodes";
             this.tblLicenseCodes.RowCount = 8;
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblLicenseCodes.Size = new System.Drawing.Size(380, 307);
             this.tblLicenseCodes.TabIndex = 0;
             //
             // txtLicenseCode1
@@ -150,7 +150,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode1
             //
             this.btnSetCode1.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode1.AutoSize = true;
+            this.btnSetCode1.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode1.Text = "Set code";
             this.btnSetCode1.UseVisualStyleBackColor = true;
             this.btnSetCode1.Name = "btnSetCode1";
@@ -175,7 +175,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode2
             //
             this.btnSetCode2.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode2.AutoSize = true;
+            this.btnSetCode2.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode2.Text = "Set code";
             this.btnSetCode2.UseVisualStyleBackColor = true;
             this.btnSetCode2.Name = "btnSetCode2";
@@ -200,7 +200,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode3
             //
             this.btnSetCode3.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode3.AutoSize = true;
+            this.btnSetCode3.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode3.Text = "Set code";
             this.btnSetCode3.UseVisualStyleBackColor = true;
             this.btnSetCode3.Name = "btnSetCode3";
@@ -225,7 +225,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode4
             //
             this.btnSetCode4.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode4.AutoSize = true;
+            this.btnSetCode4.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode4.Text = "Set code";
             this.btnSetCode4.UseVisualStyleBackColor = true;
             this.btnSetCode4.Name = "btnSetCode4";
@@ -250,7 +250,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode5
             //
             this.btnSetCode5.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode5.AutoSize = true;
+            this.btnSetCode5.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode5.Text = "Set code";
             this.btnSetCode5.UseVisualStyleBackColor = true;
             this.btnSetCode5.Name = "btnSetCode5";
@@ -275,7 +275,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode6
             //
             this.btnSetCode6.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode6.AutoSize = true;
+            this.btnSetCode6.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode6.Text = "Set code";
             this.btnSetCode6.UseVisualStyleBackColor = true;
             this.btnSetCode6.Name = "btnSetCode6";
@@ -300,7 +300,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode7
             //
             this.btnSetCode7.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode7.AutoSize = true;
+            this.btnSetCode7.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode7.Text = "Set code";
             this.btnSetCode7.UseVisualStyleBackColor = true;
             this.btnSetCode7.Name = "btnSetCode7";
@@ -325,7 +325,7 @@ namespace TelriTor.Tabpages.Standard
             // btnSetCode8
             //
             this.btnSetCode8.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnSetCode8.AutoSize = true;
+            this.btnSetCode8.Size = new System.Drawing.Size(76, 23);
             this.btnSetCode8.Text = "Set code";
             this.btnSetCode8.UseVisualStyleBackColor = true;
             this.btnSetCode8.Name = "btnSetCode8";

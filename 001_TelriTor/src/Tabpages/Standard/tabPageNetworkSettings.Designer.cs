@@ -93,7 +93,6 @@ namespace TelriTor.Tabpages.Standard
             // tblConfigured
             //
             this.tblConfigured.AutoSize = true;
-            this.tblConfigured.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblConfigured.ColumnCount = 2;
             this.tblConfigured.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblConfigured.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -107,14 +106,15 @@ namespace TelriTor.Tabpages.Standard
             this.tblConfigured.Controls.Add(this.txtBoxDnsServer, 1, 3);
             this.tblConfigured.Controls.Add(this.txtNtpServer, 0, 4);
             this.tblConfigured.Controls.Add(this.txtBoxNtpServer, 1, 4);
-            this.tblConfigured.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblConfigured.Location = new System.Drawing.Point(6, 19);
             this.tblConfigured.Name = "tblConfigured";
             this.tblConfigured.RowCount = 5;
-            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblConfigured.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblConfigured.Size = new System.Drawing.Size(332, 172);
             this.tblConfigured.TabIndex = 0;
             //
             // grpCurrent
@@ -131,7 +131,6 @@ namespace TelriTor.Tabpages.Standard
             // tblCurrent
             //
             this.tblCurrent.AutoSize = true;
-            this.tblCurrent.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblCurrent.ColumnCount = 2;
             this.tblCurrent.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblCurrent.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -147,15 +146,16 @@ namespace TelriTor.Tabpages.Standard
             this.tblCurrent.Controls.Add(this.lblCurrentNtpServer, 1, 4);
             this.tblCurrent.Controls.Add(this.txtMacAddress, 0, 5);
             this.tblCurrent.Controls.Add(this.lblMacAddress, 1, 5);
-            this.tblCurrent.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblCurrent.Location = new System.Drawing.Point(6, 19);
             this.tblCurrent.Name = "tblCurrent";
             this.tblCurrent.RowCount = 6;
-            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblCurrent.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblCurrent.Size = new System.Drawing.Size(246, 204);
             this.tblCurrent.TabIndex = 0;
             //
             // txtIpAddress

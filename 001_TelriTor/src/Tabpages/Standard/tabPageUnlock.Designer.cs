@@ -31,10 +31,10 @@ namespace TelriTor.Tabpages.Standard
             this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
             this.grpUnlockOutputs = new System.Windows.Forms.GroupBox();
             this.tblUnlockOutputs = new System.Windows.Forms.TableLayoutPanel();
-            this.flpOutputs = new System.Windows.Forms.FlowLayoutPanel();
+            this.tblOutputList = new System.Windows.Forms.TableLayoutPanel();
             this.grpOpenInputs = new System.Windows.Forms.GroupBox();
             this.tblOpenInputs = new System.Windows.Forms.TableLayoutPanel();
-            this.flpInputs = new System.Windows.Forms.FlowLayoutPanel();
+            this.tblInputList = new System.Windows.Forms.TableLayoutPanel();
             this.grpUnlock = new System.Windows.Forms.GroupBox();
             this.tblUnlock = new System.Windows.Forms.TableLayoutPanel();
             this.txtUnlockStatus = new System.Windows.Forms.Label();
@@ -84,15 +84,15 @@ namespace TelriTor.Tabpages.Standard
             // tblUnlockOutputs
             //
             this.tblUnlockOutputs.AutoSize = true;
-            this.tblUnlockOutputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblUnlockOutputs.ColumnCount = 2;
             this.tblUnlockOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblUnlockOutputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlockOutputs.Controls.Add(this.flpOutputs, 1, 0);
-            this.tblUnlockOutputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblUnlockOutputs.Controls.Add(this.tblOutputList, 1, 0);
+            this.tblUnlockOutputs.Location = new System.Drawing.Point(6, 19);
             this.tblUnlockOutputs.Name = "tblUnlockOutputs";
             this.tblUnlockOutputs.RowCount = 1;
             this.tblUnlockOutputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblUnlockOutputs.Size = new System.Drawing.Size(518, 125);
             this.tblUnlockOutputs.TabIndex = 0;
             //
             // grpOpenInputs
@@ -109,15 +109,15 @@ namespace TelriTor.Tabpages.Standard
             // tblOpenInputs
             //
             this.tblOpenInputs.AutoSize = true;
-            this.tblOpenInputs.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblOpenInputs.ColumnCount = 2;
             this.tblOpenInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblOpenInputs.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblOpenInputs.Controls.Add(this.flpInputs, 1, 0);
-            this.tblOpenInputs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblOpenInputs.Controls.Add(this.tblInputList, 1, 0);
+            this.tblOpenInputs.Location = new System.Drawing.Point(6, 19);
             this.tblOpenInputs.Name = "tblOpenInputs";
             this.tblOpenInputs.RowCount = 1;
             this.tblOpenInputs.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOpenInputs.Size = new System.Drawing.Size(518, 125);
             this.tblOpenInputs.TabIndex = 0;
             //
             // grpUnlock
@@ -134,7 +134,6 @@ namespace TelriTor.Tabpages.Standard
             // tblUnlock
             //
             this.tblUnlock.AutoSize = true;
-            this.tblUnlock.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
             this.tblUnlock.ColumnCount = 4;
             this.tblUnlock.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
             this.tblUnlock.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
@@ -145,28 +144,33 @@ namespace TelriTor.Tabpages.Standard
             this.tblUnlock.Controls.Add(this.btnUnlock, 1, 1);
             this.tblUnlock.Controls.Add(this.btnUnlockLong, 2, 1);
             this.tblUnlock.Controls.Add(this.btnUnlockStop, 3, 1);
-            this.tblUnlock.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tblUnlock.Location = new System.Drawing.Point(6, 19);
             this.tblUnlock.Name = "tblUnlock";
             this.tblUnlock.RowCount = 2;
-            this.tblUnlock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
-            this.tblUnlock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblUnlock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 27F));
+            this.tblUnlock.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 31F));
+            this.tblUnlock.Size = new System.Drawing.Size(467, 79);
             this.tblUnlock.TabIndex = 0;
             //
-            // flpOutputs
+            // tblOutputList
             //
-            this.flpOutputs.AutoSize = true;
-            this.flpOutputs.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flpOutputs.Size = new System.Drawing.Size(330, 30);
-            this.flpOutputs.Name = "flpOutputs";
-            this.flpOutputs.TabIndex = 1;
+            this.tblOutputList.AutoSize = true;
+            this.tblOutputList.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.tblOutputList.ColumnCount = 1;
+            this.tblOutputList.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblOutputList.Size = new System.Drawing.Size(340, 90);
+            this.tblOutputList.Name = "tblOutputList";
+            this.tblOutputList.TabIndex = 1;
             //
-            // flpInputs
+            // tblInputList
             //
-            this.flpInputs.AutoSize = true;
-            this.flpInputs.FlowDirection = System.Windows.Forms.FlowDirection.TopDown;
-            this.flpInputs.Size = new System.Drawing.Size(330, 30);
-            this.flpInputs.Name = "flpInputs";
-            this.flpInputs.TabIndex = 2;
+            this.tblInputList.AutoSize = true;
+            this.tblInputList.AutoSizeMode = System.Windows.Forms.AutoSizeMode.GrowAndShrink;
+            this.tblInputList.ColumnCount = 1;
+            this.tblInputList.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.AutoSize));
+            this.tblInputList.Size = new System.Drawing.Size(340, 90);
+            this.tblInputList.Name = "tblInputList";
+            this.tblInputList.TabIndex = 2;
             //
             // txtUnlockStatus
             //
@@ -188,7 +192,7 @@ namespace TelriTor.Tabpages.Standard
             // btnUnlock
             //
             this.btnUnlock.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnUnlock.AutoSize = true;
+            this.btnUnlock.Size = new System.Drawing.Size(75, 23);
             this.btnUnlock.Text = "Unlock";
             this.btnUnlock.UseVisualStyleBackColor = true;
             this.btnUnlock.Click += new System.EventHandler(this.btnUnlock_Click);
@@ -198,7 +202,7 @@ namespace TelriTor.Tabpages.Standard
             // btnUnlockLong
             //
             this.btnUnlockLong.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnUnlockLong.AutoSize = true;
+            this.btnUnlockLong.Size = new System.Drawing.Size(97, 23);
             this.btnUnlockLong.Text = "Unlock long";
             this.btnUnlockLong.UseVisualStyleBackColor = true;
             this.btnUnlockLong.Click += new System.EventHandler(this.btnUnlockLong_Click);
@@ -208,7 +212,7 @@ namespace TelriTor.Tabpages.Standard
             // btnUnlockStop
             //
             this.btnUnlockStop.Anchor = System.Windows.Forms.AnchorStyles.Left;
-            this.btnUnlockStop.AutoSize = true;
+            this.btnUnlockStop.Size = new System.Drawing.Size(75, 23);
             this.btnUnlockStop.Text = "Stop";
             this.btnUnlockStop.UseVisualStyleBackColor = true;
             this.btnUnlockStop.Click += new System.EventHandler(this.btnUnlockStop_Click);
@@ -245,10 +249,10 @@ namespace TelriTor.Tabpages.Standard
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel1;
         private System.Windows.Forms.GroupBox grpUnlockOutputs;
         private System.Windows.Forms.TableLayoutPanel tblUnlockOutputs;
-        private System.Windows.Forms.FlowLayoutPanel flpOutputs;
+        private System.Windows.Forms.TableLayoutPanel tblOutputList;
         private System.Windows.Forms.GroupBox grpOpenInputs;
         private System.Windows.Forms.TableLayoutPanel tblOpenInputs;
-        private System.Windows.Forms.FlowLayoutPanel flpInputs;
+        private System.Windows.Forms.TableLayoutPanel tblInputList;
         private System.Windows.Forms.GroupBox grpUnlock;
         private System.Windows.Forms.TableLayoutPanel tblUnlock;
         private System.Windows.Forms.Label txtUnlockStatus;

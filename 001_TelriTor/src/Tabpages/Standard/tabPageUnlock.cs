@@ -31,14 +31,14 @@ namespace TelriTor.Tabpages.Standard
         /// </summary>
         public override void Open()
         {
-            flpOutputs.Controls.Clear();
-            flpInputs.Controls.Clear();
+            tblOutputList.Controls.Clear();
+            tblInputList.Controls.Clear();
             if (unlockDevice != null)
             {
                 foreach (UnlockOutput output in unlockDevice.UnlockOutputs)
-                    flpOutputs.Controls.Add(new ucUnlockOutputStatus() { UnlockOutput = output });
+                    tblOutputList.Controls.Add(new ucUnlockOutputStatus() { UnlockOutput = output });
                 foreach (OpenInput input in unlockDevice.OpenInputs)
-                    flpInputs.Controls.Add(new ucOpenInput() { OpenInput = input, SelectedDevice = SelectedDevice });
+                    tblInputList.Controls.Add(new ucOpenInput() { OpenInput = input, SelectedDevice = SelectedDevice });
             }
             base.Open();
         }
@@ -59,7 +59,7 @@ namespace TelriTor.Tabpages.Standard
         public override void Read()
         {
             base.Read();
-            foreach (ucUnlockOutputStatus uc in flpOutputs.Controls)
+            foreach (ucUnlockOutputStatus uc in tblOutputList.Controls)
                 uc.Read();
         }
 
@@ -69,7 +69,7 @@ namespace TelriTor.Tabpages.Standard
         public override void Write()
         {
             base.Write();
-            foreach (ucUnlockOutputStatus uc in flpOutputs.Controls)
+            foreach (ucUnlockOutputStatus uc in tblOutputList.Controls)
                 uc.Write();
         }
 
