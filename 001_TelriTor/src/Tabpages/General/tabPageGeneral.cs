@@ -19,7 +19,7 @@ namespace TelriTor.Tabpages.General
 
         /// <summary>
         /// Tags the controls with the link names of the selected device; a row whose link the
-        /// device does not name is hidden.
+        /// device does not name is hidden. The software version is asked for when not known.
         /// </summary>
         public override void Open()
         {
@@ -31,6 +31,8 @@ namespace TelriTor.Tabpages.General
             setLinkTag(cmbCanBusSpeed, txtCanBusSpeed, SelectedDevice.LinkNameCanBusSpeed, false);
             setLinkTag(txtBoxDebugLevel, txtDebugLevel, SelectedDevice.LinkNameDebugLevel, false);
             ControlFunctions.Block = block;
+            if (!SelectedDevice.SoftwareVersionReceived)
+                SelectedDevice.GetSoftwareVersion();
             base.Open();
         }
 

@@ -18,6 +18,16 @@ namespace TelriTor.Tabpages.Standard
         }
 
         /// <summary>
+        /// Asks the device for its version (and serial number) when they are not known.
+        /// </summary>
+        public override void Open()
+        {
+            if (!SelectedDevice.SoftwareVersionReceived)
+                SelectedDevice.GetSoftwareVersion();
+            base.Open();
+        }
+
+        /// <summary>
         /// Shows what the device object knows of itself (filled in from the device's replies).
         /// </summary>
         public override void TimerTick()
