@@ -28,7 +28,7 @@ namespace DeviceSimulator
         private static readonly Dictionary<string, string> versions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         {
             { "Scankey2", "4.0a" }, { "Scankey3", "4.0a" }, { "LightSwitch2", "2.0a" }, { "Multicom5", "5.0a" }, { "MusicControl4", "5.0a" },
-            { "MusicControl2O", "2.0a" }, { "MusicControl2R", "2.0a" }, { "MusicControl2OR", "2.0a" },
+            { "MusicControl2O", "2.0a" }, { "MusicControl2R", "2.0a" }, { "MusicControl2OR", "2.0a" }, { "Multicom2", "2.0a" },
         };
 
         private static readonly Type deviceBase = typeof(SoftwareVersion).Assembly.GetType("TelriTor.Devices.GarrevexDevice");
@@ -167,12 +167,14 @@ namespace DeviceSimulator
                     d.Memory[link] = part;
                 }
             }
-            // the clock: the device's LinkNameGetTime, and the time information links (SNI4, MusicControl4 INFO_TIME)
+            // the clock: the device's LinkNameGetTime, and the time information links (SNI4, MusicControl4 INFO_TIME);
+            // Scankeys and MusicControl2s read byte 3 as the plain day of the month
             List<int> clocks = Links(dev.GetType(), "INFO_TIME");
             clocks.Add(linkOf((string)dev.LinkNameGetTime));
+            bool plainDay = dev is TelriTor.Devices.Scankey || dev is TelriTor.Devices.MusicControl2;
             foreach (int time in clocks)
                 if (time >= 0)
-                    d.Handlers[time] = r => Reply(r.Link, Clock(DateTime.Now));
+                    d.Handlers[time] = r => Reply(r.Link, Clock(DateTime.Now, plainDay));
 
             Func<string, int> action = suffix => ActionLink(dev.GetType(), suffix);
             if (action("ACT_GETKEY__00") >= 0)
@@ -189,11 +191,11 @@ namespace DeviceSimulator
         }
 
         /// <summary>
-        /// The devices' clock layout: hour, minute, second, day (weekday in the top 3 bits, 0 = Monday), month, year - 2000.
+        /// The devices' clock layout: hour, minute, second, day (weekday in the top 3 bits, 0 = Monday, unless plainDay), month, year - 2000.
         /// </summary>
-        private static byte[] Clock(DateTime t)
+        private static byte[] Clock(DateTime t, bool plainDay)
         {
-            int weekday = ((int)t.DayOfWeek + 6) % 7;
+            int weekday = plainDay ? 0 : ((int)t.DayOfWeek + 6) % 7;
             return new byte[] { (byte)t.Hour, (byte)t.Minute, (byte)t.Second, (byte)(t.Day | (weekday << 5)), (byte)t.Month, (byte)(t.Year - 2000) };
         }
 
