@@ -12,7 +12,7 @@ using TelriTor.Translation;
 
 namespace TelriTor.Devices
 {
-  public partial class Multicom5 : GarrevexNetworkDevice, INetworkDevice, IMulticom, IPhoneNumberContainer
+  public partial class Multicom5 : GarrevexNetworkDevice, INetworkDevice, IMulticom, IPhoneNumberContainer, IKeylockDevice
   {
     /// <summary>
     /// Looks in this device's own setting tables first, taking the first setting whose link name
@@ -767,6 +767,21 @@ namespace TelriTor.Devices
         return "PC " + HexConverter.toHex(bmTempMasterValue.GetDataUI(0));
       }
       return "-";
+    }
+
+    /// <summary>
+    /// Sets a new master code with the response code given for the temporary master value in place
+    /// of the old code, and waits for the result (DONE, INVALID, ERROR or TIMEOUT).
+    /// </summary>
+    public enmSetMasterCodeStatus SetTempMasterCode(string newMasterCode, string responseCode)
+    {
+      ResetSetMasterCodeStatus();
+      enmSetMasterCodeStatus status = SetMasterCode(Keylock.enmMasterCodeType.MASTER_CODE, responseCode, newMasterCode);
+      while (status == enmSetMasterCodeStatus.BUSY)
+      {
+        status = GetSetMasterCodeStatus();
+      }
+      return status;
     }
   }
 }
