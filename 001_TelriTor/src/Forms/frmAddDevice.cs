@@ -12,8 +12,8 @@ namespace TelriTor.Forms
     /// <summary>
     /// Chooses how a device is added: behind an interface unit (SNI), on a COM port or on the
     /// network, found by a search (AUTO) or entered by hand (MANUAL). A manual device is built here
-    /// and can be tested first; for a COM port the search runs here too (frmRS232Test). The
-    /// searches behind an interface or on the network are left to the caller.
+    /// here (on a COM port it can be tested first); the search on a COM port runs here too
+    /// (frmRS232Test). The searches behind an interface or on the network are left to the caller.
     /// </summary>
     public partial class frmAddDevice : Form
     {
@@ -165,7 +165,7 @@ namespace TelriTor.Forms
             cmbComPorts.Enabled = type == enmType.COM;
             grpManual.Enabled = manual;
             txtBoxIpAddress.Enabled = type == enmType.NETWORK;
-            btnTest.Enabled = manual;
+            btnTest.Enabled = manual && type == enmType.COM;
             btnOK.Enabled = rdbSni.Checked || rdbCom.Checked || rdbNetwork.Checked;
 
             object selected = cmbType.SelectedItem;
@@ -265,7 +265,7 @@ namespace TelriTor.Forms
         }
 
         /// <summary>
-        /// Looks for the device entered on its connection (frmTestConnection in compare mode); a
+        /// Looks for the device entered on its COM port (frmTestConnection in compare mode); a
         /// device that answers gets its name and serial number from the test.
         /// </summary>
         private void btnTest_Click(object sender, EventArgs e)

@@ -111,7 +111,8 @@ namespace TelriTor.Forms
 
             if (SelectedGarrevexNetworkDevice != null)
             {
-                if (!SelectedGarrevexNetworkDevice.SetNetworkSettings(ip, subnet, gateway, dns, setNetworkSettingsDone))
+                // An empty gateway or DNS is left as the device has it.
+                if (!SelectedGarrevexNetworkDevice.SetNetworkSettings(ip, subnet, gateway == "" ? null : gateway, dns == "" ? null : dns, setNetworkSettingsDone))
                 {
                     done(false);
                 }

@@ -45,6 +45,11 @@ namespace TelriTor.Forms.DeviceOverview
         private int received_serial = -1;
         private int received_deviceID = -1;
 
+        /// <summary>
+        /// Without CompareDevice: a device of the type received, for its device number link.
+        /// </summary>
+        private GarrevexDevice typeDevice;
+
         public List<Connection> Connections { get; set; }
         private Connection selectedConnection;
         public GarrevexDevice DetectedDevice { get; set; }
@@ -202,13 +207,12 @@ namespace TelriTor.Forms.DeviceOverview
                                 selectedConnection.SendMessage(new GarrevexMessage(deviceNr, (int)LinkNames.LINK_ASK_SERIAL_NR));
                                 selectedConnection.SendMessage(new GarrevexMessage(deviceNr, (int)LinkNames.LINK_ASK_DEVICE_ID));
                                 selectedConnection.SendMessage(new GarrevexMessage(deviceNr, (int)LinkNames.LINK_ASK_ACTIVE_CHANGED));
-                                // Without a device to compare with, the number comes from the
-                                // replies' source instead (see the message handler).
-                                if (CompareDevice != null)
-                                {
-                                    messageId = (CompareDevice.GetLinkId(CompareDevice.LinkNameGetDeviceNr));
+                                // Without a device to compare with, the number is asked once the
+                                // device type is known (see the message handler).
+                                GarrevexDevice linkDevice = CompareDevice ?? typeDevice;
+                                messageId = linkDevice == null ? -1 : linkDevice.GetLinkId(linkDevice.LinkNameGetDeviceNr);
+                                if (messageId >= 0)
                                     selectedConnection.SendMessage(new GarrevexMessage(deviceNr, messageId));
-                                }
 
                                 if (detectStart == DateTime.MinValue)
                                     detectStart = DateTime.Now;
@@ -245,7 +249,9 @@ namespace TelriTor.Forms.DeviceOverview
                                     lastSend = DateTime.Now;
                                     // From here on, requests are addressed through the detected
                                     // device rather than through deviceNr.
-                                    selectedConnection.SendMessage(new GarrevexMessage(DetectedDevice, DetectedDevice.GetLinkId(DetectedDevice.LinkNameGetName)));
+                                    // The name is complete only with all its parts.
+                                    foreach (int nameLink in DetectedDevice.GetLinkIds(DetectedDevice.LinkNameGetName))
+                                        selectedConnection.SendMessage(new GarrevexMessage(DetectedDevice, nameLink));
                                     selectedConnection.SendMessage(new GarrevexMessage(DetectedDevice, (int)LinkNames.LINK_ASK_NEWBAT));
                                     selectedConnection.SendMessage(new GarrevexMessage(DetectedDevice, (int)LinkNames.LINK_ASK_OLDBAT));
 
@@ -407,7 +413,8 @@ namespace TelriTor.Forms.DeviceOverview
         {
             // The top bit of Link is masked off, so only the low 15 bits are compared with the
             // link id.
-            if (CompareDevice != null && (m.Link & 0x7FFF) == CompareDevice.GetLinkId(CompareDevice.LinkNameGetDeviceNr))
+            GarrevexDevice linkDevice = CompareDevice ?? typeDevice;
+            if (linkDevice != null && (m.Link & 0x7FFF) == linkDevice.GetLinkId(linkDevice.LinkNameGetDeviceNr))
                 received_deviceNr = m.GetDataUI(0);
 
             int deviceId, serial;
@@ -437,9 +444,10 @@ namespace TelriTor.Forms.DeviceOverview
                         deviceId <<= 8;
                         deviceId |= m.Data[3];
                         received_deviceID = deviceId;
-                        // Without a compare device the replying device's own number is taken.
-                        if (CompareDevice == null)
-                            received_deviceNr = m.SourceNr;
+                        // Without a compare device, a device of the received type names the
+                        // device number link.
+                        if (CompareDevice == null && (typeDevice == null || typeDevice.DeviceId != deviceId))
+                            typeDevice = GarrevexDevice.CreateDevice(deviceId);
                     }
                     break;
                 // The reply's source number becomes the address for the next GET_DEVICE requests.

@@ -86,6 +86,7 @@ namespace TelriTor.Forms.Scankey2
             // 
             // btnSave
             // 
+            this.btnSave.Enabled = false;
             this.btnSave.Location = new System.Drawing.Point(186, 130);
             this.btnSave.Name = "btnSave";
             this.btnSave.Size = new System.Drawing.Size(75, 23);
@@ -102,7 +103,7 @@ namespace TelriTor.Forms.Scankey2
             // 
             // timer
             // 
-            this.timer.Interval = 100;
+            this.timer.Interval = 10;
             this.timer.Tick += new System.EventHandler(this.timer_Tick);
             // 
             // frmScankeyBackupKeys

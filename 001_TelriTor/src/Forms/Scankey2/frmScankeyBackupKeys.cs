@@ -11,14 +11,19 @@ namespace TelriTor.Forms.Scankey2
 {
     /// <summary>
     /// Saves the used keys of a Scankey to a file. Keys not read yet are read from the device
-    /// first, one at a time.
+    /// first.
     /// </summary>
     public partial class frmScankeyBackupKeys : Form
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(frmScankeyBackupKeys));
 
+        /// <summary>
+        /// Keys read at the same time.
+        /// </summary>
+        private const int PARALLEL_READS = 8;
+
         private Queue<Key> keysToRead = new Queue<Key>();
-        private Key currentKey;
+        private List<Key> reading = new List<Key>();
 
         /// <summary>
         /// Creates the dialog.
@@ -38,7 +43,6 @@ namespace TelriTor.Forms.Scankey2
             base.OnLoad(e);
             Interpreter.TranslateSubControls(this, this);
 
-            btnSave.Enabled = false;
             if (Scankey == null)
             {
                 return;
@@ -63,26 +67,30 @@ namespace TelriTor.Forms.Scankey2
         }
 
         /// <summary>
-        /// Reads the queued keys one after another; a key that times out is skipped.
+        /// Reads the queued keys, a few at a time; a key that times out is skipped.
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
-            if (currentKey != null)
+            foreach (Key key in reading.ToArray())
             {
-                currentKey.TimerTick(Scankey);
-                if (currentKey.State == Key.keyState.READING)
+                key.TimerTick(Scankey);
+                if (key.State != Key.keyState.READING)
                 {
-                    return;
+                    reading.Remove(key);
+                    progressBar.Value = Math.Min(progressBar.Maximum, progressBar.Value + 1);
                 }
-                currentKey = null;
-                progressBar.Value = Math.Min(progressBar.Maximum, progressBar.Value + 1);
             }
 
-            if (keysToRead.Count > 0)
+            while (reading.Count < PARALLEL_READS && keysToRead.Count > 0)
             {
-                currentKey = keysToRead.Dequeue();
-                lblStatus.Text = Interpreter.GetTranslation("txtReadingKey") + " " + currentKey.KeyNr;
-                currentKey.Read(Scankey);
+                Key key = keysToRead.Dequeue();
+                reading.Add(key);
+                key.Read(Scankey);
+            }
+
+            if (reading.Count > 0)
+            {
+                lblStatus.Text = Interpreter.GetTranslation("txtReadingKey") + " " + reading[0].KeyNr;
             }
             else
             {
@@ -111,14 +119,20 @@ namespace TelriTor.Forms.Scankey2
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.Filter = Interpreter.GetTranslation("txtScankeyKeysFile") + " (*.xml)|*.xml";
             dialog.FileName = Scankey.Name + ".xml";
-            if (dialog.ShowDialog(this) != DialogResult.OK)
+            if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                return;
+                Save(dialog.FileName);
             }
+        }
 
+        /// <summary>
+        /// Writes the used keys to the file and closes the dialog with OK.
+        /// </summary>
+        public void Save(string fileName)
+        {
             try
             {
-                using (FileStream stream = File.Create(dialog.FileName))
+                using (FileStream stream = File.Create(fileName))
                 {
                     new XmlSerializer(typeof(List<Key>)).Serialize(stream, usedKeys());
                 }
@@ -126,7 +140,7 @@ namespace TelriTor.Forms.Scankey2
             }
             catch (Exception ex)
             {
-                log.Error("[frmScankeyBackupKeys] Saving keys to " + dialog.FileName + " failed", ex);
+                log.Error("[frmScankeyBackupKeys] Saving keys to " + fileName + " failed", ex);
                 MessageBox.Show(Interpreter.GetTranslation("txtSaveFailed"), Interpreter.GetTranslation("txtError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

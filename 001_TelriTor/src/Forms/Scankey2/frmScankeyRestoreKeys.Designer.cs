@@ -102,7 +102,7 @@ namespace TelriTor.Forms.Scankey2
             // 
             // timer
             // 
-            this.timer.Interval = 100;
+            this.timer.Interval = 10;
             this.timer.Tick += new System.EventHandler(this.timer_Tick);
             // 
             // frmScankeyRestoreKeys

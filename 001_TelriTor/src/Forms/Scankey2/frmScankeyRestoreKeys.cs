@@ -63,22 +63,28 @@ namespace TelriTor.Forms.Scankey2
         {
             OpenFileDialog dialog = new OpenFileDialog();
             dialog.Filter = Interpreter.GetTranslation("txtScankeyKeysFile") + " (*.xml)|*.xml";
-            if (dialog.ShowDialog(this) != DialogResult.OK)
+            if (dialog.ShowDialog(this) == DialogResult.OK)
             {
-                return;
+                Restore(dialog.FileName);
             }
+        }
 
+        /// <summary>
+        /// Starts writing the keys of the file to the Scankey.
+        /// </summary>
+        public void Restore(string fileName)
+        {
             List<Key> keys;
             try
             {
-                using (FileStream stream = File.OpenRead(dialog.FileName))
+                using (FileStream stream = File.OpenRead(fileName))
                 {
                     keys = (List<Key>)new XmlSerializer(typeof(List<Key>)).Deserialize(stream);
                 }
             }
             catch (Exception ex)
             {
-                log.Error("[frmScankeyRestoreKeys] Reading keys from " + dialog.FileName + " failed", ex);
+                log.Error("[frmScankeyRestoreKeys] Reading keys from " + fileName + " failed", ex);
                 MessageBox.Show(Interpreter.GetTranslation("txtFileInvalid"), Interpreter.GetTranslation("txtError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }

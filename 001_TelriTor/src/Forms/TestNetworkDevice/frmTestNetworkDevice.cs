@@ -58,7 +58,7 @@ namespace TelriTor.Forms.TestNetworkDevice
 
         private Connection connection
         {
-            get { return Device != null ? Device.Connection : connection; }
+            get { return Device != null ? Device.Connection : selectedNetworkDevice.Connection; }
         }
 
         /// <summary>
@@ -131,7 +131,7 @@ namespace TelriTor.Forms.TestNetworkDevice
         private void setText(Control c, String text)
         {
             // Calls from the worker thread are marshalled to the UI thread with a blocking Invoke.
-            if (c.InvokeRequired)
+            if (InvokeRequired)
             {
                 Invoke(new setTextDelegate(setText), new object[] { c, text });
             }
@@ -144,7 +144,7 @@ namespace TelriTor.Forms.TestNetworkDevice
         private delegate void setEnabledDelegate(Control c, bool enabled);
         private void setEnabled(Control c, bool enabled)
         {
-            if (c.InvokeRequired)
+            if (InvokeRequired)
             {
                 Invoke(new setEnabledDelegate(setEnabled), new object[] { c, enabled });
             }
@@ -402,8 +402,8 @@ namespace TelriTor.Forms.TestNetworkDevice
                             break;
                     }
                     // Each pass handles one state and then sleeps 100 ms, so every timeout is
-                    // checked at about that granularity.
-                    Application.DoEvents();
+                    // checked at about that granularity. (No DoEvents here: this is not the UI
+                    // thread, and under Mono pumping the UI from it crashes.)
                     Thread.Sleep(100);
                 }
             }
@@ -423,17 +423,18 @@ namespace TelriTor.Forms.TestNetworkDevice
         private void Connection_EventMessageReceived(Connection conn, GarrevexMessage m)
         {
             // Replies are counted according to the current state, so a reply that arrives after
-            // its phase has ended is not counted.
+            // its phase has ended is not counted. The reply bit (15) is masked off.
+            int link = m.Link & 0x7FFF;
             switch (testState)
             {
                 case enmTestState.SEND_XPORT:
-                    if (m.Link == 31792)
+                    if (link == 31792)
                     {
                         receiveCount++;
                     }
                     break;
                 case enmTestState.SEND_MICRO:
-                    if (m.Link == 28674)
+                    if (link == 28674)
                     {
                         receiveCount++;
                     }
@@ -441,7 +442,7 @@ namespace TelriTor.Forms.TestNetworkDevice
                 case enmTestState.FIND_DEVICES:
                     // Each device is counted once by SourceNr. Source numbers above 1000 are
                     // ignored.
-                    if (m.Link == 146 && m.SourceNr<=1000 && !deviceNrs.Contains(m.SourceNr))
+                    if (link == 146 && m.SourceNr<=1000 && !deviceNrs.Contains(m.SourceNr))
                     {
                         deviceNrs.Add(m.SourceNr);
                     }

@@ -1,0 +1,479 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+using DeviceSimulator;
+using TelriTor.Communication.Connections;
+using TelriTor.Devices;
+using TelriTor.Devices.ScankeyPart;
+using TelriTor.Forms;
+using TelriTor.Forms.DeviceOverview;
+using TelriTor.Forms.Scankey2;
+using TelriTor.Forms.TestNetworkDevice;
+using Xunit;
+
+namespace RenveRel.Tests
+{
+    /// <summary>
+    /// The device-management dialogs, opened from the device overview as the program does, clicked
+    /// through against the device stand-in on 127.0.0.1.
+    /// </summary>
+    public class DialogTests
+    {
+        /// <summary>
+        /// The device stand-in on a TCP port of 127.0.0.1 (0: a free one) with the devices given as
+        /// on its command line; returns the port.
+        /// </summary>
+        static int simulator(out Bus bus, int port, params string[] devices)
+        {
+            bus = new Bus();
+            foreach (string device in devices)
+                bus.Devices.Add(DeviceModels.Create(device));
+            DeviceModels.Configure(bus);
+            if (port == 0)
+            {
+                TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+                probe.Start();
+                port = ((IPEndPoint)probe.LocalEndpoint).Port;
+                probe.Stop();
+            }
+            Transports.StartTcp(bus, IPAddress.Loopback, port);
+            return port;
+        }
+
+        static T shown<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        static T control<T>(Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>
+        /// Clicks after the current event, so a dialog the click opens runs its own loop.
+        /// </summary>
+        static void click(Form form, string button)
+        {
+            Button b = control<Button>(form, button);
+            form.BeginInvoke(new MethodInvoker(b.PerformClick));
+        }
+
+        /// <summary>
+        /// Shows the dialog modally while another thread runs the steps in turn on the UI thread: a
+        /// step is tried every 50 ms until it returns true. A step that throws, or 40 s passing,
+        /// closes every open form.
+        /// </summary>
+        static DialogResult run(Form dialog, params Func<bool>[] steps)
+        {
+            Queue<Func<bool>> queue = new Queue<Func<bool>>(steps);
+            DateTime deadline = DateTime.Now.AddSeconds(40);
+            Exception failure = null;
+            bool finished = false;
+            MethodInvoker closeAll = delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    if (f.Visible)
+                        f.Close();
+            };
+            Thread driver = new Thread(() =>
+            {
+                while (!finished && queue.Count > 0)
+                {
+                    Thread.Sleep(50);
+                    try
+                    {
+                        if (dialog.IsHandleCreated)
+                            dialog.Invoke(new MethodInvoker(delegate
+                            {
+                                if (DateTime.Now > deadline)
+                                    closeAll();
+                                else if (queue.Peek()())
+                                    queue.Dequeue();
+                            }));
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex.InnerException ?? ex;
+                        dialog.BeginInvoke(closeAll);
+                        return;
+                    }
+                }
+            }) { IsBackground = true };
+            driver.Start();
+            DialogResult result = dialog.ShowDialog();
+            finished = true;
+            if (failure != null)
+                throw failure;
+            Assert.Empty(queue);
+            return result;
+        }
+
+        [Fact]
+        public void DeviceAddedByHandBehindAnSniIsListed()
+        {
+            GarrevexDevice.UseGarrevexDevices = true;
+            Sni sni = new Sni();
+            sni.DeviceNr = 800;
+            sni.Connection = new TCPConnection("127.0.0.1", 8080);
+            frmDeviceOverview overview = new frmDeviceOverview();
+            overview.Devices = new List<GarrevexDevice> { sni };
+
+            run(overview,
+                () => { click(overview, "btnAddDevice"); return true; },
+                () =>
+                {
+                    frmAddDevice add = shown<frmAddDevice>();
+                    if (add == null)
+                        return false;
+                    control<RadioButton>(add, "rdbManual").Checked = true;
+                    control<ComboBox>(add, "cmbType").SelectedItem = typeof(Scankey3);
+                    control<TextBox>(add, "txtBoxDeviceNr").Text = "5";
+                    click(add, "btnOK");
+                    return true;
+                },
+                () =>
+                {
+                    if (shown<frmAddDevice>() != null)
+                        return false;
+                    overview.Close();
+                    return true;
+                });
+
+            Scankey3 added = Assert.IsType<Scankey3>(overview.Devices.Single(d => d != sni));
+            Assert.Equal(5, added.DeviceNr);
+            Assert.Same(sni.Connection, added.Connection);
+        }
+
+        [Fact]
+        public void SniOnAComPortIsDetectedAndListed()
+        {
+            // a pty pair: the stand-in serves one end, the program opens the other as its COM port
+            string port = Path.Combine(Path.GetTempPath(), "DialogTests_com" + Process.GetCurrentProcess().Id), far = port + "_sim";
+            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 50 && !File.Exists(far); i++)
+                    Thread.Sleep(100);
+                Bus bus = new Bus();
+                bus.Devices.Add(DeviceModels.Create("Sni:800:123456"));
+                DeviceModels.Configure(bus);
+                Transports.StartSerial(bus, far);
+                frmDeviceOverview overview = new frmDeviceOverview();
+                overview.UsedPorts = new[] { port };
+
+                run(overview,
+                    () => { click(overview, "btnAddSni"); return true; },
+                    () =>
+                    {
+                        frmSniSearchType type = shown<frmSniSearchType>();
+                        if (type == null)
+                            return false;
+                        control<RadioButton>(type, "radioRS232").Checked = true;
+                        click(type, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        frmRS232Test test = shown<frmRS232Test>();
+                        if (test == null)
+                            return false;
+                        click(test, "btnStart");
+                        return true;
+                    },
+                    () =>
+                    {
+                        frmRS232Test test = shown<frmRS232Test>();
+                        if (test == null || test.RS232Device == null || !control<Button>(test, "btnUse").Enabled)
+                            return false;
+                        click(test, "btnUse");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (shown<frmRS232Test>() != null)
+                            return false;
+                        overview.Close();
+                        return true;
+                    });
+
+                Sni found = Assert.IsType<Sni>(Assert.Single(overview.Devices));
+                Assert.Equal(800, found.DeviceNr);
+                Assert.Equal(123456, found.SerialNr);
+                Assert.Equal(port, Assert.IsType<RS232Connection>(found.Connection).PortName);
+                found.Connection.Disconnect();
+            }
+            finally
+            {
+                socat.Kill();
+            }
+        }
+
+        [Fact]
+        public void SniAddedByHandIsTestedAndListed()
+        {
+            // the XPort's own TCP port: the dialog takes only the address
+            Bus bus;
+            simulator(out bus, 8080, "Sni:800", "Scankey3:5");
+            frmDeviceOverview overview = new frmDeviceOverview();
+
+            run(overview,
+                () => { click(overview, "btnAddSni"); return true; },
+                () =>
+                {
+                    frmSniSearchType type = shown<frmSniSearchType>();
+                    if (type == null)
+                        return false;
+                    control<RadioButton>(type, "radioTCPmanual").Checked = true;
+                    click(type, "btnOK");
+                    return true;
+                },
+                () =>
+                {
+                    frmAddDeviceContainer add = shown<frmAddDeviceContainer>();
+                    if (add == null)
+                        return false;
+                    control<MaskedTextBox>(add, "mskTxtMacAddress").Text = "00-20-4A-00-00-01";
+                    control<TextBox>(add, "txtBoxIpAddress").Text = "127.0.0.1";
+                    click(add, "btnOK");
+                    return true;
+                },
+                () =>
+                {
+                    // the test runs by itself and ends with the devices found on the bus
+                    frmTestNetworkDevice test = shown<frmTestNetworkDevice>();
+                    if (test == null || !control<Label>(test, "lblCommunicationWithCanBus").Text.EndsWith("found") || !control<Button>(test, "btnClose").Enabled)
+                        return false;
+                    Assert.Equal("1 device found", control<Label>(test, "lblCommunicationWithCanBus").Text);
+                    click(test, "btnClose");
+                    return true;
+                },
+                () =>
+                {
+                    if (shown<frmAddDeviceContainer>() != null)
+                        return false;
+                    overview.Close();
+                    return true;
+                });
+
+            Sni added = Assert.IsType<Sni>(Assert.Single(overview.Devices));
+            Assert.Equal("127.0.0.1", Assert.IsType<TCPConnection>(added.Connection).IpAddress);
+        }
+
+        [Fact]
+        public void DeviceNumberIsChangedFromTheDeviceEditor()
+        {
+            Bus bus;
+            int port = simulator(out bus, 0, "Sni:800", "Scankey3:5");
+            Sni sni = new Sni();
+            sni.DeviceNr = 800;
+            sni.Connection = new TCPConnection("127.0.0.1", port);
+            Scankey3 scankey = new Scankey3();
+            scankey.DeviceNr = 5;
+            scankey.Connection = sni.Connection;
+            TelriTor.Communication.NetworkInterface.RegisterDevice(scankey);
+            frmDeviceOverview overview = new frmDeviceOverview();
+            overview.Devices = new List<GarrevexDevice> { sni, scankey };
+
+            try
+            {
+                run(overview,
+                    () =>
+                    {
+                        DataGridView grid = control<DataGridView>(overview, "dgvDevices");
+                        if (grid.Rows.Count == 0)
+                            return false;
+                        grid.Rows[0].Selected = true;
+                        click(overview, "btnEditDevice");
+                        return true;
+                    },
+                    () =>
+                    {
+                        frmEditDevice edit = shown<frmEditDevice>();
+                        if (edit == null)
+                            return false;
+                        click(edit, "btnChangeDeviceNr");
+                        return true;
+                    },
+                    () =>
+                    {
+                        frmChangeDeviceNr change = shown<frmChangeDeviceNr>();
+                        if (change == null)
+                            return false;
+                        control<TextBox>(change, "txtBoxNewDeviceNr").Text = "6";
+                        click(change, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        frmEditDevice edit = shown<frmEditDevice>();
+                        if (shown<frmChangeDeviceNr>() != null || edit == null)
+                            return false;
+                        click(edit, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (shown<frmEditDevice>() != null)
+                            return false;
+                        overview.Close();
+                        return true;
+                    });
+            }
+            finally
+            {
+                TelriTor.Communication.NetworkInterface.UnRegisterConnection(sni.Connection);
+                sni.Connection.Disconnect();
+            }
+
+            Assert.Equal(6, scankey.DeviceNr);
+            // the stand-in keeps the number written to the device number link
+            int link = scankey.GetLinkId(scankey.LinkNameGetDeviceNr);
+            Assert.Equal(6, bus.Devices[1].Memory[link][0]);
+        }
+        [Fact]
+        public void NetworkSettingsOfAMulticom4AreChangedFromItsEditor()
+        {
+            Bus bus;
+            int port = simulator(out bus, 0, "Multicom4:20");
+            Multicom4 multicom = new Multicom4();
+            multicom.DeviceNr = 20;
+            multicom.SerialNr = 100020;
+            multicom.Connection = new TCPConnection("127.0.0.1", port);
+            TelriTor.Communication.NetworkInterface.RegisterDevice(multicom);
+            frmDeviceOverview overview = new frmDeviceOverview();
+            overview.Devices = new List<GarrevexDevice> { multicom };
+
+            try
+            {
+                run(overview,
+                    () =>
+                    {
+                        DataGridView grid = control<DataGridView>(overview, "dgvDevices");
+                        if (grid.Rows.Count == 0)
+                            return false;
+                        grid.Rows[0].Selected = true;
+                        click(overview, "btnEditDevice");
+                        return true;
+                    },
+                    () =>
+                    {
+                        // the overview hands the network device over as INetworkDevice
+                        frmEditNetworkDevice edit = shown<frmEditNetworkDevice>();
+                        if (edit == null)
+                            return false;
+                        Assert.Equal("127.0.0.1", control<Label>(edit, "lblIP").Text);
+                        click(edit, "btnChangeNetworkSettings");
+                        return true;
+                    },
+                    () =>
+                    {
+                        frmChangeNetworkSettings change = shown<frmChangeNetworkSettings>();
+                        if (change == null)
+                            return false;
+                        control<TextBox>(change, "txtBoxIp").Text = "10.0.0.5";
+                        control<TextBox>(change, "txtBoxSubnet").Text = "255.255.255.0";
+                        click(change, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        frmEditNetworkDevice edit = shown<frmEditNetworkDevice>();
+                        if (shown<frmChangeNetworkSettings>() != null || edit == null)
+                            return false;
+                        click(edit, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (shown<frmEditNetworkDevice>() != null)
+                            return false;
+                        overview.Close();
+                        return true;
+                    });
+            }
+            finally
+            {
+                TelriTor.Communication.NetworkInterface.UnRegisterConnection(multicom.Connection);
+                multicom.Connection.Disconnect();
+            }
+
+            Assert.Equal(new byte[] { 10, 0, 0, 5 }, bus.Devices[0].Memory[multicom.LinkConfigIP]);
+            Assert.Equal(new byte[] { 255, 255, 255, 0 }, bus.Devices[0].Memory[multicom.LinkSubnet]);
+        }
+
+        [Fact]
+        public void KeysOfAScankeyAreBackedUpAndRestoredIntoAnother()
+        {
+            Bus bus;
+            int port = simulator(out bus, 0, "Scankey3:5", "Scankey3:6");
+            TCPConnection connection = new TCPConnection("127.0.0.1", port);
+            Scankey3 source = new Scankey3 { DeviceNr = 5, Connection = connection };
+            Scankey3 target = new Scankey3 { DeviceNr = 6, Connection = connection };
+            TelriTor.Communication.NetworkInterface.RegisterDevice(source);
+            TelriTor.Communication.NetworkInterface.RegisterDevice(target);
+            string file = Path.Combine(Path.GetTempPath(), "DialogTests_keys.xml");
+            try
+            {
+                // key 3 of the source gets a code and group 2, as the keys page writes it
+                Key key = source.GetKey(3);
+                key.KeyCode = new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 };
+                key.GroupNr = 2;
+                key.Edit(source);
+                for (int i = 0; i < 100 && key.State == Key.keyState.EDITING; i++)
+                {
+                    key.TimerTick(source);
+                    Thread.Sleep(50);
+                }
+                Assert.Equal(Key.keyState.EDITED, key.State);
+                source.GetKey(3).Reset();
+
+                frmScankeyBackupKeys backup = new frmScankeyBackupKeys { Scankey = source };
+                run(backup, () =>
+                {
+                    if (!control<Button>(backup, "btnSave").Enabled)
+                        return false;
+                    backup.Save(file);
+                    return true;
+                });
+                Assert.Contains("<KeyNr>3</KeyNr>", File.ReadAllText(file));
+
+                frmScankeyRestoreKeys restore = new frmScankeyRestoreKeys { Scankey = target };
+                run(restore,
+                    () => { restore.Restore(file); return true; },
+                    () =>
+                    {
+                        if (!control<Button>(restore, "btnClose").Enabled)
+                            return false;
+                        restore.Close();
+                        return true;
+                    });
+                Assert.True(restore.Changed);
+
+                // the target now holds the key: read back from the device
+                Key copy = target.GetKey(3);
+                copy.Reset();
+                copy.Read(target);
+                for (int i = 0; i < 100 && copy.State != Key.keyState.READ; i++)
+                {
+                    copy.TimerTick(target);
+                    Thread.Sleep(50);
+                }
+                Assert.Equal(2, copy.GroupNr);
+                Assert.Equal(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, copy.KeyCode);
+            }
+            finally
+            {
+                TelriTor.Communication.NetworkInterface.UnRegisterConnection(connection);
+                connection.Disconnect();
+                File.Delete(file);
+            }
+        }
+    }
+}
