@@ -1,6 +1,8 @@
+using System;
 using System.Collections.Generic;
 using TelriTor.Data;
 using TelriTor.Devices.Functions;
+using TelriTor.Translation;
 
 namespace TelriTor.Devices
 {
@@ -214,6 +216,132 @@ namespace TelriTor.Devices
             // if their link numbers fall in the range 8250 to 8253. They store an IP address as a
             // four-element array, each element from 0 to 255.
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4INFO_NTPSERVER, "DTYPE_IP", "VTYPE_ARRAY04", 0, 255));
+
+            // The configuration fields the pages show (general, radio, phone, intercom, clock, IO,
+            // factory, licence codes). Widths follow the gaps between the Links values.
+            this.DataSettings.Add(new DataSetting(Links.LINK_JGA1081_SERIALNR, "DTYPE_SERIALNR", "VTYPE_ULONG", 0, 16777215));
+            this.DataSettings.Add(new DataSetting(Links.LINK_JGA1081_RTCADJUST, "DTYPE_VALUE", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_DEVICENR, "DTYPE_DEVICENR", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_NAME___00, "DTYPE_NAME", "VTYPE_ARRAY06", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_NAME___01, "DTYPE_NAME", "VTYPE_ARRAY06", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_DEBUGLEVEL, "DTYPE_DEBUGLEVEL", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_DEBUGFACTORY, "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_CANBUSSPEED, "DTYPE_CANSPEED", "VTYPE_UCHAR", 0, 8));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_CANBUSERRORDELAY, "DTYPE_TIMESEC_5D0", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_PHONERADIOMELODYTYPE, "DTYPE_MC4_MELODYTYPE", "VTYPE_UCHAR", 0, 2));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_PHONERADIOMELODYINDEX, "DTYPE_MC4_MELODYINDEX", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_PHONERADIOVOLUME, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_PHONERADIORELAYLINK00, "DTYPE_MC4_RELAYLINK", "VTYPE_UCHAR", 0, 3));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_PHONERADIORELAYLINK01, "DTYPE_MC4_RELAYLINK", "VTYPE_UCHAR", 0, 3));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_BOOLPHONESOUNDTORADIO, "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_PHONERADIODRIVETIME, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_RELAYTYPE00, "DTYPE_BOOL_NONC", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_RELAYTYPE01, "DTYPE_BOOL_NONC", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_RELAYFUNCTION00, "DTYPE_MC4_FUNCTION", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_RELAYFUNCTION01, "DTYPE_MC4_FUNCTION", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_RELAYDRIVETIME00, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_RELAYDRIVETIME01, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_USEDAYLIGHTSAVING, "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_BOOLAUTOSYNCTIME, "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_RINGCOUNT, "DTYPE_VALUE", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_BUSYCOUNT, "DTYPE_VALUE", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_DIALTONEDETECT, "DTYPE_TIMESEC_5D0", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_SILENCETIMEOUT, "DTYPE_TIMESEC_5D0", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_VOLUMEMAX, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_VOLUMEMUSIC, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_VOLUMEMUTEMUSIC, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_VOLUMEADJUSTSPEED, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_MUTETIMEMUSIC, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_INTERCOMMELODYTYPE, "DTYPE_MC4_MELODYTYPE", "VTYPE_UCHAR", 0, 2));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_INTERCOMMELODYINDEX, "DTYPE_MC4_MELODYINDEX", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_INTERCOMVOLUME, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_INTERCOMTONEVOLUME, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_INTERCOMTIMEOUT, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_INTERCOMTONETIME, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_BOOLINTERCOMDIRECT, "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_BOOLINTERCOMQUITBYZERO, "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_BOOLMUTEALARMSDIRECT, "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_SUPPRESSINPUTSTIME, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_INTERNETTIMEINTERVAL, "DTYPE_VALUE", "VTYPE_UCHAR", 0, 255));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_TIMEZONE, "DTYPE_VALUE", "VTYPE_SI", -32768, 32767));
+            // Licence codes: one word each, read by GetLicenseCodes.
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_LICENCECODE00, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_LICENCECODE01, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_LICENCECODE02, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_LICENCECODE03, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
+
+            // The four inputs (INPUT00..03) have the same fields; the inputs page moves its tags
+            // between them.
+            for (int input = 0; input < 4; input++)
+            {
+                string prefix = "CFG_INPUT" + input.ToString("D2") + "_";
+                addSetting(prefix + "TYPE", "DTYPE_BOOL_NONC", "VTYPE_BOOL", 0, 1);
+                addSetting(prefix + "FUNCTION", "DTYPE_MC4_FUNCTION", "VTYPE_UCHAR", 0, 3);
+                addSetting(prefix + "MELODYTYPE", "DTYPE_MC4_MELODYTYPE", "VTYPE_UCHAR", 0, 2);
+                addSetting(prefix + "MELODYINDEX", "DTYPE_MC4_MELODYINDEX", "VTYPE_UCHAR", 0, 255);
+                addSetting(prefix + "VOLUME", "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255);
+                addSetting(prefix + "PRIORITY", "DTYPE_BOOL_ONOFF", "VTYPE_BOOL", 0, 1);
+                addSetting(prefix + "RELAYLINK00", "DTYPE_MC4_RELAYLINK", "VTYPE_UCHAR", 0, 3);
+                addSetting(prefix + "RELAYLINK01", "DTYPE_MC4_RELAYLINK", "VTYPE_UCHAR", 0, 3);
+                addSetting(prefix + "DRIVETIME", "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535);
+                addSetting(prefix + "DELAY", "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535);
+                addSetting(prefix + "REPEAT", "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535);
+                addSetting(prefix + "NAME___00", "DTYPE_NAME", "VTYPE_ARRAY06", 0, 255);
+                addSetting(prefix + "NAME___01", "DTYPE_NAME", "VTYPE_ARRAY06", 0, 255);
+            }
+
+            // The 24 time clock programs (ALARM01..24) have the same fields; the time clock page
+            // moves its tags between them.
+            for (int alarm = 1; alarm <= 24; alarm++)
+            {
+                string prefix = "ALARM" + alarm.ToString("D2") + "_";
+                addSetting(prefix + "DRIVETIME", "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535);
+                addSetting(prefix + "WEEKDAY", "DTYPE_MC4_WEEKDAY", "VTYPE_UCHAR", 0, 255);
+                addSetting(prefix + "MELODYINDEX", "DTYPE_MC4_MELODYINDEX", "VTYPE_UCHAR", 0, 255);
+                addSetting(prefix + "MELODYTYPE", "DTYPE_MC4_MELODYTYPE", "VTYPE_UCHAR", 0, 2);
+                addSetting(prefix + "VOLUME", "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255);
+                addSetting(prefix + "PRIORITY", "DTYPE_VALUE", "VTYPE_UCHAR", 0, 255);
+                for (int time = 0; time < 12; time++)
+                {
+                    addSetting(prefix + "TIME" + time.ToString("D2") + "_HOUR", "DTYPE_VALUE", "VTYPE_UCHAR", 0, 255);
+                    addSetting(prefix + "TIME" + time.ToString("D2") + "_MIN", "DTYPE_VALUE", "VTYPE_UCHAR", 0, 255);
+                }
+                addSetting(prefix + "NAME___00", "DTYPE_NAME", "VTYPE_ARRAY06", 0, 255);
+                addSetting(prefix + "NAME___01", "DTYPE_NAME", "VTYPE_ARRAY06", 0, 255);
+                addSetting(prefix + "INPUTLINK", "DTYPE_MC4_INPUTLINK", "VTYPE_UCHAR", 0, 255);
+                addSetting(prefix + "RELAYLINK00", "DTYPE_MC4_RELAYLINK", "VTYPE_UCHAR", 0, 3);
+                addSetting(prefix + "RELAYLINK01", "DTYPE_MC4_RELAYLINK", "VTYPE_UCHAR", 0, 3);
+            }
+        }
+
+        /// <summary>
+        /// Adds the setting of the link LINK_MUSICCONTROL4 + name.
+        /// </summary>
+        private void addSetting(string name, string dType, string vType, long min, long max)
+        {
+            Links link = (Links)Enum.Parse(typeof(Links), "LINK_MUSICCONTROL4" + name);
+            this.DataSettings.Add(new DataSetting(link, dType, vType, min, max));
+        }
+
+        /// <summary>
+        /// The melody types (none, internal, USB, external), and the values of the relay links,
+        /// functions and input links as numbers from Min to Max.
+        /// </summary>
+        public override string[] GetOptions(DataSetting ds)
+        {
+            switch (ds == null ? null : ds.DataType)
+            {
+                case "DTYPE_MC4_MELODYTYPE":
+                    return new string[] { Interpreter.GetTranslation("txtNone"), Interpreter.GetTranslation("txtInternal"), Interpreter.GetTranslation("txtUSB"), Interpreter.GetTranslation("txtExtern") };
+                case "DTYPE_MC4_RELAYLINK":
+                case "DTYPE_MC4_FUNCTION":
+                case "DTYPE_MC4_INPUTLINK":
+                    List<string> options = new List<string>();
+                    for (long i = ds.Min; i <= ds.Max; i++)
+                        options.Add(i.ToString());
+                    return options.ToArray();
+            }
+            return base.GetOptions(ds);
         }
     }
 }
