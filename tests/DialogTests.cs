@@ -151,20 +151,31 @@ namespace RenveRel.Tests
             Assert.Same(sni.Connection, added.Connection);
         }
 
+        /// <summary>
+        /// A pty pair: the stand-in with the devices serves one end, the program opens the other
+        /// (returned) as its COM port.
+        /// </summary>
+        static string comPort(out Process socat, params string[] devices)
+        {
+            string port = Path.Combine(Path.GetTempPath(), "DialogTests_com" + Process.GetCurrentProcess().Id + "_" + devices.Length), far = port + "_sim";
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
+            for (int i = 0; i < 50 && !File.Exists(far); i++)
+                Thread.Sleep(100);
+            Bus bus = new Bus();
+            foreach (string device in devices)
+                bus.Devices.Add(DeviceModels.Create(device));
+            DeviceModels.Configure(bus);
+            Transports.StartSerial(bus, far);
+            return port;
+        }
+
         [Fact]
         public void SniOnAComPortIsDetectedAndListed()
         {
-            // a pty pair: the stand-in serves one end, the program opens the other as its COM port
-            string port = Path.Combine(Path.GetTempPath(), "DialogTests_com" + Process.GetCurrentProcess().Id), far = port + "_sim";
-            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
+            Process socat;
+            string port = comPort(out socat, "Sni:800:123456");
             try
             {
-                for (int i = 0; i < 50 && !File.Exists(far); i++)
-                    Thread.Sleep(100);
-                Bus bus = new Bus();
-                bus.Devices.Add(DeviceModels.Create("Sni:800:123456"));
-                DeviceModels.Configure(bus);
-                Transports.StartSerial(bus, far);
                 frmDeviceOverview overview = new frmDeviceOverview();
                 overview.UsedPorts = new[] { port };
 
@@ -473,6 +484,42 @@ namespace RenveRel.Tests
                 TelriTor.Communication.NetworkInterface.UnRegisterConnection(connection);
                 connection.Disconnect();
                 File.Delete(file);
+            }
+        }
+        [Fact]
+        public void TerminalSendsOnTheComPortAndListsTheReply()
+        {
+            Process socat;
+            string port = comPort(out socat, "Sni:800:123456", "Scankey3:5");
+            RS232Connection connection = new RS232Connection(port);
+            frmTerminal terminal = new frmTerminal { RS232Conn = connection };
+            try
+            {
+                run(terminal,
+                    () =>
+                    {
+                        // ask the SNI (its XPort, 1002) for its serial number
+                        control<TextBox>(terminal, "txtBoxDestination").Text = "1002";
+                        control<TextBox>(terminal, "txtBoxLink").Text = "147";
+                        click(terminal, "btnSend");
+                        return true;
+                    },
+                    () =>
+                    {
+                        ListBox messages = control<ListBox>(terminal, "lstMessages");
+                        if (!messages.Items.Cast<string>().Any(l => l.Contains(" RX 1002 > ")))
+                            return false;
+                        terminal.Close();
+                        return true;
+                    });
+                string reply = control<ListBox>(terminal, "lstMessages").Items.Cast<string>().First(l => l.Contains(" RX "));
+                // serial 123456 = 0x01E240, then the SNI's device id
+                Assert.Contains("link 147 reply [40 E2 01", reply);
+            }
+            finally
+            {
+                connection.Disconnect();
+                socat.Kill();
             }
         }
     }
