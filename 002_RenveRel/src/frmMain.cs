@@ -400,6 +400,9 @@ namespace RenveRel
 			// Can be null. This loop and AutoDetectConnection_TimerTick both enumerate it.
 			if (currentProject.AutoDetectSettings == null)	currentProject.AutoDetectSettings = new List<AutoDetectSettings>();
 
+			// The ports are listed here already, so the loop below can restore the project's active ones.
+			autoDetectConnections = AutoDetectConnection.GetAllAvailablePorts(true);
+
 			foreach (AutoDetectConnection conn in autoDetectConnections)
 			{
 				bool found = false;
