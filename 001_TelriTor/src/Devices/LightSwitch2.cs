@@ -314,6 +314,31 @@ namespace TelriTor.Devices
 
         #region Data value functions
         /// <summary>
+        /// The settings of the Links enum (see LinkTable): the day, night and sleep temperatures
+        /// in the encoding ConvertStringToByteArr and ProcessMessages use, the day/night link with
+        /// the options GetOptions adjusts, the four bytes ProcessMessages reads from the
+        /// temperature and sensor actions, switches as on/off and yes/no, times in seconds and
+        /// the sleep mode in minutes (as GETSLEEPMODE shows it).
+        /// </summary>
+        protected override void loadDataSettings()
+        {
+            base.loadDataSettings();
+            DataSettings.AddRange(DeviceParts.LinkTable.Build(typeof(Links),
+                new DeviceParts.LinkTable.Rule("CFG_TEMPERATURE", "DTYPE_LS2_TEMP_2D1"),
+                new DeviceParts.LinkTable.Rule("DAYNIGHTLINK", "DTYPE_LS2_DNLINK"),
+                new DeviceParts.LinkTable.Rule("ACT_TEMP", "DTYPE_VALUE", "VTYPE_ARRAY04"),
+                new DeviceParts.LinkTable.Rule("ACT_SENSOR1DATA", "DTYPE_VALUE", "VTYPE_ARRAY04"),
+                new DeviceParts.LinkTable.Rule("ACT_SENSOR2DATA", "DTYPE_VALUE", "VTYPE_ARRAY04"),
+                new DeviceParts.LinkTable.Rule("VENTILATORACTIVE", "DTYPE_BOOL_ONOFF", "VTYPE_BOOL"),
+                new DeviceParts.LinkTable.Rule("VENTUSEOUTSIDETEMP", "DTYPE_BOOL_YESNO", "VTYPE_BOOL"),
+                new DeviceParts.LinkTable.Rule("THERMSLEEPMODE", "DTYPE_TIMEMIN_3D0"),
+                new DeviceParts.LinkTable.Rule("DRIVETIME", "DTYPE_TIMESEC_5D0"),
+                new DeviceParts.LinkTable.Rule("TIMEOUT", "DTYPE_TIMESEC_5D0"),
+                new DeviceParts.LinkTable.Rule("SWITCHDELAY", "DTYPE_TIMESEC_3D0"),
+                new DeviceParts.LinkTable.Rule("TIMESENDLIGHTSTAT", "DTYPE_TIMESEC_5D0")));
+        }
+
+        /// <summary>
         /// To request the maximum for the data type in specific software version of the device.
         /// </summary>
         /// <param name="linkNr">The link number were you need the data setting for.</param>

@@ -396,6 +396,32 @@ namespace TelriTor.Devices
         }
 
         /// <summary>
+        /// The settings of the Links enum (see LinkTable): the melodies, phone, alarm input and
+        /// relay 1 functions with the option lists GetOptions builds, the relay times' seconds or
+        /// minutes switch, alarm input and relay types as NO/NC, the switches as booleans and the
+        /// other times in seconds. The relay times are plain numbers: their unit follows the
+        /// switch.
+        /// </summary>
+        protected override void loadDataSettings()
+        {
+            base.loadDataSettings();
+            DataSettings.AddRange(DeviceParts.LinkTable.Build(typeof(Links),
+                new DeviceParts.LinkTable.Rule("MELODY", "DTYPE_MU2_MELODYTYPE"),
+                new DeviceParts.LinkTable.Rule("PHONE2FUNCTION", "DTYPE_MU2_PHONEFUNC"),
+                new DeviceParts.LinkTable.Rule("ALARM1FUNCTION", "DTYPE_MU2_ALARMINFUNC"),
+                new DeviceParts.LinkTable.Rule("ALARM2FUNCTION", "DTYPE_MU2_ALARMINFUNC"),
+                new DeviceParts.LinkTable.Rule("REL1FUNCTION", "DTYPE_MU2_REL1FUNC"),
+                new DeviceParts.LinkTable.Rule("TIMEISMIN", "DTYPE_BOOL_MINSEC", "VTYPE_BOOL"),
+                new DeviceParts.LinkTable.Rule("REL1TIME", "DTYPE_VALUE"),
+                new DeviceParts.LinkTable.Rule("REL2TIME", "DTYPE_VALUE"),
+                new DeviceParts.LinkTable.Rule("TYPE", "DTYPE_BOOL_NONC", "VTYPE_BOOL"),
+                new DeviceParts.LinkTable.Rule("CFG_BOOL", "DTYPE_BOOL_ONOFF", "VTYPE_BOOL"),
+                new DeviceParts.LinkTable.Rule("CFG_DIRECT", "DTYPE_BOOL_YESNO", "VTYPE_BOOL"),
+                new DeviceParts.LinkTable.Rule("QUITONZERO", "DTYPE_BOOL_YESNO", "VTYPE_BOOL"),
+                new DeviceParts.LinkTable.Rule("TIME", "DTYPE_TIMESEC_5D0")));
+        }
+
+        /// <summary>
         /// Only melody settings are encoded here; every other data type goes to the base
         /// conversion.
         /// </summary>
