@@ -206,7 +206,9 @@ namespace TelriTor.Communication
             if (!IsEnabled)
             {
                 lastAsk = DateTime.MinValue;
-                setState(enmAutoDetectState.Searching);
+                // No event yet: the first Tick opens the port and reports ConnectionOpened.
+                state = enmAutoDetectState.Searching;
+                stateSince = DateTime.Now;
             }
         }
 
