@@ -45,7 +45,7 @@ namespace TelriTor.Tools
             this.treeView = treeView;
             treeView.HideSelection = false;
             treeView.AfterSelect += treeView_AfterSelect;
-            treeView.NodeMouseClick += treeView_NodeMouseClick;
+            treeView.MouseDown += treeView_MouseDown;
         }
 
         /// <summary>
@@ -329,11 +329,15 @@ namespace TelriTor.Tools
             return null;
         }
 
-        private void treeView_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        private void treeView_MouseDown(object sender, MouseEventArgs e)
         {
             // A right click selects the node first, so the context menu works on it.
             if (e.Button == MouseButtons.Right)
-                treeView.SelectedNode = e.Node;
+            {
+                TreeNode node = treeView.GetNodeAt(e.X, e.Y);
+                if (node != null)
+                    treeView.SelectedNode = node;
+            }
         }
 
         private void treeView_AfterSelect(object sender, TreeViewEventArgs e)
