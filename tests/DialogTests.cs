@@ -522,5 +522,76 @@ namespace RenveRel.Tests
                 socat.Kill();
             }
         }
+        [Fact]
+        public void NetworkDeviceFoundInAnAddressRangeIsAdded()
+        {
+            // the network devices' search port, on 127.0.0.1 only: the range 127.0.0.1 - 1
+            Bus bus = new Bus();
+            bus.Devices.Add(DeviceModels.Create("Multicom4:20:100020:Gate"));
+            DeviceModels.Configure(bus);
+            Transports.StartUdp(bus, IPAddress.Loopback, 8080);
+            frmDeviceOverview overview = new frmDeviceOverview();
+            overview.AutoDevSearch = false;
+
+            run(overview,
+                () => { click(overview, "btnAddDevice"); return true; },
+                () =>
+                {
+                    frmAddDevice add = shown<frmAddDevice>();
+                    if (add == null)
+                        return false;
+                    control<RadioButton>(add, "rdbNetwork").Checked = true;
+                    click(add, "btnOK");
+                    return true;
+                },
+                () =>
+                {
+                    TelriTor.Forms.DeviceOverview.frmNetworkDeviceSearch search = shown<TelriTor.Forms.DeviceOverview.frmNetworkDeviceSearch>();
+                    if (search == null)
+                        return false;
+                    control<CheckBox>(search, "chkExtendedVpnSearch").Checked = true;
+                    click(search, "btnSearch");
+                    return true;
+                },
+                () =>
+                {
+                    frmNetworkDeviceSearchVPN range = shown<frmNetworkDeviceSearchVPN>();
+                    if (range == null)
+                        return false;
+                    control<TextBox>(range, "txtBoxIpFrom").Text = "127.0.0.1";
+                    control<TextBox>(range, "txtBoxIpTo").Text = "1";
+                    click(range, "btnOK");
+                    return true;
+                },
+                () =>
+                {
+                    TelriTor.Forms.DeviceOverview.frmNetworkDeviceSearch search = shown<TelriTor.Forms.DeviceOverview.frmNetworkDeviceSearch>();
+                    // Add is open once the search has ended and a device is selected
+                    DataGridView grid = control<DataGridView>(search, "dgvControllers");
+                    if (grid.Rows.Count == 0 || !control<Button>(search, "btnSearch").Enabled)
+                        return false;
+                    grid.Rows[0].Selected = true;
+                    return true;
+                },
+                () =>
+                {
+                    TelriTor.Forms.DeviceOverview.frmNetworkDeviceSearch search = shown<TelriTor.Forms.DeviceOverview.frmNetworkDeviceSearch>();
+                    if (!control<Button>(search, "btnAdd").Enabled)
+                        return false;
+                    click(search, "btnAdd");
+                    return true;
+                },
+                () =>
+                {
+                    if (shown<TelriTor.Forms.DeviceOverview.frmNetworkDeviceSearch>() != null)
+                        return false;
+                    overview.Close();
+                    return true;
+                });
+
+            Multicom4 added = Assert.IsType<Multicom4>(Assert.Single(overview.Devices));
+            Assert.Equal(20, added.DeviceNr);
+            Assert.Equal("127.0.0.1", added.IpAddress);
+        }
     }
 }

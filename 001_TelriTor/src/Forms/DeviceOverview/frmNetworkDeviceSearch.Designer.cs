@@ -325,6 +325,7 @@ namespace TelriTor.Forms.DeviceOverview {
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
             this.Name = "frmNetworkDeviceSearch";
             this.Text = "Network Device Search";
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmNetworkDeviceSearch_FormClosing);
             this.grpSearch.ResumeLayout(false);
             this.grpSearch.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvControllers)).EndInit();
