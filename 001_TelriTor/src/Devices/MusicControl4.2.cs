@@ -269,6 +269,8 @@ namespace TelriTor.Devices
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_LICENCECODE01, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_LICENCECODE02, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4CFG_LICENCECODE03, "DTYPE_VALUE", "VTYPE_UI", 0, 65535));
+            // The device clock, six bytes as ProcessMessages decodes them (clock page).
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4INFO_TIME, "DTYPE_VALUE", "VTYPE_ARRAY06", 0, 0));
 
             // The four inputs (INPUT00..03) have the same fields; the inputs page moves its tags
             // between them.

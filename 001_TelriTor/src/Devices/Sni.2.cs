@@ -351,6 +351,10 @@ namespace TelriTor.Devices
                 dataSettingsTables.Add(dataSettingTable);
             }
 
+            // The version label of the SNI pages (tag STATUS_DEVICEACT_ID) reads the version info
+            // link every device answers.
+            DataSettings.Add(new DataSetting(LINK_VERSIONINFO, "LINK_DEVICEACT_ID", "DTYPE_VALUE", "VTYPE_UNKNOWN", 0, 0));
+
             // Always called, even when the table already exists, so the base class finishes its
             // own setup using whatever tables are present.
             base.loadDataSettings();

@@ -41,6 +41,11 @@ namespace TelriTor.Devices
             LINK_SNICONTROLCFG_FIRMWAREVERSION0 = 0x7015,
             LINK_SNICONTROLCFG_FIRMWAREVERSION1 = 0x7016,
             LINK_SNICONTROLCFG_DEBUGFACTORY = 0x7017,
+            /// <summary>
+            /// The same register by the name the backup templates and the CAN bus page (before
+            /// 3.2a) give it.
+            /// </summary>
+            LINK_SNICONTROLCFG_CANEXTENDED = 0x7017,
             LINK_SNICONTROLCFG_INPUT01TYPE = 0x7018,
             LINK_SNICONTROLCFG_INPUT02TYPE = 0x7019,
             LINK_SNICONTROLCFG_PLCASCIIENABLEDLAN = 0x701A,

@@ -149,11 +149,14 @@ namespace TelriTor.Devices
 
         /// <summary>
         /// Licence slot replies fill LicenseCodes (only codes License knows), device code replies
-        /// report the slot written; the rest goes to the common handling.
+        /// report the slot written, the version info gives the software version; the rest goes
+        /// to the common handling.
         /// </summary>
         public override ControlData ProcessMessages(List<GarrevexMessage> messages, bool unit)
         {
             GarrevexMessage m = messages[0];
+            if ((m.Link & 0x7FFF) == LINK_VERSIONINFO)
+                return ProcessMessage(m);
             int licence = m.Link - (int)Links.LINK_SNICONTROLCFG_LICENSECODE0;
             int deviceCode = m.Link - (int)Links.LINK_SNICONTROLACT_DEVICECODE0;
             if (licence >= 0 && licence < 16 && licence % 2 == 0 && m.Data != null && m.Data.Length >= 2)

@@ -900,6 +900,10 @@ namespace SNI4.Device
       if (recMessages.Count > 0)
         recMessage = recMessages[0];
 
+      // The version info (the version label) gives the software version.
+      if (recMessage != null && (recMessage.Link & 0x7FFF) == LINK_VERSIONINFO)
+        return ProcessMessage(recMessage);
+
       // Replies are only interpreted when they come from this device's own number.
       if (recMessage != null && recMessage.SourceNr == DeviceNr)
       {
@@ -1403,6 +1407,9 @@ namespace SNI4.Device
         dataSettingsTables.Add(init);
       }
 
+      // The version label of the system page (tag STATUS_DEVICEACT_ID) reads the version info
+      // link every device answers.
+      DataSettings.Add(new DataSetting(LINK_VERSIONINFO, "LINK_DEVICEACT_ID", "DTYPE_VALUE", "VTYPE_UNKNOWN", 0, 0));
       base.loadDataSettings();
     }
 
