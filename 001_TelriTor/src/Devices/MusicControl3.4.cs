@@ -124,7 +124,6 @@ namespace TelriTor.Devices
             public AlarmInput(int inputNr)
             {
                 AlarmNr = inputNr;
-                Name = "Input " + inputNr;
             }
 
             [XmlIgnore]
