@@ -56,9 +56,16 @@ namespace RenveRel.Tests
 
             public bool WaitFor(Func<bool> condition)
             {
-                for (int i = 0; i < 100 && !condition(); i++)
+                for (int i = 0; i < 100 && !holds(condition); i++)
                     Thread.Sleep(50);
-                return condition();
+                return holds(condition);
+            }
+
+            // Received is filled by the listener thread while the condition counts it.
+            bool holds(Func<bool> condition)
+            {
+                lock (Received)
+                    return condition();
             }
 
             void run()
