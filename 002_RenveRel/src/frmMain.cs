@@ -662,6 +662,7 @@ namespace RenveRel
 				}
 				tabManager.CurrentUC.AllDevices = devs;
 				tabManager.CurrentUC.Settings = GarrevexStudioSettings.CurrentSettings;
+				tabManager.CurrentUC.UpdateUI();
 			}
 		}
 
