@@ -651,7 +651,8 @@ namespace TelriTor.Devices
         /// </summary>
         public virtual ControlData ProcessMessage(GarrevexMessage message)
         {
-            if (message == null)
+            // the pages hand this device every message received; another device's is not its own
+            if (message == null || !checkMessagesDevices(new List<GarrevexMessage> { message }))
                 return null;
             int link = message.Link & 0x7FFF;
             byte[] data = message.Data;
