@@ -288,11 +288,13 @@ namespace TelriTor.Tools.Controls
         }
 
         /// <summary>
-        /// Copies the cell values of one row into a grid row.
+        /// Copies the cell values and styles (a status colour) of one row into a grid row.
         /// </summary>
         public static void ChangeRow(this DataGridViewRow row, DataGridViewRow newRow, bool block = false)
         {
             ChangeRow(row, cellValues(newRow), block);
+            for (int i = 0; i < newRow.Cells.Count && i < row.Cells.Count; i++)
+                row.Cells[i].Style = newRow.Cells[i].Style;
         }
 
         private static object[] cellValues(DataGridViewRow row)
