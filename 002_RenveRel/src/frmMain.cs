@@ -1804,7 +1804,17 @@ namespace RenveRel
 
 		private void checkForUpdatesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			System.Diagnostics.Process.Start("http://www.studio-vendor.example/products/studio_setup_via_windows");
+			string url = "http://www.studio-vendor.example/products/studio_setup_via_windows";
+			try
+			{
+				System.Diagnostics.Process.Start(url);
+			}
+			catch (Win32Exception ex)
+			{
+				// No program opens the address (e.g. Mono without a browser): it is shown instead.
+				log.Warn("[frmMain] Opening " + url + " failed", ex);
+				MessageBox.Show(url, checkForUpdatesToolStripMenuItem.Text);
+			}
 		}
 
 		private void exportSupportLogToolStripMenuItem_Click(object sender, EventArgs e)
