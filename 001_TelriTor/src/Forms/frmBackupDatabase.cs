@@ -216,7 +216,7 @@ namespace TelriTor.Forms
         /// <returns>True is succes, false is error.</returns>
         private bool databaseConnect(Database.Database db)
         {
-            string server = this.databaseServer;
+            string server = this.databaseServer + @"\" + this.databaseInstance;
             // With the default server, the first installed instance is used as "server\instance".
             // If none is installed, the method returns false without trying to connect.
             if (this.databaseUseDefaultServer)
