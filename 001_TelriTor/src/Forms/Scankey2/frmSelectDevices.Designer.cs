@@ -42,7 +42,6 @@ namespace TelriTor.Forms.Scankey2
             // clbDevices
             // 
             this.clbDevices.CheckOnClick = true;
-            this.clbDevices.DisplayMember = "Name";
             this.clbDevices.Dock = System.Windows.Forms.DockStyle.Fill;
             this.clbDevices.Name = "clbDevices";
             // 
