@@ -292,6 +292,15 @@ namespace RenveRel.Tests
             }
         }
         [Fact]
+        public void Multicom4ShowsItsExtensionFunctionAndLock2FunctionAsOptions()
+        {
+            Multicom4 mc4 = new Multicom4();
+            int extIo = (int)Multicom4.Links.LINK_MULTICOMCONTROLCFG_EXTIOFUNCTION;
+            Assert.Equal("2", mc4.ProcessMessage(new GarrevexMessage(mc4, extIo) { Data = new byte[] { 21 } }).StringValue);
+            Assert.Equal(4, mc4.GetOptions((int)Multicom4.Links.LINK_MULTICOMCONTROLCFG_LOCK2FUNCTION).Length);
+        }
+
+        [Fact]
         public void Sni4ReadsItsEightLicenceSlotsAndFindsNoCodeOnADeviceWithoutOne()
         {
             SNI4.Device.SNI4 sni4 = new SNI4.Device.SNI4();

@@ -31,6 +31,18 @@ namespace RenveRel.Tests
         }
 
         [Fact]
+        public void ADeviceTakesOnlyItsOwnVersionReply()
+        {
+            Multicom2 mc2 = new Multicom2 { DeviceNr = 10 };
+            Multicom4 mc4 = new Multicom4 { DeviceNr = 12 };
+            GarrevexMessage reply = new GarrevexMessage(mc4, GarrevexDevice.LINK_VERSIONINFO) { SourceNr = 12, Data = new byte[] { 1, 2, 3, 0x30, (byte)'a' } };
+            Assert.Null(mc2.ProcessMessage(reply));
+            Assert.False(mc2.SoftwareVersionReceived);
+            mc4.ProcessMessage(reply);
+            Assert.Equal("v3.0a", mc4.SoftwareVersion.ToString());
+        }
+
+        [Fact]
         public void DataSettingSizeAndTextFollowTheVariableAndDataType()
         {
             Assert.Equal(1, new DataSetting("DTYPE_VALUE", "VTYPE_UCHAR").DataBytes);

@@ -196,6 +196,26 @@ namespace RenveRel.Tests
                 }
             }
         }
+        [Fact]
+        public void Multicom5KeylockPageOffersTheTemporaryMasterCode()
+        {
+            Multicom5 device = new Multicom5 { DeviceNr = 902 };
+            using (Answerer answerer = new Answerer(l => 1))
+            {
+                Form form;
+                GarrevexUserControl page = open(device, answerer, typeof(tabPageMulticom5Keylock), out form);
+                try
+                {
+                    Control group = page.Controls.Find("grpTempMaster", true)[0];
+                    Assert.True(until(page, () => group.Enabled));
+                }
+                finally
+                {
+                    close(page, device, form);
+                }
+            }
+        }
+
         /// <summary>
         /// Value of the link as the device shows it for these bytes.
         /// </summary>
@@ -213,6 +233,7 @@ namespace RenveRel.Tests
         [InlineData(typeof(LightSwitch2), typeof(tabPageLightswitch2System), "txtBoxGeneralSwitchDelay", "LINK_LIGHTCONTROLCFG_GENERALSWITCHDELAY")]
         [InlineData(typeof(MusicControl2O), typeof(tabPageMusicControl2Volume), "txtBoxVolumeMusic", "LINK_MUSICCTRLCFG_VOLUMEMUSIC")]
         [InlineData(typeof(MusicControl4), typeof(tabPageMusicControl4PhoneKeys), "txtBoxKeyMelodyVolume1", "LINK_MUSICCONTROL4EXT_KEYMELODYVOLUME_00")]
+        [InlineData(typeof(MusicControl4), typeof(tabPageMusicControl4TimeClock), "txtBoxVolume", "LINK_MUSICCONTROL4ALARM01_VOLUME")]
         [InlineData(typeof(Scankey2), typeof(tabPageScankeyIO), "txtBoxOpen1Group", "LINK_SCANKEY2CFG_INPUTOPEN1GROUP")]
         [InlineData(typeof(SNI4.Device.SNI4), typeof(SNI4.TabPages.tabPageSNI4Connections), "txtBoxIpAddress1", "LINK_SNICOMMCFG_TCP_CONNECT_IP_00")]
         public void PageShowsTheValueOfTheDeviceAndWritesAnEditedOneBack(Type deviceType, Type pageType, string controlName, string linkName)
