@@ -2141,6 +2141,8 @@ namespace RenveRel
 				selectedDevice = treeMngr.SelectedDevice;
 				treeMngr.SelectedAutoDetectConnection.Disable();
 				setTreeView();
+				// The added device stays selected: openCommunication takes the selection from the tree.
+				treeMngr.Select(selectedDevice);
 				openCommunication();
 				changeDevice();
 			}
@@ -2202,7 +2204,7 @@ namespace RenveRel
 					frmEditDevice f = new frmEditDevice();
 					f.SelectedDevice = selectedDevice;
 					f.Icon = Icon;
-					List<Sni> netDevs = new List<Sni>();
+					List<IDeviceContainer> netDevs = new List<IDeviceContainer>();
 					foreach (NetworkDevice nd in currentProject.NetworkDevices)
 					{
 						if (nd.Device is Sni)
@@ -2210,6 +2212,9 @@ namespace RenveRel
 							netDevs.Add(nd.Device as Sni);
 						}
 					}
+					// An interface unit added in the device overview sits among the devices.
+					netDevs.AddRange(currentProject.Devices.FindAll(d => d is Sni).ConvertAll(d => (IDeviceContainer)d));
+					f.DeviceContainers = netDevs;
 					f.ExistingDevices = currentProject.Devices;
 					f.AllowSerialChange = true;
 					f.AllowDeviceNrChange = true;
