@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using TelriTor.Communication;
 using TelriTor.Communication.Connections;
 using TelriTor.Devices;
 using TelriTor.Forms;
@@ -158,8 +160,20 @@ namespace RenveRel.Tests
         {
             string file = TempFile("start.bsprj");
             ProjectWithDevice(file);
+            withMain(file, main =>
+            {
+                Assert.Contains("(Site A)", main.Text);
+                TreeView tree = Find<TreeView>(main, "treeView1");
+                Assert.Contains(allNodes(tree.Nodes), n => n.Tag is Scankey2);
+            });
+        }
+
+        /// <summary>
+        /// Runs the main window started with the project; the program's own settings file is put back afterwards.
+        /// </summary>
+        static void withMain(string file, Action<frmMain> body)
+        {
             frmMain main = new frmMain();
-            // The program's own settings file is put back afterwards.
             string settingsFile = Path.Combine(TelriTor.Settings.Settings.DataFolder, "Settings.xml");
             byte[] settings = File.Exists(settingsFile) ? File.ReadAllBytes(settingsFile) : null;
             try
@@ -167,9 +181,7 @@ namespace RenveRel.Tests
                 main.ProjectPath = file;
                 main.Init();
                 TelriTor.Tools.Controls.ControlFunctions.Update();
-                Assert.Contains("(Site A)", main.Text);
-                TreeView tree = Find<TreeView>(main, "treeView1");
-                Assert.Contains(allNodes(tree.Nodes), n => n.Tag is Scankey2);
+                body(main);
             }
             finally
             {
@@ -179,6 +191,65 @@ namespace RenveRel.Tests
                     File.WriteAllBytes(settingsFile, settings);
                 else
                     File.Delete(settingsFile);
+            }
+        }
+
+        [Fact]
+        public void DeviceSelectedInTheTreeShowsItsTabsAndTheTreeSortsByType()
+        {
+            string file = TempFile("tree.bsprj");
+            Project p = ProjectWithDevice(file);
+            GarrevexDevice intercom = new Multicom5();
+            intercom.DeviceNr = 2;
+            intercom.Connection = new RS232Connection("/dev/ttyS3");
+            p.Devices.Add(intercom);
+            Assert.True(p.Save());
+            withMain(file, main =>
+            {
+                main.Show();
+                TreeView tree = Find<TreeView>(main, "treeView1");
+                tree.SelectedNode = allNodes(tree.Nodes).Single(n => n.Tag is Scankey2);
+                TabControl tabs = Find<TabControl>(main, "tabControl1");
+                Assert.True(tabs.TabPages.Count > 1);
+                Assert.IsType<Scankey2>(tabs.TabPages[0].Controls.OfType<TelriTor.Tabpages.GarrevexUserControl>().Single().SelectedDevice);
+
+                Click(main, "sortTreeviewToolStripMenuItem_Click");
+                Type[] order = allNodes(tree.Nodes).Where(n => n.Tag is GarrevexDevice).Select(n => n.Tag.GetType()).ToArray();
+                bool sorted = GarrevexStudioSettings.CurrentSettings.SortDevices;
+                Assert.Equal(sorted ? new[] { typeof(Multicom5), typeof(Scankey2) } : new[] { typeof(Scankey2), typeof(Multicom5) }, order);
+            });
+        }
+
+        [Fact]
+        public void ComPortAutoDetectionFindsTheDeviceOnThePort()
+        {
+            // Mono lists /dev/ttyUSB* among the serial ports: the program's end of the pty pair is named so.
+            string port = "/dev/ttyUSB-tests" + System.Diagnostics.Process.GetCurrentProcess().Id, far = TempFile("com_sim");
+            System.Diagnostics.Process socat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("socat",
+                "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
+            try
+            {
+                for (int i = 0; i < 50 && !File.Exists(far); i++)
+                    System.Threading.Thread.Sleep(100);
+                DeviceSimulator.Bus bus = new DeviceSimulator.Bus();
+                bus.Devices.Add(DeviceSimulator.DeviceModels.Create("Scankey2:9:900009"));
+                DeviceSimulator.DeviceModels.Configure(bus);
+                DeviceSimulator.Transports.StartSerial(bus, far);
+
+                AutoDetectConnection adc = AutoDetectConnection.GetAllAvailablePorts(false).Single(a => a.PortName == port);
+                adc.Enable();
+                for (int i = 0; i < 100 && adc.State != AutoDetectConnection.enmAutoDetectState.DeviceFound; i++)
+                {
+                    AutoDetectConnection.Update();
+                    System.Threading.Thread.Sleep(100);
+                }
+                adc.Disable();
+                Assert.IsType<Scankey2>(adc.Device);
+                Assert.Equal(9, adc.Device.DeviceNr);
+            }
+            finally
+            {
+                socat.Kill();
             }
         }
 

@@ -211,5 +211,27 @@ namespace RenveRel.Tests
             Assert.Equal(new[] { typeof(tabPageSelectDevice) }, shown());
             tabs.CurrentUC.Close();
         }
+
+        [Fact]
+        public void TabManagerReplacesThePagesWhileTheFocusIsInsideOne()
+        {
+            // As on "Click here to go to the device" of the auto-detect page: Mono threw and the program ended.
+            using (Form form = new Form())
+            {
+                TabControl tabControl = new TabControl { Dock = DockStyle.Fill };
+                form.Controls.Add(tabControl);
+                TabManager tabs = new TabManager(tabControl);
+                LinkedPage page = new LinkedPage();
+                tabs.LoadTabpages(new List<GarrevexUserControl> { page });
+                form.Show();
+                Application.DoEvents();
+                page.NameBox.Focus();
+                Assert.True(page.NameBox.Focused);
+
+                tabs.LoadTabpages(new List<GarrevexUserControl> { new PageLevel1() });
+                Assert.IsType<PageLevel1>(tabs.CurrentUC);
+                tabs.CurrentUC.Close();
+            }
+        }
     }
 }
