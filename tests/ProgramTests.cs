@@ -250,6 +250,11 @@ namespace RenveRel.Tests
             finally
             {
                 socat.Kill();
+                // SIGKILL leaves socat's links; a later pty pair would be reached through them.
+                File.Delete(port);
+                File.Delete(far);
+                // The port's removal is reported now, not to the next main window while it starts.
+                AutoDetectConnection.GetAllAvailablePorts(false);
             }
         }
 
