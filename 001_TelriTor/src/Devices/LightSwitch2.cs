@@ -310,6 +310,17 @@ namespace TelriTor.Devices
                     return base.ConvertStringToByteArr(ds, strValue);
             }
         }
+
+        /// <summary>
+        /// A temperature (with its decimal, e.g. 21.5) is valid when ConvertStringToByteArr can
+        /// store it; other values as the base checks them.
+        /// </summary>
+        public override bool Validate(DataSetting ds, string strValue)
+        {
+            if (ds != null && ds.DataType == "DTYPE_LS2_TEMP_2D1")
+                return strValue != null && ConvertStringToByteArr(ds, strValue) != null;
+            return base.Validate(ds, strValue);
+        }
         #endregion
 
         #region Data value functions
