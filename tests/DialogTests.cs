@@ -34,7 +34,6 @@ namespace RenveRel.Tests
             bus = new Bus();
             foreach (string device in devices)
                 bus.Devices.Add(DeviceModels.Create(device));
-            DeviceModels.Configure(bus);
             if (port == 0)
             {
                 TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
@@ -92,6 +91,8 @@ namespace RenveRel.Tests
                         if (dialog.IsHandleCreated)
                             dialog.Invoke(new MethodInvoker(delegate
                             {
+                                // as the main window's timer does
+                                TelriTor.Tools.Controls.ControlFunctions.Update();
                                 if (DateTime.Now > deadline)
                                     closeAll();
                                 else if (queue.Peek()())
@@ -164,7 +165,6 @@ namespace RenveRel.Tests
             Bus bus = new Bus();
             foreach (string device in devices)
                 bus.Devices.Add(DeviceModels.Create(device));
-            DeviceModels.Configure(bus);
             Transports.StartSerial(bus, far);
             return port;
         }
@@ -528,7 +528,6 @@ namespace RenveRel.Tests
             // the network devices' search port, on 127.0.0.1 only: the range 127.0.0.1 - 1
             Bus bus = new Bus();
             bus.Devices.Add(DeviceModels.Create("Multicom4:20:100020:Gate"));
-            DeviceModels.Configure(bus);
             Transports.StartUdp(bus, IPAddress.Loopback, 8080);
             frmDeviceOverview overview = new frmDeviceOverview();
             overview.AutoDevSearch = false;
@@ -592,6 +591,61 @@ namespace RenveRel.Tests
             Multicom4 added = Assert.IsType<Multicom4>(Assert.Single(overview.Devices));
             Assert.Equal(20, added.DeviceNr);
             Assert.Equal("127.0.0.1", added.IpAddress);
+        }
+        [Fact(Skip = "waits on GarrevexDevice.Equals (#4): every search reply is listed as another device")]
+        public void DevicesFoundOnTheBusOfAnSniAreAdded()
+        {
+            Bus bus;
+            int port = simulator(out bus, 0, "Sni:800", "Scankey3:5:200005:Door", "Scankey2:9:200009:Gate");
+            Sni sni = new Sni();
+            sni.DeviceNr = 800;
+            sni.Connection = new TCPConnection("127.0.0.1", port);
+            frmDeviceOverview overview = new frmDeviceOverview();
+            overview.Devices = new List<GarrevexDevice> { sni };
+
+            try
+            {
+                run(overview,
+                    () => { click(overview, "btnAddDevice"); return true; },
+                    () =>
+                    {
+                        frmAddDevice add = shown<frmAddDevice>();
+                        if (add == null)
+                            return false;
+                        click(add, "btnOK");
+                        return true;
+                    },
+                    () =>
+                    {
+                        // the search starts by itself; both devices are listed once it is done
+                        frmDeviceSearch search = shown<frmDeviceSearch>();
+                        if (search == null || control<DataGridView>(search, "dgvDevices").Rows.Count < 2 || control<Button>(search, "btnStop").Enabled)
+                            return false;
+                        click(search, "btnSelectAll");
+                        return true;
+                    },
+                    () =>
+                    {
+                        click(shown<frmDeviceSearch>(), "btnAdd");
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (shown<frmDeviceSearch>() != null)
+                            return false;
+                        overview.Close();
+                        return true;
+                    });
+            }
+            finally
+            {
+                sni.Connection.Disconnect();
+            }
+
+            // each device once, whatever number of searches it answered
+            Assert.Equal(new[] { 200005, 200009 }, overview.Devices.Where(d => d != sni).Select(d => d.SerialNr).OrderBy(n => n));
+            Assert.IsType<Scankey3>(overview.Devices.Single(d => d.DeviceNr == 5));
+            Assert.IsType<Scankey2>(overview.Devices.Single(d => d.DeviceNr == 9));
         }
     }
 }

@@ -845,11 +845,12 @@ namespace TelriTor.Forms
                                 swState.Reset();
                                 swState.Start();
                                 retrySearchCount += 1;
+                                // DONE is announced at the end of searchForDevices, once
+                                // searchBusy is cleared (before, Add was offered while closing
+                                // was still refused).
                                 searchState = enmSearchState.DONE;
-                                if (EventSearchStateChanged != null)
-                                    EventSearchStateChanged(searchState);
                             }
-                            if (timer != (swState.ElapsedMilliseconds / 1000))
+                            else if (timer != (swState.ElapsedMilliseconds / 1000))
                             {
                                 timer = (swState.ElapsedMilliseconds / 1000);
                                 if (EventSearchStateChanged != null)
