@@ -23,6 +23,8 @@ namespace DeviceSimulator
         public const int XPORT = 1002;
         /// <summary>Device number of the SNI's own processor.</summary>
         public const int SNI_MICRO = 1001;
+        /// <summary>Link that gives a device a new serial number (frmChangeSerial).</summary>
+        public const int CHANGE_SERIAL = 130;
 
         /// <summary>Software version reported when the command line names none: the one the backup templates are made for (TABS).</summary>
         private static readonly Dictionary<string, string> versions = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -98,6 +100,15 @@ namespace DeviceSimulator
             d.Handlers[(int)LinkNames.LINK_ASK_SERIAL_NR] = r => Reply(r.Link, d.Identity());
             d.Handlers[(int)LinkNames.LINK_ASK_DEVICE_ID] = r => Reply(r.Link, d.Identity());      // = SEARCH_DEVICE
             d.Handlers[(int)LinkNames.LINK_SEND_DEVICE_NUMBER] = r => Reply(r.Link, new byte[0]);
+            d.Handlers[CHANGE_SERIAL] = r =>                                                       // old serial (3) + new serial (3), frmChangeSerial
+            {
+                if (r.Data.Length >= 6 && (r.Data[0] | r.Data[1] << 8 | r.Data[2] << 16) == d.Serial)
+                {
+                    d.Serial = r.Data[3] | r.Data[4] << 8 | r.Data[5] << 16;
+                    d.Written(CHANGE_SERIAL);
+                }
+                return Reply(r.Link, r.Data);
+            };
             d.Handlers[(int)enmLinkNumber.VERSIONINFO] = r =>                                      // = CONNECT
             {
                 SoftwareVersion v = new SoftwareVersion(d.Version);
@@ -151,6 +162,16 @@ namespace DeviceSimulator
 
             Store(d, setting, linkOf((string)dev.LinkNameGetDeviceNr), ds => ds.ConvertValueToDataArray(d.Number));
             Store(d, setting, linkOf((string)dev.LinkNameGetSerialNr), ds => ds.ConvertValueToDataArray(d.Serial));
+            // as a real device, it takes the number (or serial) written to its device-number (serial) link at once
+            d.Written = link =>
+            {
+                if (link == linkOf((string)dev.LinkNameGetDeviceNr))
+                    d.Number = (int)setting(link).ConvertDataArrayToValue(d.Memory[link]);
+                else if (link == linkOf((string)dev.LinkNameGetSerialNr))
+                    d.Serial = (int)setting(link).ConvertDataArrayToValue(d.Memory[link]);
+                else if (link == CHANGE_SERIAL)
+                    Store(d, setting, linkOf((string)dev.LinkNameGetSerialNr), ds => ds.ConvertValueToDataArray(d.Serial));
+            };
             List<int> nameLinks = dev.GetLinkIds((string)dev.LinkNameGetName);
             if (nameLinks.Count > 0)
             {

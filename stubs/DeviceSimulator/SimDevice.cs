@@ -33,6 +33,8 @@ namespace DeviceSimulator
         public Func<int, int> UnsizedRead = link => 0;
         /// <summary>True for a link whose writes the device refuses (licence codes): the reply carries the value it keeps.</summary>
         public Func<int, bool> RefusesWrite = link => false;
+        /// <summary>Called with a link after a value was written to it (the device takes a new number or serial).</summary>
+        public Action<int> Written = link => { };
         /// <summary>Links answered by a handler instead of the memory: request frame in, replies out (Link and Data set; none: no reply).</summary>
         public readonly Dictionary<int, Func<Frame, List<Frame>>> Handlers = new Dictionary<int, Func<Frame, List<Frame>>>();
 
@@ -84,6 +86,7 @@ namespace DeviceSimulator
             {
                 Memory[link] = (byte[])request.Data.Clone();
                 replies = Reply(link, request.Data);
+                Written(link);
             }
             foreach (Frame reply in replies)
             {
