@@ -234,9 +234,9 @@ namespace TelriTor.Tabpages
                 List<TabPage> oldTabs = new List<TabPage>();
                 foreach (TabPage tp in tabControl.TabPages)
                     oldTabs.Add(tp);
-                // Mono throws removing the pages while the focus is inside one: it goes to the tab control first.
-                if (tabControl.ContainsFocus)
-                    tabControl.Select();
+                // Mono throws removing the page that holds the form's active control (also while a dialog has
+                // the focus): the tab control becomes the active control first.
+                tabControl.Select();
                 tabControl.TabPages.Clear();
                 foreach (TabPage tp in oldTabs)
                     tp.Dispose();
