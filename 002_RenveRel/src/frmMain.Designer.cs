@@ -418,7 +418,7 @@ namespace RenveRel
 			// 
 			// toolstripLicenseCode
 			// 
-			this.toolstripLicenseCode.AutoSize = false;
+			this.toolstripLicenseCode.AutoSize = true;
 			this.toolstripLicenseCode.Name = "toolstripLicenseCode";
 			this.toolstripLicenseCode.Size = new System.Drawing.Size(200, 17);
 			this.toolstripLicenseCode.Text = "License code present";
@@ -426,7 +426,7 @@ namespace RenveRel
 			// 
 			// toolStripCurrentTime
 			// 
-			this.toolStripCurrentTime.AutoSize = false;
+			this.toolStripCurrentTime.AutoSize = true;
 			this.toolStripCurrentTime.Name = "toolStripCurrentTime";
 			this.toolStripCurrentTime.Size = new System.Drawing.Size(200, 17);
 			this.toolStripCurrentTime.Text = "Current time: ";
