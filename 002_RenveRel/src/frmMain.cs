@@ -400,7 +400,9 @@ namespace RenveRel
 			// Can be null. This loop and AutoDetectConnection_TimerTick both enumerate it.
 			if (currentProject.AutoDetectSettings == null)	currentProject.AutoDetectSettings = new List<AutoDetectSettings>();
 
-			// The ports are listed here already, so the loop below can restore the project's active ones.
+			// The ports are listed here already, so the loop below can restore the project's active ones;
+			// a port a project device uses is not among them (its device would be there twice and one stay grey).
+			AutoDetectConnection.UsedPorts = currentProject.Devices.FindAll(d => d.Connection is RS232Connection).ConvertAll(d => ((RS232Connection)d.Connection).PortName);
 			autoDetectConnections = AutoDetectConnection.GetAllAvailablePorts(true);
 
 			foreach (AutoDetectConnection conn in autoDetectConnections)
