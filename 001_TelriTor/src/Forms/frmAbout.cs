@@ -100,13 +100,26 @@ namespace TelriTor.Forms
         private void linkGarrevex_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //Open the URL.
-            Process.Start("http://www.vendor.example/");
+            openUrl("http://www.vendor.example/");
         }
 
         private void lblSupportURL_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             //Open the URL.
-            Process.Start("http://" + lblSupportURL.Text);
+            openUrl("http://" + lblSupportURL.Text);
+        }
+
+        private void openUrl(string url)
+        {
+            try
+            {
+                Process.Start(url);
+            }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                // No program opens the address (e.g. Mono without a browser): it is shown instead.
+                MessageBox.Show(url, Text);
+            }
         }
 
         private void btnClose_Click(object sender, EventArgs e)
