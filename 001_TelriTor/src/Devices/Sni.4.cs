@@ -187,7 +187,13 @@ namespace TelriTor.Devices
                 if (LicenseCodeSet != null)
                     LicenseCodeSet(this, deviceCode);
             }
-            return base.ProcessMessages(messages, unit);
+            ControlData data = base.ProcessMessages(messages, unit);
+            // the XPort's replies as Xport.ProcessMessage reads them: the version in bytes 2-3, the address as a.b.c.d
+            if (data != null && m.Data != null && m.Data.Length >= 4 && m.Link == (int)Links.LINK_SNICONTROLACT_GETXPORTSWVERSION)
+                data.StringValue = new TelriTor.Tools.Types.SoftwareVersion(m.Data[2], m.Data[3]).ToString();
+            else if (data != null && m.Data != null && m.Data.Length >= 4 && m.Link == (int)Links.LINK_SNICONTROLACT_GETIPNUMBER)
+                data.StringValue = new DataSetting(BDataType.DTYPE_IP.ToString(), BVariableType.VTYPE_ARRAY04.ToString()).ConvertDataArrayToString(m.Data);
+            return data;
         }
         #endregion
 
