@@ -592,7 +592,7 @@ namespace RenveRel.Tests
             Assert.Equal(20, added.DeviceNr);
             Assert.Equal("127.0.0.1", added.IpAddress);
         }
-        [Fact(Skip = "waits on GarrevexDevice.Equals (#4): every search reply is listed as another device")]
+        [Fact]
         public void DevicesFoundOnTheBusOfAnSniAreAdded()
         {
             Bus bus;

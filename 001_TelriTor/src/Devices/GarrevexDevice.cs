@@ -102,7 +102,7 @@ namespace TelriTor.Devices
         /// <summary>
         /// How Equals compares devices.
         /// </summary>
-        public static enmCompareType CompareType { get; set; }
+        public static enmCompareType CompareType { get; set; } = enmCompareType.FULL;
 
         /// <summary>
         /// Registers another device class (e.g. a plug-in device).
@@ -473,6 +473,31 @@ namespace TelriTor.Devices
         private void changeDeviceNrState(enmChangeDeviceNrState state)
         {
             EventChangeDeviceNrEvent?.Invoke(this, state);
+        }
+
+        /// <summary>
+        /// The same device: of the same class and, while a bus is searched (CompareType
+        /// SEARCH_DEVICE), with the same serial number, whatever its number now; otherwise (FULL, or
+        /// a serial number not known yet) also with the same device number on the same connection.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            if (ReferenceEquals(this, obj))
+                return true;
+            GarrevexDevice other = obj as GarrevexDevice;
+            if (other == null || other.GetType() != GetType() || other.SerialNr != SerialNr)
+                return false;
+            if (CompareType == enmCompareType.SEARCH_DEVICE && SerialNr != -1)
+                return true;
+            return other.DeviceNr == DeviceNr && other.Connection == Connection;
+        }
+
+        /// <summary>
+        /// Hash of the class: the fields Equals compares may change while a device is in a list.
+        /// </summary>
+        public override int GetHashCode()
+        {
+            return GetType().GetHashCode();
         }
 
         /// <summary>
