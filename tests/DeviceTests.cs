@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.Net;
 using System.Net.Sockets;
@@ -40,6 +41,16 @@ namespace RenveRel.Tests
             Assert.False(mc2.SoftwareVersionReceived);
             mc4.ProcessMessage(reply);
             Assert.Equal("v3.0a", mc4.SoftwareVersion.ToString());
+        }
+
+        [Fact]
+        public void SniShowsTheXportVersionAndAddressAsXportReadsThem()
+        {
+            Sni sni = new Sni { DeviceNr = 1 };
+            GarrevexMessage version = new GarrevexMessage(sni, (int)Sni.Links.LINK_SNICONTROLACT_GETXPORTSWVERSION) { SourceNr = 1, Data = new byte[] { 0, 0, 0x68, (byte)'a' } };
+            GarrevexMessage ip = new GarrevexMessage(sni, (int)Sni.Links.LINK_SNICONTROLACT_GETIPNUMBER) { SourceNr = 1, Data = new byte[] { 127, 0, 0, 1 } };
+            Assert.Equal("v6.8a", sni.ProcessMessages(new List<GarrevexMessage> { version }, false).StringValue);
+            Assert.Equal("127.0.0.1", sni.ProcessMessages(new List<GarrevexMessage> { ip }, false).StringValue);
         }
 
         [Fact]
