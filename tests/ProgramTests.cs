@@ -258,6 +258,65 @@ namespace RenveRel.Tests
             }
         }
 
+        [Fact]
+        public void OldSettingsAreImportedIntoTheSettingsAndTheProject()
+        {
+            string settingsFile = TempFile("Settings.xml"), devicesFile = TempFile("Devices.xml");
+            File.WriteAllText(settingsFile, "<Settings>\n  <DbServer>127.0.0.1\\OLD</DbServer>\n  <DbDatabase>OldDb</DbDatabase>\n  <DeviceRtcSyncWithPC>1</DeviceRtcSyncWithPC>\n</Settings>");
+            File.WriteAllText(devicesFile, "<Devices xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">\n" +
+                "  <GarrevexDevice xsi:type=\"Sni\">\n    <Id>2</Id>\n    <Name>Old SNI</Name>\n    <CommMode>2</CommMode>\n    <IpAddress>127.0.0.1</IpAddress>\n    <SniLinkId>1</SniLinkId>\n  </GarrevexDevice>\n" +
+                "  <GarrevexDevice xsi:type=\"Scankey3\">\n    <Id>7</Id>\n    <Name>Old door</Name>\n    <SniLinkId>1</SniLinkId>\n  </GarrevexDevice>\n</Devices>");
+            GarrevexStudioSettings settings = new GarrevexStudioSettings();
+            Project project = new Project();
+            GarrevexDevice.UseGarrevexDevices = true;
+            GarrevexDevice.UseSnis = true;
+
+            Assert.True(OldSettingsImporter.ImportOldSettings(settings, project, new[] { devicesFile, settingsFile }));
+            Assert.Equal("OLD", settings.DbServerInstance);
+            Assert.Equal("OldDb", settings.DbDatabaseName);
+            Assert.Equal(60, settings.SyncIntervalTime);
+            GarrevexDevice door = project.Devices.Single();
+            Assert.Equal("Old door", door.Name);
+            Assert.Equal(7, door.DeviceNr);
+            Assert.Same(project.NetworkDevices.Single().Device.Connection, door.Connection);
+        }
+
+        [Fact]
+        public void AnAliveScankeyGetsThePcTimeFromTheClockSync()
+        {
+            DeviceSimulator.Bus bus = new DeviceSimulator.Bus();
+            bus.Devices.Add(DeviceSimulator.DeviceModels.Create("Scankey3:5"));
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            DeviceSimulator.Transports.StartTcp(bus, System.Net.IPAddress.Loopback, port);
+            Scankey3 scankey = new Scankey3 { DeviceNr = 5, Connection = new TCPConnection("127.0.0.1", port) };
+            NetworkInterface.RegisterDevice(scankey);
+            try
+            {
+                TelriTor.Devices.Tools.AliveChecker alive = new TelriTor.Devices.Tools.AliveChecker();
+                alive.Register(scankey);
+                for (DateTime end = DateTime.Now.AddSeconds(15); !scankey.Alive && DateTime.Now < end; System.Threading.Thread.Sleep(100))
+                    alive.TimerTick();
+                Assert.True(scankey.Alive);
+
+                TelriTor.Devices.Tools.RtcSyncer syncer = new TelriTor.Devices.Tools.RtcSyncer { SyncInterval = 1 };
+                syncer.Register(scankey);
+                syncer.TimerTick();
+                byte[] today = { (byte)DateTime.Now.Day, (byte)DateTime.Now.Month, (byte)(DateTime.Now.Year - 2000) };
+                bool dateSet = false;
+                for (DateTime end = DateTime.Now.AddSeconds(10); !dateSet && DateTime.Now < end; System.Threading.Thread.Sleep(100))
+                    lock (bus) dateSet = bus.Devices[0].Memory.Values.Any(v => v.SequenceEqual(today));
+                Assert.True(dateSet);
+            }
+            finally
+            {
+                NetworkInterface.UnRegisterConnection(scankey.Connection);
+                scankey.Connection.Disconnect();
+            }
+        }
+
         static List<TreeNode> allNodes(TreeNodeCollection nodes)
         {
             List<TreeNode> all = new List<TreeNode>();
