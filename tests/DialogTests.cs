@@ -644,8 +644,8 @@ namespace RenveRel.Tests
 
             // each device once, whatever number of searches it answered
             Assert.Equal(new[] { 200005, 200009 }, overview.Devices.Where(d => d != sni).Select(d => d.SerialNr).OrderBy(n => n));
-            Assert.IsType<Scankey3>(overview.Devices.Single(d => d.DeviceNr == 5));
-            Assert.IsType<Scankey2>(overview.Devices.Single(d => d.DeviceNr == 9));
+            Assert.Equal("Door", Assert.IsType<Scankey3>(overview.Devices.Single(d => d.DeviceNr == 5)).Name);
+            Assert.Equal("Gate", Assert.IsType<Scankey2>(overview.Devices.Single(d => d.DeviceNr == 9)).Name);
         }
     }
 }

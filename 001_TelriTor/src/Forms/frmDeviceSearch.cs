@@ -943,13 +943,21 @@ namespace TelriTor.Forms
         private System.Threading.Thread devSearchThread;
 
         /// <summary>
-        /// Raised from the connection, outside the search loop. Messages are only acted on when
-        /// they fit the current search state; anything else is dropped. In CONNECT, a connect reply
+        /// Raised from the connection, outside the search loop. Each found device takes the messages
+        /// from its number; the search acts on a message only when it fits the current search
+        /// state. In CONNECT, a connect reply
         /// or a DETECT_DEVICE reply is what moves the search on. DETECT_DEVICE also stores the
         /// container's device number from the message source.
         /// </summary>
         private void Connection_EventMessageReceived(Connection conn, GarrevexMessage m)
         {
+            // the found devices take their own replies (name, version) as the search loop expects
+            foundDeviceLocker.Lock(delegate
+            {
+                foreach (GarrevexDevice bd in foundDevices)
+                    if (m != null && bd.CheckDeviceNr(m.SourceNr))
+                        bd.ProcessMessage(m);
+            });
             switch (searchState)
             {
                 case enmSearchState.CONNECT:
