@@ -146,6 +146,7 @@ namespace TelriTor.Forms
             // 
             // cmbLicenseCode
             // 
+            this.cmbLicenseCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbLicenseCode.FormattingEnabled = true;
             this.cmbLicenseCode.Location = new System.Drawing.Point(143, 22);
             this.cmbLicenseCode.Name = "cmbLicenseCode";
