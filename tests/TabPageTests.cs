@@ -38,6 +38,8 @@ namespace RenveRel.Tests
         class Answerer : IDisposable
         {
             public readonly Dictionary<int, byte[]> Memory = new Dictionary<int, byte[]>();
+            /// <summary>Links of the frames received, in order (under the lock of Memory).</summary>
+            public readonly List<int> Received = new List<int>();
             readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             readonly Func<int, int> sizeOf;
             public readonly int Port;
@@ -69,6 +71,7 @@ namespace RenveRel.Tests
                             byte[] value;
                             lock (Memory)
                             {
+                                Received.Add(link);
                                 if (data.Length > 0 && ((body[6] & 1) != 0 || data.Length >= sizeOf(link)))
                                     Memory[link] = data;
                                 if (!Memory.TryGetValue(link, out value))
@@ -208,6 +211,34 @@ namespace RenveRel.Tests
                 {
                     Control group = page.Controls.Find("grpTempMaster", true)[0];
                     Assert.True(until(page, () => group.Enabled));
+                }
+                finally
+                {
+                    close(page, device, form);
+                }
+            }
+        }
+
+        [Fact]
+        public void ErrorsPageShowsTheActiveErrorAndResetsTheDevicesErrors()
+        {
+            MusicControl4 device = new MusicControl4 { DeviceNr = 903 };
+            using (Answerer answerer = new Answerer(l => 1))
+            {
+                Form form;
+                GarrevexUserControl page = open(device, answerer, typeof(tabPageErrors), out form);
+                try
+                {
+                    DataGridView grid = (DataGridView)page.Controls.Find("dgvErrors", true)[0];
+                    // MusicControl4 has no link that reads its errors: the error is set in its handler
+                    TelriTor.Errors.Error error = device.ErrorHandler.AllErrors.Find(e => e.Nr == (int)MusicControl4.DeviceErrors.ERR_NTP);
+                    device.ErrorHandler.Add(error);
+                    Assert.True(until(page, () => grid.Rows.Count == 1 && grid.Rows[0].Tag == error));
+
+                    ((Button)page.Controls.Find("btnResetErrors", true)[0]).PerformClick();
+                    int clear = (int)MusicControl4.Links.LINK_MUSICCONTROL4ACT_CLEARERRORS;
+                    Assert.True(until(page, () => { lock (answerer.Memory) return answerer.Received.Contains(clear); }));
+                    Assert.True(until(page, () => grid.Rows.Count == 0));
                 }
                 finally
                 {
