@@ -262,6 +262,7 @@ namespace RenveRel.Tests
         [InlineData(typeof(Multicom2), typeof(tabPageMulticomPhone), "txtBoxRingCount", "LINK_MULTICOMCFG_RINGCOUNT")]
         [InlineData(typeof(Multicom5), typeof(tabPageMulticom5Phone), "txtBoxRingCount", "LINK_MULTICOM5CFG_RING_COUNT")]
         [InlineData(typeof(LightSwitch2), typeof(tabPageLightswitch2System), "txtBoxGeneralSwitchDelay", "LINK_LIGHTCONTROLCFG_GENERALSWITCHDELAY")]
+        [InlineData(typeof(LightSwitch2), typeof(tabPageLightswitch2Inputs), "cmbInput1Type", "LINK_LIGHTCONTROLCFG_INPUT01TYPE")]
         [InlineData(typeof(MusicControl2O), typeof(tabPageMusicControl2Volume), "txtBoxVolumeMusic", "LINK_MUSICCTRLCFG_VOLUMEMUSIC")]
         [InlineData(typeof(MusicControl4), typeof(tabPageMusicControl4PhoneKeys), "txtBoxKeyMelodyVolume1", "LINK_MUSICCONTROL4EXT_KEYMELODYVOLUME_00")]
         [InlineData(typeof(MusicControl4), typeof(tabPageMusicControl4TimeClock), "txtBoxVolume", "LINK_MUSICCONTROL4ALARM01_VOLUME")]

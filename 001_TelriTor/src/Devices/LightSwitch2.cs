@@ -328,8 +328,9 @@ namespace TelriTor.Devices
         /// The settings of the Links enum (see LinkTable): the day, night and sleep temperatures
         /// in the encoding ConvertStringToByteArr and ProcessMessages use, the day/night link with
         /// the options GetOptions adjusts, the four bytes ProcessMessages reads from the
-        /// temperature and sensor actions, switches as on/off and yes/no, times in seconds and
-        /// the sleep mode in minutes (as GETSLEEPMODE shows it).
+        /// temperature and sensor actions, the sensor types as the modes of the sensor data,
+        /// switches as on/off and yes/no, times in seconds and the sleep mode in minutes (as
+        /// GETSLEEPMODE shows it).
         /// </summary>
         protected override void loadDataSettings()
         {
@@ -337,6 +338,8 @@ namespace TelriTor.Devices
             DataSettings.AddRange(DeviceParts.LinkTable.Build(typeof(Links),
                 new DeviceParts.LinkTable.Rule("CFG_TEMPERATURE", "DTYPE_LS2_TEMP_2D1"),
                 new DeviceParts.LinkTable.Rule("DAYNIGHTLINK", "DTYPE_LS2_DNLINK"),
+                new DeviceParts.LinkTable.Rule("SENSOR01TYPE", "DTYPE_LS2_SENSORTYPE"),
+                new DeviceParts.LinkTable.Rule("SENSOR02TYPE", "DTYPE_LS2_SENSORTYPE"),
                 new DeviceParts.LinkTable.Rule("ACT_TEMP", "DTYPE_VALUE", "VTYPE_ARRAY04"),
                 new DeviceParts.LinkTable.Rule("ACT_SENSOR1DATA", "DTYPE_VALUE", "VTYPE_ARRAY04"),
                 new DeviceParts.LinkTable.Rule("ACT_SENSOR2DATA", "DTYPE_VALUE", "VTYPE_ARRAY04"),
@@ -420,6 +423,9 @@ namespace TelriTor.Devices
                     }
 
                     return options.ToArray();
+                // The sensor modes as ProcessMessages shows the sensor data: off, °C, V, %.
+                case "DTYPE_LS2_SENSORTYPE":
+                    return new string[] { Translation.Interpreter.GetTranslation("txtOff"), "°C", "V", "%" };
                 default:
                     return base.GetOptions(ds);
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 using TelriTor.Data;
@@ -10,7 +11,9 @@ namespace TelriTor.Tabpages.ControlLinks
     /// <summary>
     /// Links a ComboBox: it lists the options of the value (those of the reply, else the device's
     /// options of the setting) and selects the one the value gives. The selected option's text is
-    /// written (the device turns it back into its index); a combo without options writes its index.
+    /// written (the device turns it back into its index); a number setting without texts lists its
+    /// values (Min..Max, 0..255 for one byte without a range) and writes the chosen number; a combo
+    /// without options writes its index.
     /// </summary>
     public class ControlLinkComboBox : ControlLink
     {
@@ -40,6 +43,9 @@ namespace TelriTor.Tabpages.ControlLinks
             options = controlData.Options;
             if ((options == null || options.Length == 0) && selectedDevice != null && dataSettings != null)
                 options = selectedDevice.GetOptions(dataSettings);
+            long first = 0;
+            if ((options == null || options.Length == 0) && dataSettings != null && !dataSettings.IsString)
+                options = GetValues(dataSettings, out first);
             if (options != null && options.Length > 0)
             {
                 if (!cmb.Items.Cast<object>().Select(o => o.ToString()).SequenceEqual(options))
@@ -49,8 +55,8 @@ namespace TelriTor.Tabpages.ControlLinks
                 }
             }
             int index = -1;
-            if (controlData.Value >= 0 && controlData.Value < cmb.Items.Count)
-                index = (int)controlData.Value;
+            if (controlData.Value - first >= 0 && controlData.Value - first < cmb.Items.Count)
+                index = (int)(controlData.Value - first);
             string text = null;
             try
             {
@@ -72,6 +78,24 @@ namespace TelriTor.Tabpages.ControlLinks
             }
             cmb.SelectedIndex = index;
             return index >= 0 || cmb.Items.Count == 0;
+        }
+
+        /// <summary>
+        /// The values of a number setting as texts: Min..Max, or 0..255 for a one-byte value
+        /// without a range; null when it has no range or more than 256 values.
+        /// </summary>
+        private static string[] GetValues(DataSetting ds, out long first)
+        {
+            long min = ds.Min, max = ds.Max;
+            if (max <= min && ds.DataBytes == 1)
+            {
+                min = 0;
+                max = 255;
+            }
+            first = min;
+            if (max <= min || max - min > 255)
+                return null;
+            return Enumerable.Range((int)min, (int)(max - min + 1)).Select(i => i.ToString(CultureInfo.InvariantCulture)).ToArray();
         }
 
         protected override string GetValue()
