@@ -23,13 +23,26 @@ namespace RenveRel.Tests
     /// The device-management dialogs, opened from the device overview as the program does, clicked
     /// through against the device stand-in on 127.0.0.1.
     /// </summary>
-    public class DialogTests
+    public class DialogTests : IDisposable
     {
+        readonly CancellationTokenSource stop = new CancellationTokenSource();
+        readonly List<string> links = new List<string>();
+
+        /// <summary>
+        /// Stops the stand-ins the test started and removes its pty links.
+        /// </summary>
+        public void Dispose()
+        {
+            stop.Cancel();
+            // a killed socat leaves its links, pointing at a pty number a later pair may get
+            links.ForEach(File.Delete);
+        }
+
         /// <summary>
         /// The device stand-in on a TCP port of 127.0.0.1 (0: a free one) with the devices given as
         /// on its command line; returns the port.
         /// </summary>
-        static int simulator(out Bus bus, int port, params string[] devices)
+        int simulator(out Bus bus, int port, params string[] devices)
         {
             bus = new Bus();
             foreach (string device in devices)
@@ -41,7 +54,7 @@ namespace RenveRel.Tests
                 port = ((IPEndPoint)probe.LocalEndpoint).Port;
                 probe.Stop();
             }
-            Transports.StartTcp(bus, IPAddress.Loopback, port);
+            Transports.StartTcp(bus, IPAddress.Loopback, port, stop.Token);
             return port;
         }
 
@@ -156,16 +169,17 @@ namespace RenveRel.Tests
         /// A pty pair: the stand-in with the devices serves one end, the program opens the other
         /// (returned) as its COM port.
         /// </summary>
-        static string comPort(out Process socat, params string[] devices)
+        string comPort(out Process socat, params string[] devices)
         {
             string port = Path.Combine(Path.GetTempPath(), "DialogTests_com" + Process.GetCurrentProcess().Id + "_" + devices.Length), far = port + "_sim";
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
+            links.AddRange(new[] { port, far });
             for (int i = 0; i < 50 && !File.Exists(far); i++)
                 Thread.Sleep(100);
             Bus bus = new Bus();
             foreach (string device in devices)
                 bus.Devices.Add(DeviceModels.Create(device));
-            Transports.StartSerial(bus, far);
+            Transports.StartSerial(bus, far, stop.Token);
             return port;
         }
 
@@ -528,7 +542,7 @@ namespace RenveRel.Tests
             // the network devices' search port, on 127.0.0.1 only: the range 127.0.0.1 - 1
             Bus bus = new Bus();
             bus.Devices.Add(DeviceModels.Create("Multicom4:20:100020:Gate"));
-            Transports.StartUdp(bus, IPAddress.Loopback, 8080);
+            Transports.StartUdp(bus, IPAddress.Loopback, 8080, stop.Token);
             frmDeviceOverview overview = new frmDeviceOverview();
             overview.AutoDevSearch = false;
 

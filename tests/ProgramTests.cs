@@ -227,6 +227,7 @@ namespace RenveRel.Tests
             string port = "/dev/ttyUSB-tests" + System.Diagnostics.Process.GetCurrentProcess().Id, far = TempFile("com_sim");
             System.Diagnostics.Process socat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("socat",
                 "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + far) { UseShellExecute = false });
+            System.Threading.CancellationTokenSource stop = new System.Threading.CancellationTokenSource();
             try
             {
                 for (int i = 0; i < 50 && !File.Exists(far); i++)
@@ -234,7 +235,7 @@ namespace RenveRel.Tests
                 DeviceSimulator.Bus bus = new DeviceSimulator.Bus();
                 bus.Devices.Add(DeviceSimulator.DeviceModels.Create("Scankey2:9:900009"));
                 DeviceSimulator.DeviceModels.Configure(bus);
-                DeviceSimulator.Transports.StartSerial(bus, far);
+                DeviceSimulator.Transports.StartSerial(bus, far, stop.Token);
 
                 AutoDetectConnection adc = AutoDetectConnection.GetAllAvailablePorts(false).Single(a => a.PortName == port);
                 adc.Enable();
@@ -249,6 +250,7 @@ namespace RenveRel.Tests
             }
             finally
             {
+                stop.Cancel();
                 socat.Kill();
                 // SIGKILL leaves socat's links; a later pty pair would be reached through them.
                 File.Delete(port);
@@ -290,7 +292,8 @@ namespace RenveRel.Tests
             probe.Start();
             int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            DeviceSimulator.Transports.StartTcp(bus, System.Net.IPAddress.Loopback, port);
+            System.Threading.CancellationTokenSource stop = new System.Threading.CancellationTokenSource();
+            DeviceSimulator.Transports.StartTcp(bus, System.Net.IPAddress.Loopback, port, stop.Token);
             Scankey3 scankey = new Scankey3 { DeviceNr = 5, Connection = new TCPConnection("127.0.0.1", port) };
             NetworkInterface.RegisterDevice(scankey);
             try
@@ -314,6 +317,7 @@ namespace RenveRel.Tests
             {
                 NetworkInterface.UnRegisterConnection(scankey.Connection);
                 scankey.Connection.Disconnect();
+                stop.Cancel();
             }
         }
 

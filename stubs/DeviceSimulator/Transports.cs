@@ -22,52 +22,67 @@ namespace DeviceSimulator
         }
 
         /// <summary>
-        /// TCP on 127.0.0.1:port; each client has its own stream of frames.
+        /// TCP on 127.0.0.1:port; each client has its own stream of frames. The listener stops when stop is cancelled.
         /// </summary>
-        public static void StartTcp(Bus bus, IPAddress bind, int port)
+        public static void StartTcp(Bus bus, IPAddress bind, int port, CancellationToken stop = default(CancellationToken))
         {
             TcpListener listener = new TcpListener(bind, port);
             listener.Start();
+            stop.Register(listener.Stop);
             Start(() =>
             {
-                while (true)
+                try
                 {
-                    TcpClient client = listener.AcceptTcpClient();
-                    Start(() => Serve(bus, client.GetStream(), client.GetStream(), "tcp"), "tcp client");
+                    while (true)
+                    {
+                        TcpClient client = listener.AcceptTcpClient();
+                        Start(() => Serve(bus, client.GetStream(), client.GetStream(), "tcp"), "tcp client");
+                    }
+                }
+                catch (Exception) when (stop.IsCancellationRequested)
+                {
                 }
             }, "tcp");
         }
 
         /// <summary>
-        /// UDP on 127.0.0.1:port; replies go to the sender of the datagram.
+        /// UDP on 127.0.0.1:port; replies go to the sender of the datagram. The port is closed when stop is cancelled.
         /// </summary>
-        public static void StartUdp(Bus bus, IPAddress bind, int port)
+        public static void StartUdp(Bus bus, IPAddress bind, int port, CancellationToken stop = default(CancellationToken))
         {
             UdpClient udp = new UdpClient(new IPEndPoint(bind, port));
+            stop.Register(udp.Close);
             Start(() =>
             {
-                while (true)
+                try
                 {
-                    IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
-                    byte[] datagram = udp.Receive(ref from);
-                    foreach (Frame request in new FrameReader().Add(datagram, datagram.Length))
-                        foreach (Frame reply in bus.Handle(request, "udp"))
-                        {
-                            byte[] b = reply.Encode();
-                            udp.Send(b, b.Length, from);
-                        }
+                    while (true)
+                    {
+                        IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
+                        byte[] datagram = udp.Receive(ref from);
+                        foreach (Frame request in new FrameReader().Add(datagram, datagram.Length))
+                            foreach (Frame reply in bus.Handle(request, "udp"))
+                            {
+                                byte[] b = reply.Encode();
+                                udp.Send(b, b.Length, from);
+                            }
+                    }
+                }
+                catch (Exception) when (stop.IsCancellationRequested)
+                {
                 }
             }, "udp");
         }
 
         /// <summary>
         /// Serial: the simulator's end of a pty pair (socat pty,raw,echo=0,link=A pty,raw,echo=0,link=B).
+        /// The path is opened again after each end until stop is cancelled (then the pair's end ends the serving).
         /// </summary>
-        public static void StartSerial(Bus bus, string path)
+        public static void StartSerial(Bus bus, string path, CancellationToken stop = default(CancellationToken))
         {
             Start(() =>
             {
-                while (true)
+                while (!stop.IsCancellationRequested)
                 {
                     try
                     {
@@ -80,7 +95,7 @@ namespace DeviceSimulator
                     {
                         Console.WriteLine("serial " + path + ": " + ex.Message);
                     }
-                    Thread.Sleep(1000);
+                    stop.WaitHandle.WaitOne(1000);
                 }
             }, "serial");
         }
