@@ -197,6 +197,17 @@ namespace DeviceSimulator
                 if (time >= 0)
                     d.Handlers[time] = r => Reply(r.Link, Clock(DateTime.Now, plainDay));
 
+            // as a real device, its reset link (…CLEARERRORS) clears the bits its error links hold
+            List<int> errorLinks = dev.GetErrorLinks();
+            foreach (int clear in dev.GetResetErrorLinks())
+                d.Handlers[clear] = r =>
+                {
+                    foreach (int e in errorLinks)
+                        if (d.Memory.ContainsKey(e))
+                            d.Memory[e] = new byte[d.Memory[e].Length];
+                    return Reply(r.Link, new byte[0]);
+                };
+
             Func<string, int> action = suffix => ActionLink(dev.GetType(), suffix);
             if (action("ACT_GETKEY__00") >= 0)
                 Scankey(d, action);

@@ -1399,7 +1399,8 @@ namespace TelriTor.Devices
 
         /// <summary>
         /// An error link's reply: each bit is one error, numbered on from the bits of the error
-        /// links before it.
+        /// links before it. A set bit the device lists no error for becomes one, named after the
+        /// device's DeviceErrors enum (else "Error &lt;type&gt; Nr &lt;n&gt;").
         /// </summary>
         private void processErrors(int link, byte[] data)
         {
@@ -1407,6 +1408,10 @@ namespace TelriTor.Devices
             if (index < 0)
                 return;
             int offset = index * data.Length * 8;
+            Type names = GetType().GetNestedType("DeviceErrors");
+            for (int bit = 0; bit < data.Length * 8; bit++)
+                if (isBitSet(data[bit / 8], bit % 8) && !ErrorHandler.ErrorExists(offset + bit))
+                    ErrorHandler.AllErrors.Add(new Error(offset + bit, "", this) { ShortName = names == null ? null : Enum.GetName(names, offset + bit) });
             foreach (Error error in ErrorHandler.AllErrors)
             {
                 int bit = error.Nr - offset;
