@@ -100,6 +100,8 @@ namespace TelriTor.Tabpages.Sni
         private void btnSNIResetActiveErrors_Click(object sender, EventArgs e)
         {
             NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 31873));
+            foreach (int link in SelectedDevice.GetResetErrorLinks())
+                NetworkInterface.Send(new GarrevexMessage(SelectedDevice, link));
 
             // Setting Text leaves the flag unchanged, so the notice stays until the countdown ends
             // or the count changes.
