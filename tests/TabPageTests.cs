@@ -19,6 +19,7 @@ using TelriTor.Tabpages.Multicom5;
 using TelriTor.Tabpages.MusicControl2;
 using TelriTor.Tabpages.MusicControl4;
 using TelriTor.Tabpages.Scankey;
+using TelriTor.Tabpages.Sni;
 using TelriTor.Tabpages.Standard;
 using TelriTor.Tools.Controls;
 using Xunit;
@@ -222,22 +223,26 @@ namespace RenveRel.Tests
         [Fact]
         public void ErrorsPageShowsTheActiveErrorAndResetsTheDevicesErrors()
         {
-            MusicControl4 device = new MusicControl4 { DeviceNr = 903 };
+            Sni device = new Sni { DeviceNr = 903 };
             using (Answerer answerer = new Answerer(l => 1))
             {
+                // the device reports bit 2 of its first error link
+                int errors = (int)Sni.Links.LINK_SNICONTROLACT_DEVICEERRORS0;
+                answerer.Memory[errors] = new byte[] { 4 };
                 Form form;
-                GarrevexUserControl page = open(device, answerer, typeof(tabPageErrors), out form);
+                GarrevexUserControl page = open(device, answerer, typeof(tabPageSNIAlarmInfo), out form);
                 try
                 {
-                    DataGridView grid = (DataGridView)page.Controls.Find("dgvErrors", true)[0];
-                    // MusicControl4 has no link that reads its errors: the error is set in its handler
-                    TelriTor.Errors.Error error = device.ErrorHandler.AllErrors.Find(e => e.Nr == (int)MusicControl4.DeviceErrors.ERR_NTP);
-                    device.ErrorHandler.Add(error);
-                    Assert.True(until(page, () => grid.Rows.Count == 1 && grid.Rows[0].Tag == error));
+                    DataGridView grid = (DataGridView)page.Controls.Find("dgvSNIActiveErrors", true)[0];
+                    page.RequestStatus();
+                    Assert.True(until(page, () => grid.Rows.Count == 1 && device.ErrorHandler.IsErrorSet((int)Sni.DeviceErrors.ERROR_SNI_EEPROMRW)));
 
-                    ((Button)page.Controls.Find("btnResetErrors", true)[0]).PerformClick();
-                    int clear = (int)MusicControl4.Links.LINK_MUSICCONTROL4ACT_CLEARERRORS;
+                    ((Button)page.Controls.Find("btnSNIResetActiveErrors", true)[0]).PerformClick();
+                    int clear = (int)Sni.Links.LINK_SNICONTROLACT_CLEARERRORS;
                     Assert.True(until(page, () => { lock (answerer.Memory) return answerer.Received.Contains(clear); }));
+                    lock (answerer.Memory)
+                        answerer.Memory[errors] = new byte[] { 0 };
+                    page.RequestStatus();
                     Assert.True(until(page, () => grid.Rows.Count == 0));
                 }
                 finally
