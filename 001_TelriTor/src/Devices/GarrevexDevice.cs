@@ -1129,14 +1129,11 @@ namespace TelriTor.Devices
                     return new string[] { Interpreter.GetTranslation("txtClaxon"), Interpreter.GetTranslation("txtBlockOut"), Interpreter.GetTranslation("txtLock 2"), Interpreter.GetTranslation("txtDriver") };
                 case "DTYPE_MC2_BLOUTFUNC":
                     return new string[] { Interpreter.GetTranslation("txtBlockOut"), Interpreter.GetTranslation("txtOpen 2") };
-                // values the code gives only as a range (Multicom2.Links: open function 0-1, extension I/O 0-5, keylock links 0-FF)
+                // values the code gives only as a range (Multicom2.Links: open function 0-1, extension I/O 0-5)
                 case "DTYPE_MC2_OPENFUNC":
                     return Enumerable.Range(0, 2).Select(i => i.ToString()).ToArray();
                 case "DTYPE_MC2_EXTIO":
                     return Enumerable.Range(0, 6).Select(i => i.ToString()).ToArray();
-                case "DTYPE_MC2_KEYLOCKLNKOUT":
-                case "DTYPE_MC2_KEYLOCKLNKDN":
-                    return Enumerable.Range(0, 256).Select(i => i.ToString()).ToArray();
             }
             return null;
         }

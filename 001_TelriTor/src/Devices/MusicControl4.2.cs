@@ -326,23 +326,12 @@ namespace TelriTor.Devices
         }
 
         /// <summary>
-        /// The melody types (none, internal, USB, external), and the values of the relay links,
-        /// functions and input links as numbers from Min to Max.
+        /// The melody types: none, internal, USB, external.
         /// </summary>
         public override string[] GetOptions(DataSetting ds)
         {
-            switch (ds == null ? null : ds.DataType)
-            {
-                case "DTYPE_MC4_MELODYTYPE":
-                    return new string[] { Interpreter.GetTranslation("txtNone"), Interpreter.GetTranslation("txtInternal"), Interpreter.GetTranslation("txtUSB"), Interpreter.GetTranslation("txtExtern") };
-                case "DTYPE_MC4_RELAYLINK":
-                case "DTYPE_MC4_FUNCTION":
-                case "DTYPE_MC4_INPUTLINK":
-                    List<string> options = new List<string>();
-                    for (long i = ds.Min; i <= ds.Max; i++)
-                        options.Add(i.ToString());
-                    return options.ToArray();
-            }
+            if (ds != null && ds.DataType == "DTYPE_MC4_MELODYTYPE")
+                return new string[] { Interpreter.GetTranslation("txtNone"), Interpreter.GetTranslation("txtInternal"), Interpreter.GetTranslation("txtUSB"), Interpreter.GetTranslation("txtExtern") };
             return base.GetOptions(ds);
         }
     }
