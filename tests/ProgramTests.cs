@@ -234,7 +234,6 @@ namespace RenveRel.Tests
                     System.Threading.Thread.Sleep(100);
                 DeviceSimulator.Bus bus = new DeviceSimulator.Bus();
                 bus.Devices.Add(DeviceSimulator.DeviceModels.Create("Scankey2:9:900009"));
-                DeviceSimulator.DeviceModels.Configure(bus);
                 DeviceSimulator.Transports.StartSerial(bus, far, stop.Token);
 
                 AutoDetectConnection adc = AutoDetectConnection.GetAllAvailablePorts(false).Single(a => a.PortName == port);

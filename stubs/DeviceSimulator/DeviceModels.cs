@@ -363,12 +363,5 @@ namespace DeviceSimulator
             d.Handlers[31776] = r => Reply(r.Link, new byte[0]);         // RESETXPORT
             d.Memory[(int)LinkMessageSNIControl.ACT_XPORTCANLAN_REQUEST_NETWORK_LOAD] = new byte[6];   // [4] CAN load %, [5] LAN load %
         }
-
-        /// <summary>
-        /// Settings for the whole bus.
-        /// </summary>
-        public static void Configure(Bus bus)
-        {
-        }
     }
 }

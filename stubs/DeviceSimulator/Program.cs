@@ -54,7 +54,6 @@ namespace DeviceSimulator
                 bus.Devices.Add(device);
                 Console.WriteLine("device " + device);
             }
-            DeviceModels.Configure(bus);
 
             if (tcp > 0) Transports.StartTcp(bus, bind, tcp);
             if (udp > 0) Transports.StartUdp(bus, bind, udp);
