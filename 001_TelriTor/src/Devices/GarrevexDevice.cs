@@ -1295,11 +1295,15 @@ namespace TelriTor.Devices
         }
 
         /// <summary>
-        /// Restarts the device; false when it cannot.
+        /// Restarts the device by writing its reboot link (…ACT_REBOOT); false when it has none or
+        /// the message cannot be sent.
         /// </summary>
         public virtual bool ResetDevice()
         {
-            return false;
+            bool sent = false;
+            foreach (int link in findLinks(n => n.EndsWith("ACT_REBOOT")))
+                sent |= Connection != null && Connection.SendMessage(new GarrevexMessage(this, link) { Write = true });
+            return sent;
         }
 
         /// <summary>

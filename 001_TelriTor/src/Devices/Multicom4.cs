@@ -1011,16 +1011,14 @@ namespace TelriTor.Devices
         }
 
         /// <summary>
-        /// Sends the reboot link with a fixed 16-bit value in its two data bytes, then lets the
-        /// base class finish its own reset handling.
+        /// Sends the reboot link with a fixed 16-bit value in its two data bytes.
         /// </summary>
         public override bool ResetDevice()
         {
             GarrevexMessage message = new GarrevexMessage(this, 0x3C01);
             message.Data = new byte[2];
             message.SetDataUI(0, 0x4692);
-            Connection.SendMessage(message);
-            return base.ResetDevice();
+            return Connection.SendMessage(message);
         }
 
         #endregion
