@@ -1039,7 +1039,8 @@ namespace TelriTor.Forms
         delegate void selectDelegate();
         /// <summary>
         /// This is called from the state handler on the search thread, so it re-enters itself
-        /// through the parent's Invoke. New rows are found by comparing the Exists cell with the
+        /// through the parent's BeginInvoke: the search thread, which may hold foundDeviceLocker,
+        /// does not wait for the UI thread. New rows are found by comparing the Exists cell with the
         /// translated "new" text.
         /// </summary>
         private void selectNew()
@@ -1047,7 +1048,7 @@ namespace TelriTor.Forms
             if (dgvDevices.InvokeRequired)
             {
                 selectDelegate d = new selectDelegate(selectNew);
-                dgvDevices.Parent.Invoke(d);
+                dgvDevices.Parent.BeginInvoke(d);
                 return;
             }
             foreach (DataGridViewRow dgvr in dgvDevices.Rows) {
@@ -1065,7 +1066,7 @@ namespace TelriTor.Forms
             if (dgvDevices.InvokeRequired)
             {
                 selectDelegate d = new selectDelegate(selectNone);
-                dgvDevices.Parent.Invoke(d);
+                dgvDevices.Parent.BeginInvoke(d);
                 return;
             }
             foreach (DataGridViewRow dgvr in dgvDevices.Rows)

@@ -6,8 +6,10 @@ using log4net;
 namespace TelriTor.Scheduler
 {
     /// <summary>
-    /// Runs methods at their own intervals on the UI thread, all driven by one WinForms timer.
-    /// A tick that comes while the callbacks run (through Application.DoEvents) is skipped.
+    /// Runs methods at their own intervals on the UI thread, all driven by one WinForms timer; each
+    /// runs first at the first tick. A tick that comes while a callback runs (through
+    /// Application.DoEvents or a dialog it shows) runs the methods that are due, as separate
+    /// WinForms timers would.
     /// </summary>
     public class Scheduler
     {
@@ -22,7 +24,6 @@ namespace TelriTor.Scheduler
 
         private readonly List<Task> tasks = new List<Task>();
         private readonly Timer timer = new Timer();
-        private bool busy = false;
 
         /// <summary>
         /// Makes a stopped scheduler.
@@ -34,11 +35,11 @@ namespace TelriTor.Scheduler
         }
 
         /// <summary>
-        /// Adds a method to run every interval milliseconds.
+        /// Adds a method to run every interval milliseconds, the first time at the next tick.
         /// </summary>
         public void Add(Action method, int interval)
         {
-            tasks.Add(new Task { Method = method, Interval = interval, Due = DateTime.Now.AddMilliseconds(interval) });
+            tasks.Add(new Task { Method = method, Interval = interval, Due = DateTime.Now });
         }
 
         /// <summary>
@@ -59,31 +60,21 @@ namespace TelriTor.Scheduler
 
         private void timer_Tick(object sender, EventArgs e)
         {
-            if (busy)
-                return;
-            busy = true;
-            try
+            foreach (Task t in tasks.ToArray())
             {
-                foreach (Task t in tasks.ToArray())
+                if (!timer.Enabled)
+                    break;
+                if (DateTime.Now < t.Due)
+                    continue;
+                t.Due = DateTime.Now.AddMilliseconds(t.Interval);
+                try
                 {
-                    if (!timer.Enabled)
-                        break;
-                    if (DateTime.Now < t.Due)
-                        continue;
-                    t.Due = DateTime.Now.AddMilliseconds(t.Interval);
-                    try
-                    {
-                        t.Method();
-                    }
-                    catch (Exception ex)
-                    {
-                        log.Error("[Scheduler] Exception in " + t.Method.Method.Name, ex);
-                    }
+                    t.Method();
                 }
-            }
-            finally
-            {
-                busy = false;
+                catch (Exception ex)
+                {
+                    log.Error("[Scheduler] Exception in " + t.Method.Method.Name, ex);
+                }
             }
         }
     }
