@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using TelriTor.Backup;
@@ -12,6 +13,7 @@ using TelriTor.Devices;
 using TelriTor.Login;
 using TelriTor.Data;
 using TelriTor.Tabpages;
+using TelriTor.Tabpages.ControlLinks;
 using TelriTor.Tabpages.General;
 using TelriTor.Tabpages.Lightswitch2;
 using TelriTor.Tabpages.Multicom;
@@ -297,6 +299,37 @@ namespace RenveRel.Tests
                     control.Text = text(device, link, edited);
                     page.Write();
                     Assert.True(until(page, () => { lock (answerer.Memory) return answerer.Memory[link][0] == 5; }), control.Text + " not written");
+                }
+                finally
+                {
+                    close(page, device, form);
+                }
+            }
+        }
+
+        [Fact]
+        public void PageRefusesAValueTheSettingCannotHoldAndNamesTheValidRange()
+        {
+            MusicControl2O device = new MusicControl2O { DeviceNr = 904 };
+            int link = device.GetLinkId("LINK_MUSICCTRLCFG_VOLUMEMUSIC");
+            using (Answerer answerer = new Answerer(l => device.GetDataSetting(l) != null ? device.GetDataSetting(l).DataBytes : 1))
+            {
+                Form form;
+                GarrevexUserControl page = open(device, answerer, typeof(tabPageMusicControl2Volume), out form);
+                try
+                {
+                    Control control = page.Controls.Find("txtBoxVolumeMusic", true)[0];
+                    page.Read();
+                    Assert.True(until(page, () => control.BackColor == ControlFunctions.CONTROL_COLOR_OK));
+
+                    // the volume is one byte without a range of its own
+                    control.Text = "999";
+                    page.Write();
+                    Assert.True(until(page, () => control.BackColor == ControlLink.CONTROL_COLOR_INPUTINVALID));
+                    ErrorProvider errors = (ErrorProvider)typeof(GarrevexUserControl).GetField("errorProvider", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(page);
+                    Assert.EndsWith(": 0 - 255", errors.GetError(control));
+                    lock (answerer.Memory)
+                        Assert.False(answerer.Memory.ContainsKey(link));
                 }
                 finally
                 {

@@ -1201,12 +1201,34 @@ namespace TelriTor.Devices
                 return "0.0.0.0 - 255.255.255.255";
             if (ds.IsString)
                 return "max. " + ds.DataBytes;
-            return ds.Min + " - " + ds.Max;
+            long min, max;
+            getRange(ds, out min, out max);
+            return min + " - " + max;
+        }
+
+        /// <summary>
+        /// The setting's Min..Max; without one (both 0), what its data bytes hold (VTYPE_SI
+        /// signed), e.g. 0 - 255 for one byte. Still 0..0 when the size is not fixed.
+        /// </summary>
+        private static void getRange(DataSetting ds, out long min, out long max)
+        {
+            min = ds.Min;
+            max = ds.Max;
+            int bytes = ds.DataBytes;
+            if (max <= min && min == 0 && bytes > 0 && bytes < 8)
+            {
+                max = (1L << (8 * bytes)) - 1;
+                if (ds.VariableType == "VTYPE_SI")
+                {
+                    min = -(max + 1) / 2;
+                    max = max / 2;
+                }
+            }
         }
 
         /// <summary>
         /// True when the text is a value of the setting: one of its options, or text/IP/MAC/hex
-        /// that converts, or a number within Min..Max.
+        /// that converts, or a number within Min..Max (without them: that its data bytes hold).
         /// </summary>
         public virtual bool Validate(DataSetting ds, string strValue)
         {
@@ -1237,9 +1259,11 @@ namespace TelriTor.Devices
             long value;
             if (!long.TryParse(strValue.Trim(), NumberStyles.Integer, CultureInfo.InvariantCulture, out value))
                 return false;
-            if (ds.Max <= ds.Min && ds.Min == 0)
+            long min, max;
+            getRange(ds, out min, out max);
+            if (max <= min && min == 0)
                 return true;
-            return value >= ds.Min && value <= ds.Max;
+            return value >= min && value <= max;
         }
 
         private static int GetComboIndexOf(string[] options, string value)

@@ -146,7 +146,8 @@ namespace TelriTor.Tabpages.ControlLinks
         public DataSetting DataSettings { get { return dataSettings; } }
         /// <summary>
         /// True only when an available, visible, enabled control holds a value whose encoded bytes
-        /// differ from the last value read. In every other state it reports false.
+        /// differ from the last value read, or a text that is not valid and differs from the text
+        /// read (so Write marks it invalid). In every other state it reports false.
         /// </summary>
         public bool IsChanged
         {
@@ -201,6 +202,8 @@ namespace TelriTor.Tabpages.ControlLinks
                                 }
                         }
                     }
+                    else if (val.Trim() != OriginalValue)
+                        return true;
                 }
                 return false;
             }
