@@ -170,7 +170,7 @@ namespace TelriTor.Tabpages.Scankey.UserControls
         private static byte[] fromHex(string text, int length)
         {
             text = text.Trim();
-            if (text.Length > length * 2 || text.Length % 2 != 0)
+            if (text.Length == 0 || text.Length > length * 2 || text.Length % 2 != 0)
                 return null;
             byte[] code = new byte[length];
             try
