@@ -18,6 +18,7 @@ namespace TelriTor.Forms.Scankey2
 
         private Queue<Key> keysToWrite = new Queue<Key>();
         private Key currentKey;
+        private Key storedKey;
         private int failed;
 
         /// <summary>
@@ -92,14 +93,8 @@ namespace TelriTor.Forms.Scankey2
             keysToWrite.Clear();
             foreach (Key stored in keys)
             {
-                Key key = Scankey.GetKey(stored.KeyNr);
-                if (key != null)
-                {
-                    key.KeyCode = stored.KeyCode;
-                    key.GroupNr = stored.GroupNr;
-                    key.Name = stored.Name;
-                    keysToWrite.Enqueue(key);
-                }
+                if (Scankey.GetKey(stored.KeyNr) != null)
+                    keysToWrite.Enqueue(stored);
             }
 
             failed = 0;
@@ -111,7 +106,8 @@ namespace TelriTor.Forms.Scankey2
         }
 
         /// <summary>
-        /// Writes the queued keys one after another; a key that times out counts as failed.
+        /// Writes the queued keys one after another, as Scankey.copyKey does: the slot is read, a
+        /// free one gets the key added, a used one edited. A key that times out counts as failed.
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
@@ -120,8 +116,21 @@ namespace TelriTor.Forms.Scankey2
                 currentKey.TimerTick(Scankey);
                 switch (currentKey.State)
                 {
+                    case Key.keyState.READING:
+                    case Key.keyState.ADDING:
                     case Key.keyState.EDITING:
                         return;
+                    case Key.keyState.READ:
+                        bool add = currentKey.Status != Key.keyStatus.USED;
+                        currentKey.KeyCode = storedKey.KeyCode;
+                        currentKey.GroupNr = storedKey.GroupNr;
+                        currentKey.Name = storedKey.Name;
+                        if (add)
+                            currentKey.Add(Scankey);
+                        else
+                            currentKey.Edit(Scankey);
+                        return;
+                    case Key.keyState.ADDED:
                     case Key.keyState.EDITED:
                         Changed = true;
                         break;
@@ -135,9 +144,10 @@ namespace TelriTor.Forms.Scankey2
 
             if (keysToWrite.Count > 0)
             {
-                currentKey = keysToWrite.Dequeue();
+                storedKey = keysToWrite.Dequeue();
+                currentKey = Scankey.GetKey(storedKey.KeyNr);
                 lblStatus.Text = Interpreter.GetTranslation("txtWritingKey") + " " + currentKey.KeyNr;
-                currentKey.Edit(Scankey);
+                currentKey.Read(Scankey);
             }
             else
             {
