@@ -168,7 +168,7 @@ namespace TelriTor.Tabpages
 
         /// <summary>
         /// Takes over a changed Tag of the control and of the controls inside it (binds the ones
-        /// not bound yet).
+        /// not bound yet, unbinds the ones whose Tag now names no link, e.g. "STATIC").
         /// </summary>
         public void UpdateControl(Control c)
         {
@@ -176,7 +176,16 @@ namespace TelriTor.Tabpages
                 return;
             ControlLink link = findLink(c);
             if (link != null)
+            {
                 link.Update();
+                if (link.Type == ControlLink.enmType.UNKOWN)
+                {
+                    link.Close();
+                    NetworkInterface.EventMessageReceived -= link.ReceiveMessage;
+                    lock (links)
+                        links.Remove(link);
+                }
+            }
             else
                 addControl(c);
             foreach (Control child in c.Controls)
