@@ -746,7 +746,7 @@ namespace TelriTor.Devices
                 case "Scankey":
                     return new List<DatabaseParameter>()
                     {
-                        new DatabaseParameter("ScankeyDevNr", typeof(int)) { TableName = tableName, Index = true },
+                        new DatabaseParameter("ScankeyDevNr", typeof(int)) { TableName = tableName, Unique = true },
                         new DatabaseParameter("ScankeyName", typeof(string)) { TableName = tableName },
                     };
                 case "Log":
@@ -771,10 +771,13 @@ namespace TelriTor.Devices
         }
 
         /// <summary>
-        /// Scankey logging needs no stored procedures.
+        /// Writes this reader's number and name into the Scankey table, which the Scankey log joins
+        /// to the Log rows.
         /// </summary>
         public void DoLogSpecificCode(Database.Database database)
         {
+            if (database.Delete("Scankey", new List<DatabaseParameter>() { new DatabaseParameter("ScankeyDevNr", DeviceNr) }))
+                database.Insert("Scankey", new List<DatabaseParameter>() { new DatabaseParameter("ScankeyDevNr", DeviceNr), new DatabaseParameter("ScankeyName", Name ?? "") });
         }
         #endregion
 

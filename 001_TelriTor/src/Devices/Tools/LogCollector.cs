@@ -284,6 +284,11 @@ namespace TelriTor.Devices.Tools
                                         log.Error("[LogCollector] Error during Database check, USE DATABASE");
                                     }
                                 }
+
+                                if (database.DatabaseName == dbDatabaseName)
+                                {
+                                    checkLogTables();
+                                }
                             }
                             else
                             {
@@ -304,6 +309,52 @@ namespace TelriTor.Devices.Tools
                     log.Info("[LogCollector] No license present!");
                 }
             }
+        }
+
+        /// <summary>
+        /// Checks every logable device's log tables in the selected database, creating a missing
+        /// table or column. Constraints are added with tables created here; then the device's own
+        /// log code runs.
+        /// </summary>
+        private static void checkLogTables()
+        {
+            logDevicesLocker.Lock(delegate
+            {
+                foreach (ILogableDevice device in logDevices)
+                {
+                    bool created = false;
+                    foreach (string table in device.GetLogTables())
+                    {
+                        bool exists = database.CheckTableExists(table);
+                        if (!database.CheckTableDefinition(table, device.GetLogTableDef(table), true))
+                        {
+                            if (EventLogError != null)
+                            {
+                                EventLogError(exists ? enmLogError.CREATE_COLUMN : enmLogError.CREATE_TABLE, "Error during DB check");
+                            }
+                            log.Error("[LogCollector] Error during Database check, " + (exists ? "CREATE COLUMN " : "CREATE TABLE ") + table);
+                        }
+                        created |= !exists;
+                    }
+
+                    if (created)
+                    {
+                        foreach (DatabaseConstraint constraint in device.GetConstraints())
+                        {
+                            if (!database.AddConstraint(constraint))
+                            {
+                                if (EventLogError != null)
+                                {
+                                    EventLogError(enmLogError.ALTER_COLUMN, "Error during DB check");
+                                }
+                                log.Error("[LogCollector] Error during Database check, CONSTRAINT " + constraint.Name);
+                            }
+                        }
+                    }
+
+                    device.DoLogSpecificCode(database);
+                }
+            });
         }
 
         private static void checkDevices()
