@@ -7,6 +7,7 @@ using System.Threading;
 using TelriTor.Communication;
 using TelriTor.Communication.Connections;
 using TelriTor.Data;
+using TelriTor.Database;
 using TelriTor.Devices;
 using TelriTor.Devices.ScankeyPart;
 using Xunit;
@@ -194,6 +195,23 @@ namespace RenveRel.Tests
                 byte[] written = dev.Memory[Scankey3.ScankeyConstants.MSG_LINK_KEY_UPDATE_RESPONSE];
                 Assert.Equal(new byte[] { 7, 0, 5 }, written.Take(3).ToArray());
             }
+        }
+
+        [Fact]
+        public void ScankeyLogTakesARowOfTheLogQueryByItsColumnNames()
+        {
+            DateTime time = new DateTime(2024, 3, 5, 8, 30, 0);
+            DatabaseRow row = new DatabaseRow();
+            row.Items.Add(new DatabaseParameter("Scankey", "Front door"));
+            row.Items.Add(new DatabaseParameter("LogDeviceNr", 21));
+            row.Items.Add(new DatabaseParameter("LogTimestampCtrl", time));
+            row.Items.Add(new DatabaseParameter("LogKeyNr", 7));
+            row.Items.Add(new DatabaseParameter("LogUsername", "Ann"));
+            row.Items.Add(new DatabaseParameter("LogGroupNr", DBNull.Value));
+            row.Items.Add(new DatabaseParameter("LogStatus", 2));
+            Scankey.LogMessage lm = Scankey.LogMessage.CreateLogMessage(row);
+            Assert.NotNull(lm);
+            Assert.Equal(new object[] { "Front door", 21, time, 7, "Ann", -1, 2 }, new object[] { lm.ScankeyName, lm.DeviceNr, lm.DateTime, lm.KeyNr, lm.Username, lm.GroupNr, lm.Status });
         }
 
         [Fact]
