@@ -21,8 +21,8 @@ namespace RenveRel.Tests
     public class DeviceFamilyTests
     {
         /// <summary>
-        /// A device on 127.0.0.1: answers every frame for its number. A write (data) is kept and
-        /// echoed; a read gets the kept bytes (or the given default). Answer lets a test reply
+        /// A device on 127.0.0.1: answers every frame for its number. A write (flagged, with data)
+        /// is kept and echoed; a read gets the kept bytes (or the given default). Answer lets a test reply
         /// otherwise; Received lists every frame as (link, data).
         /// </summary>
         class Loopback : IDisposable
@@ -84,6 +84,7 @@ namespace RenveRel.Tests
                             int dst = body[2] + (body[3] << 8);
                             int link = (body[4] + (body[5] << 8)) & 0x7FFF;
                             byte[] data = body.Skip(7).Take(body.Length - 8).ToArray();
+                            bool write = (body[6] & 1) != 0;
                             if (dst != deviceNr)
                                 continue;
                             lock (Received)
@@ -91,7 +92,7 @@ namespace RenveRel.Tests
                             List<Tuple<int, byte[]>> replies = Answer?.Invoke(link, data);
                             if (replies == null)
                             {
-                                if (data.Length > 0)
+                                if (write && data.Length > 0)
                                     Memory[link] = data;
                                 replies = new List<Tuple<int, byte[]>> { Tuple.Create(link, Memory.ContainsKey(link) ? Memory[link] : new byte[1]) };
                             }
@@ -210,7 +211,7 @@ namespace RenveRel.Tests
 
                 DataSetting ds = multicom.GetDataSetting((int)Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT);
                 byte[] value = multicom.ConvertStringToByteArr(ds, "6");
-                Assert.NotNull(multicom.Request(new GarrevexMessage(multicom, Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT, value)));
+                Assert.NotNull(multicom.Request(new GarrevexMessage(multicom, Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT, value) { Write = true }));
                 Assert.Equal(new byte[] { 6 }, dev.Memory[(int)Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT]);
             }
         }
@@ -274,6 +275,13 @@ namespace RenveRel.Tests
 
                 int set = -1;
                 mc4.LicenseCodeSet += (device, index) => set = index;
+                // a refused code is answered without data: nothing is set
+                int refusing = (int)MusicControl4.Links.LINK_MUSICCONTROL4ACT_SETLICENCE02;
+                dev.Answer = (link, data) => link == refusing ? new List<Tuple<int, byte[]>> { reply(link) } : null;
+                mc4.SetDeviceCode(2, 99, Code.NetworkInterface);
+                Assert.True(dev.WaitFor(() => dev.Received.Any(r => r.Item1 == refusing)));
+                Thread.Sleep(300);
+                Assert.Equal(-1, set);
                 mc4.SetDeviceCode(3, 99, Code.NetworkInterface);
                 Assert.True(dev.WaitFor(() => set == 3));
                 Assert.True(dev.Memory.ContainsKey((int)MusicControl4.Links.LINK_MUSICCONTROL4ACT_SETLICENCE03));

@@ -33,8 +33,8 @@ namespace RenveRel.Tests
     {
         /// <summary>
         /// A device on 127.0.0.1: answers every frame of the PC from its memory of link values
-        /// (data of the link's full size, or flagged write, is kept; every frame is answered with
-        /// the kept value, else zeros of sizeOf(link)).
+        /// (the data of a frame flagged write is kept; every frame is answered with the kept
+        /// value, else zeros of sizeOf(link)).
         /// </summary>
         class Answerer : IDisposable
         {
@@ -73,7 +73,7 @@ namespace RenveRel.Tests
                             lock (Memory)
                             {
                                 Received.Add(link);
-                                if (data.Length > 0 && ((body[6] & 1) != 0 || data.Length >= sizeOf(link)))
+                                if (data.Length > 0 && (body[6] & 1) != 0)
                                     Memory[link] = data;
                                 if (!Memory.TryGetValue(link, out value))
                                     value = new byte[Math.Max(sizeOf(link), 0)];
@@ -120,12 +120,12 @@ namespace RenveRel.Tests
         }
 
         /// <summary>
-        /// The device reached over TCP at the answerer, its tabs loaded by a TabManager in a shown
-        /// window and the page of the type opened.
+        /// The device reached over TCP at the port of 127.0.0.1, its tabs loaded by a TabManager in
+        /// a shown window and the page of the type opened.
         /// </summary>
-        static GarrevexUserControl open(GarrevexDevice device, Answerer answerer, Type pageType, out Form form)
+        static GarrevexUserControl open(GarrevexDevice device, int port, Type pageType, out Form form)
         {
-            device.Connection = new TCPConnection("127.0.0.1", answerer.Port);
+            device.Connection = new TCPConnection("127.0.0.1", port);
             NetworkInterface.RegisterDevice(device);
             form = new Form();
             TabControl tabControl = new TabControl() { Dock = DockStyle.Fill };
@@ -179,7 +179,7 @@ namespace RenveRel.Tests
                 int name0 = device.GetLinkId("LINK_SNICFG_DEVICENAME___00");
                 answerer.Memory[name0] = new byte[] { (byte)'H', (byte)'a', (byte)'l', (byte)'l', 32, 32 };
                 Form form;
-                tabPageBackup page = (tabPageBackup)open(device, answerer, typeof(tabPageBackup), out form);
+                tabPageBackup page = (tabPageBackup)open(device, answerer.Port, typeof(tabPageBackup), out form);
                 try
                 {
                     page.StartBackup(file);
@@ -201,13 +201,57 @@ namespace RenveRel.Tests
             }
         }
         [Fact]
+        public void Multicom4BackupKeepsThePhoneNumbersAndRestoresThem()
+        {
+            DeviceSimulator.Bus bus = new DeviceSimulator.Bus();
+            bus.Devices.Add(DeviceSimulator.DeviceModels.Create("Multicom4@4.3a:7"));
+            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            CancellationTokenSource stop = new CancellationTokenSource();
+            DeviceSimulator.Transports.StartTcp(bus, IPAddress.Loopback, port, stop.Token);
+            Multicom4 device = new Multicom4 { DeviceNr = 7 };
+            TelriTor.Devices.DeviceParts.PhoneNumber number = device.GetPhoneNumber(1);
+            string file = Path.Combine(Path.GetTempPath(), "TabPageTests_multicom4.xml");
+            Form form;
+            tabPageBackup page = (tabPageBackup)open(device, port, typeof(tabPageBackup), out form);
+            try
+            {
+                number.Number = "0201234";
+                number.Write();
+                Assert.True(until(page, () => number.State == TelriTor.Devices.DeviceParts.PhoneNumber.enmState.WRITTEN));
+                page.StartBackup(file);
+                Assert.True(until(page, () => !page.BackupManager.BackupBusy));
+                Assert.Equal(BackupManager.enmBackupState.DONE, page.BackupManager.BackupState);
+                Assert.Contains("0201234", File.ReadAllText(file));
+
+                number.Number = "999";
+                number.Write();
+                Assert.True(until(page, () => number.State == TelriTor.Devices.DeviceParts.PhoneNumber.enmState.WRITTEN));
+                page.StartRestore(file);
+                Assert.True(until(page, () => !page.BackupManager.RestoreBusy));
+                Assert.Equal(BackupManager.enmRestoreState.DONE, page.BackupManager.RestoreState);
+                number.Read();
+                Assert.True(until(page, () => number.State == TelriTor.Devices.DeviceParts.PhoneNumber.enmState.READED));
+                Assert.Equal("0201234", number.Number.Trim());
+            }
+            finally
+            {
+                close(page, device, form);
+                stop.Cancel();
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
         public void Multicom5KeylockPageOffersTheTemporaryMasterCode()
         {
             Multicom5 device = new Multicom5 { DeviceNr = 902 };
             using (Answerer answerer = new Answerer(l => 1))
             {
                 Form form;
-                GarrevexUserControl page = open(device, answerer, typeof(tabPageMulticom5Keylock), out form);
+                GarrevexUserControl page = open(device, answerer.Port, typeof(tabPageMulticom5Keylock), out form);
                 try
                 {
                     Control group = page.Controls.Find("grpTempMaster", true)[0];
@@ -230,7 +274,7 @@ namespace RenveRel.Tests
                 int errors = (int)Sni.Links.LINK_SNICONTROLACT_DEVICEERRORS0;
                 answerer.Memory[errors] = new byte[] { 4 };
                 Form form;
-                GarrevexUserControl page = open(device, answerer, typeof(tabPageSNIAlarmInfo), out form);
+                GarrevexUserControl page = open(device, answerer.Port, typeof(tabPageSNIAlarmInfo), out form);
                 try
                 {
                     DataGridView grid = (DataGridView)page.Controls.Find("dgvSNIActiveErrors", true)[0];
@@ -286,7 +330,7 @@ namespace RenveRel.Tests
             {
                 answerer.Memory[link] = held;
                 Form form;
-                GarrevexUserControl page = open(device, answerer, pageType, out form);
+                GarrevexUserControl page = open(device, answerer.Port, pageType, out form);
                 try
                 {
                     Control control = page.Controls.Find(controlName, true)[0];

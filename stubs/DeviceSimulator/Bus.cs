@@ -2,6 +2,7 @@
 // to the simulated devices it is addressed to and collects their replies.
 using System;
 using System.Collections.Generic;
+using System.Net.Sockets;
 
 namespace DeviceSimulator
 {
@@ -16,6 +17,27 @@ namespace DeviceSimulator
         public int BroadcastId = 0x3FF;
         /// <summary>Print every frame.</summary>
         public bool Verbose;
+        /// <summary>The TCP connections open to the interface, with the address at their far end.</summary>
+        public readonly Dictionary<TcpClient, System.Net.IPAddress> Connections = new Dictionary<TcpClient, System.Net.IPAddress>();
+
+        /// <summary>
+        /// Ends every open TCP connection, as the interface's reset does.
+        /// </summary>
+        public void DropConnections()
+        {
+            lock (Connections)
+                foreach (TcpClient client in Connections.Keys)
+                {
+                    try
+                    {
+                        client.Client.Shutdown(SocketShutdown.Both);
+                    }
+                    catch (ObjectDisposedException)
+                    {
+                        // its serving ended at the same time
+                    }
+                }
+        }
 
         /// <summary>
         /// Answers one received frame; thread-safe.

@@ -1,11 +1,14 @@
 // Part of the device stand-in (stands in for the Garrevex devices): builds a simulated device from its
 // command-line description with the project's own device class (TelriTor / SNI4), which sizes every
 // value by its DataSetting tables and names its links, and gives it the links every device answers:
-// identity, version, device number, serial, name, clock, licence codes, Scankey keys and groups, and
-// the XPort links of an SNI.
+// identity, version, device number, serial, name, clock, licence codes, Scankey keys and groups, phone
+// numbers, input names, keypad codes, the addresses in use of a network device, and the XPort links of an SNI.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Net;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using TelriTor.Communication;
@@ -23,6 +26,8 @@ namespace DeviceSimulator
         public const int XPORT = 1002;
         /// <summary>Device number of the SNI's own processor.</summary>
         public const int SNI_MICRO = 1001;
+        /// <summary>Link that resets the XPort of an SNI (its TCP connections end).</summary>
+        public const int RESETXPORT = 31776;
         /// <summary>Link that gives a device a new serial number (frmChangeSerial).</summary>
         public const int CHANGE_SERIAL = 130;
 
@@ -211,6 +216,29 @@ namespace DeviceSimulator
             Func<string, int> action = suffix => ActionLink(dev.GetType(), suffix);
             if (action("ACT_GETKEY__00") >= 0)
                 Scankey(d, action);
+            // phone numbers (4 parts of 4 digits; a write is acknowledged with the index alone) and MusicControl3 input
+            // names (3 parts of 4 characters, all answered to a read of the first): tables kept by index
+            TelriTor.Devices.DeviceParts.IPhoneNumberContainer phones = dev as TelriTor.Devices.DeviceParts.IPhoneNumberContainer;
+            if (phones != null)
+                Table(d, Enumerable.Range(0, 4).Select(phones.GetPhoneNumberLink).ToArray(), Enumerable.Range(0, 4).Select(phones.SetPhoneNumberLink).ToArray(),
+                    255, false, data => new[] { data[0] });
+            if (action("ACT_READINPUTNAME___00") >= 0)
+                Table(d, Enumerable.Range(0, 3).Select(i => action("ACT_READINPUTNAME___0" + i)).ToArray(), Enumerable.Range(0, 3).Select(i => action("ACT_WRITEINPUTNAME___0" + i)).ToArray(),
+                    0, true, data => data);
+            if (action("ACT_CHECKMASTERCODE") >= 0 && action("CFG_MASTERCODE") >= 0)
+                Keylock(d, action);
+            // the address, mask and gateway in use are those of the local interface it is reached at; no DNS or NTP server is in use
+            if (dev is TelriTor.Devices.GarrevexNetworkDevice)
+            {
+                int size = d.SizeOf((int)dev.LinkConfigIP) > 0 ? d.SizeOf((int)dev.LinkConfigIP) : 4;
+                int[] inUse = { dev.LinkCurrentIP, dev.LinkCurrentSubnet, dev.LinkCurrentGateway, dev.LinkCurrentDNS, dev.LinkCurrentNTP };
+                for (int i = 0; i < inUse.Length; i++)
+                {
+                    int what = i;
+                    if (inUse[i] != 0)
+                        d.Handlers[inUse[i]] = r => Reply(r.Link, InUse(r.ReachedAt, what, size));
+                }
+            }
             if (d.ClassName == "Sni")
                 Xport(d);
         }
@@ -337,6 +365,95 @@ namespace DeviceSimulator
         }
 
         /// <summary>
+        /// A table kept by index (the first data byte) in parts of four bytes: a write to set[p] keeps the bytes after the
+        /// index as part p of that index and is acknowledged with ack(data); a read of get[p] with the index answers part p
+        /// (every part when allParts) as the index and the part. A part never written holds the blank byte.
+        /// </summary>
+        private static void Table(SimDevice d, int[] get, int[] set, byte blank, bool allParts, Func<byte[], byte[]> ack)
+        {
+            Dictionary<int, byte[]> parts = new Dictionary<int, byte[]>();      // index * parts + part
+            Func<int, int, Frame> part = (index, p) =>
+            {
+                byte[] data = { (byte)index, blank, blank, blank, blank };
+                byte[] kept;
+                if (parts.TryGetValue(index * get.Length + p, out kept))
+                    kept.CopyTo(data, 1);
+                return new Frame { Link = get[p], Data = data };
+            };
+            for (int p = 0; p < get.Length; p++)
+            {
+                int q = p;
+                d.Handlers[get[q]] = r =>
+                {
+                    int index = r.Data.Length > 0 ? r.Data[0] : 0;
+                    return Enumerable.Range(0, get.Length).Where(i => allParts || i == q).Select(i => part(index, i)).ToList();
+                };
+                d.Handlers[set[q]] = r =>
+                {
+                    if (r.Data.Length < 5)
+                        return Reply(r.Link, new byte[0]);
+                    parts[r.Data[0] * get.Length + q] = r.Data.Skip(1).Take(4).ToArray();
+                    return Reply(r.Link, ack(r.Data));
+                };
+            }
+        }
+
+        /// <summary>
+        /// Keypad codes behind the master code (Multicom4). CHECKMASTERCODE answers 1 when the code sent (BCD, bits inverted)
+        /// is the master code the device keeps (CFG_MASTERCODE, one key a byte), else 0. GETKEYLOCK…n and SETKEYLOCK…n carry
+        /// that code first, then read or set CFG_KEYLOCK…n (a code: BCD after the master code, one key a byte when kept);
+        /// with another code they answer nothing.
+        /// </summary>
+        private static void Keylock(SimDevice d, Func<string, int> action)
+        {
+            int master = action("CFG_MASTERCODE");
+            Func<byte[], bool> isMaster = data => data.Length >= 3 && Keys(data.Take(3).Select(b => (byte)~b)).SequenceEqual(d.Read(master).Take(6));
+            d.Handlers[action("ACT_CHECKMASTERCODE")] = r => Reply(r.Link, new[] { (byte)(isMaster(r.Data) ? 1 : 0) });
+            foreach (string kind in new[] { "CODE", "LINKOUT", "LINKDN" })
+                for (int n = 1; n <= 8; n++)
+                {
+                    int kept = action("CFG_KEYLOCK" + kind + n), get = action("ACT_GETKEYLOCK" + kind + n), set = action("ACT_SETKEYLOCK" + kind + n);
+                    if (kept < 0 || get < 0 || set < 0)
+                        continue;
+                    bool code = kind == "CODE";
+                    d.Handlers[get] = r => Reply(r.Link, isMaster(r.Data) ? d.Read(kept) : new byte[0]);
+                    d.Handlers[set] = r =>
+                    {
+                        if (!isMaster(r.Data) || r.Data.Length < 4)
+                            return Reply(r.Link, new byte[0]);
+                        d.Memory[kept] = code ? Keys(r.Data.Skip(3).Take(3)).ToArray() : new[] { r.Data[3] };
+                        return Reply(r.Link, r.Data);
+                    };
+                }
+        }
+
+        /// <summary>
+        /// BCD bytes as keys, one a byte: {0x12, 0x34} gives 1, 2, 3, 4.
+        /// </summary>
+        private static IEnumerable<byte> Keys(IEnumerable<byte> bcd)
+        {
+            return bcd.SelectMany(b => new[] { (byte)(b >> 4), (byte)(b & 0x0F) });
+        }
+
+        /// <summary>
+        /// The address (what 0), mask (1) or gateway (2) of the local interface holding the address a frame came in at, in
+        /// the given size; zeros when none (serial, DNS and NTP server).
+        /// </summary>
+        private static byte[] InUse(IPAddress at, int what, int size)
+        {
+            IPAddress found = what == 0 ? at : null;
+            if (at != null && (what == 1 || what == 2))
+                foreach (System.Net.NetworkInformation.NetworkInterface ni in System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces())
+                    foreach (UnicastIPAddressInformation u in ni.GetIPProperties().UnicastAddresses)
+                        if (u.Address.Equals(at))
+                            found = what == 1 ? u.IPv4Mask : ni.GetIPProperties().GatewayAddresses.Select(g => g.Address).FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork);
+            byte[] value = new byte[size];
+            if (found != null)
+                Array.Copy(found.GetAddressBytes(), value, Math.Min(size, found.GetAddressBytes().Length));
+            return value;
+        }
+
+        /// <summary>
         /// An SNI: it answers as its processor (1001) and its XPort (1002) too; the XPort links give its addresses.
         /// </summary>
         private static void Xport(SimDevice d)
@@ -360,7 +477,6 @@ namespace DeviceSimulator
                     return Reply(r.Link, r.Data);
                 };
             }
-            d.Handlers[31776] = r => Reply(r.Link, new byte[0]);         // RESETXPORT
             d.Memory[(int)LinkMessageSNIControl.ACT_XPORTCANLAN_REQUEST_NETWORK_LOAD] = new byte[6];   // [4] CAN load %, [5] LAN load %
         }
     }

@@ -21,6 +21,8 @@ namespace DeviceSimulator
         public int Link;
         public int Flags;
         public byte[] Data = new byte[0];
+        /// <summary>The local address the frame came in at (TCP, UDP); null on a serial port.</summary>
+        public System.Net.IPAddress ReachedAt;
 
         /// <summary>
         /// The frame's bytes.

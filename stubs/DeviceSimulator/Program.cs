@@ -59,9 +59,14 @@ namespace DeviceSimulator
             if (udp > 0) Transports.StartUdp(bus, bind, udp);
             if (serial != null) Transports.StartSerial(bus, serial);
             SimDevice sni = bus.Devices.Find(d => d.OtherNumbers.Contains(1002));
-            if (sni != null && (http > 0 || xportUdp > 0))
+            if (sni != null)
             {
-                XportService xport = new XportService { Sni = sni, TcpPort = tcp, Address = bind };
+                XportService xport = new XportService { Sni = sni, Bus = bus, TcpPort = tcp, Address = bind };
+                sni.Handlers[DeviceModels.RESETXPORT] = r =>
+                {
+                    xport.Reset();
+                    return SimDevice.Reply(r.Link, new byte[0]);
+                };
                 if (xportUdp > 0) xport.StartDiscovery(bind, xportUdp);
                 if (http > 0) xport.StartHttp(bind, http);
             }

@@ -76,10 +76,8 @@ namespace DeviceSimulator
             Func<Frame, List<Frame>> handler;
             if (Handlers.TryGetValue(link, out handler))
                 replies = handler(request);
-            else if (request.Data.Length == 0)
-                replies = Reply(link, Read(link));
-            else if ((request.Flags & Frame.FLAG_WRITE) == 0 && SizeOf(link) > request.Data.Length)
-                replies = Reply(link, Read(link));      // shorter than the value: parameters of a read (e.g. an index)
+            else if ((request.Flags & Frame.FLAG_WRITE) == 0 || request.Data.Length == 0)
+                replies = Reply(link, Read(link));      // a read: its data are parameters (e.g. an index)
             else if (RefusesWrite(link))
                 replies = Reply(link, Read(link));
             else

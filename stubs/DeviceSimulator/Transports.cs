@@ -36,7 +36,15 @@ namespace DeviceSimulator
                     while (true)
                     {
                         TcpClient client = listener.AcceptTcpClient();
-                        Start(() => Serve(bus, client.GetStream(), client.GetStream(), "tcp"), "tcp client");
+                        lock (bus.Connections)
+                            bus.Connections.Add(client, ((IPEndPoint)client.Client.RemoteEndPoint).Address);
+                        Start(() =>
+                        {
+                            Serve(bus, client.GetStream(), client.GetStream(), "tcp", ((IPEndPoint)client.Client.LocalEndPoint).Address);
+                            lock (bus.Connections)
+                                bus.Connections.Remove(client);
+                            client.Close();
+                        }, "tcp client");
                     }
                 }
                 catch (Exception) when (stop.IsCancellationRequested)
@@ -61,11 +69,14 @@ namespace DeviceSimulator
                         IPEndPoint from = new IPEndPoint(IPAddress.Any, 0);
                         byte[] datagram = udp.Receive(ref from);
                         foreach (Frame request in new FrameReader().Add(datagram, datagram.Length))
+                        {
+                            request.ReachedAt = bind;
                             foreach (Frame reply in bus.Handle(request, "udp"))
                             {
                                 byte[] b = reply.Encode();
                                 udp.Send(b, b.Length, from);
                             }
+                        }
                     }
                 }
                 catch (Exception) when (stop.IsCancellationRequested)
@@ -89,7 +100,7 @@ namespace DeviceSimulator
                         // one stream to read and another to write: a pty opened once ReadWrite under Mono sends back what it read
                         using (FileStream input = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1))
                         using (FileStream output = new FileStream(path, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
-                            Serve(bus, input, output, "serial");
+                            Serve(bus, input, output, "serial", null);
                     }
                     catch (Exception ex)
                     {
@@ -100,7 +111,7 @@ namespace DeviceSimulator
             }, "serial");
         }
 
-        private static void Serve(Bus bus, Stream input, Stream output, string via)
+        private static void Serve(Bus bus, Stream input, Stream output, string via, IPAddress reachedAt)
         {
             FrameReader reader = new FrameReader();
             byte[] buffer = new byte[4096];
@@ -109,12 +120,15 @@ namespace DeviceSimulator
                 int n;
                 while ((n = input.Read(buffer, 0, buffer.Length)) > 0)
                     foreach (Frame request in reader.Add(buffer, n))
+                    {
+                        request.ReachedAt = reachedAt;
                         foreach (Frame reply in bus.Handle(request, via))
                         {
                             byte[] b = reply.Encode();
                             output.Write(b, 0, b.Length);
                             output.Flush();
                         }
+                    }
             }
             catch (IOException)
             {

@@ -1,6 +1,7 @@
 // Part of the device stand-in (stands in for the Lantronix XPort inside an SNI): its UDP 30718 setup
-// record protocol (discovery, configuration) and its web pages deviceinfo.xml and reset.xml.
+// record protocol (discovery, configuration), its web pages deviceinfo.xml and reset.xml, and its reset.
 using System;
+using System.Collections.Generic;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
@@ -15,6 +16,8 @@ namespace DeviceSimulator
     {
         /// <summary>The SNI this XPort belongs to.</summary>
         public SimDevice Sni;
+        /// <summary>The bus whose TCP connections the XPort carries.</summary>
+        public Bus Bus;
         /// <summary>The frame TCP port reported in deviceinfo.xml.</summary>
         public int TcpPort;
         /// <summary>Address the XPort reports and listens on.</summary>
@@ -124,7 +127,10 @@ namespace DeviceSimulator
                             if (requestLine.Contains("/deviceinfo.xml"))
                                 body = DeviceInfoXml();
                             else if (requestLine.Contains("/reset.xml"))
+                            {
                                 body = "<?xml version=\"1.0\"?>\r\n<reset>ok</reset>\r\n";
+                                Reset();
+                            }
                             byte[] content = Encoding.UTF8.GetBytes(body ?? "not found");
                             string head = (body != null ? "HTTP/1.0 200 OK" : "HTTP/1.0 404 Not Found") +
                                 "\r\nContent-Type: text/xml\r\nContent-Length: " + content.Length + "\r\nConnection: close\r\n\r\n";
@@ -144,7 +150,20 @@ namespace DeviceSimulator
         }
 
         /// <summary>
-        /// The device information page: the device behind the XPort and its TCP channels.
+        /// The XPort's reset (reset.xml, link RESETXPORT): a moment after its answer, every TCP connection it carries ends.
+        /// </summary>
+        public void Reset()
+        {
+            ThreadPool.QueueUserWorkItem(state =>
+            {
+                Thread.Sleep(200);
+                Bus.DropConnections();
+            });
+        }
+
+        /// <summary>
+        /// The device information page: the device behind the XPort and its TCP channels, each with the address
+        /// connected to it (0.0.0.0: free).
         /// </summary>
         public string DeviceInfoXml()
         {
@@ -159,8 +178,11 @@ namespace DeviceSimulator
             sb.Append("  <hw_version>1</hw_version>\r\n");
             sb.AppendFormat("  <tcp_port>{0}</tcp_port>\r\n", TcpPort);
             sb.AppendFormat("  <mac>{0}</mac>\r\n", BitConverter.ToString(Mac));
-            sb.Append("  <tcp_channel>\r\n    <type>1</type>\r\n    <connected_ip>0.0.0.0</connected_ip>\r\n  </tcp_channel>\r\n");
-            sb.Append("  <tcp_channel>\r\n    <type>1</type>\r\n    <connected_ip>0.0.0.0</connected_ip>\r\n  </tcp_channel>\r\n");
+            List<IPAddress> connected;
+            lock (Bus.Connections)
+                connected = new List<IPAddress>(Bus.Connections.Values);
+            for (int i = 0; i < Math.Max(2, connected.Count); i++)
+                sb.AppendFormat("  <tcp_channel>\r\n    <type>1</type>\r\n    <connected_ip>{0}</connected_ip>\r\n  </tcp_channel>\r\n", i < connected.Count ? connected[i] : IPAddress.Any);
             sb.Append("</deviceinfo>\r\n");
             return sb.ToString();
         }

@@ -595,8 +595,9 @@ namespace TelriTor.Backup
                                         backupState = BackupManager.enmBackupState.WRITE_FILE;
                                     }
                                 }
-                                catch
+                                catch (Exception ex)
                                 {
+                                    log.Error("[BackupMngr] Backup, exception in extra items", ex);
                                     backupState = BackupManager.enmBackupState.ERROR;
                                     backupError = enmBackupError.NO_RESPONSE;
 

@@ -728,7 +728,7 @@ namespace TelriTor.Devices
         public void WriteTime(DateTime dateTime)
         {
             // Create a GarrevexMessage
-            var bm = new GarrevexMessage((int)Links.LINK_GENERALACTION_NETWORKTIME);
+            var bm = new GarrevexMessage((int)Links.LINK_GENERALACTION_NETWORKTIME) { Write = true };
             // The message holds six bytes, in the same order ProcessMessages decodes for the
             // get-time link.
             bm.Data = new byte[6];

@@ -2155,10 +2155,12 @@ namespace TelriTor.Devices
                                 restorePhoneNumber.Number = restorePhoneNrs.Dequeue();
                                 restorePhoneNumber.EventPhoneNumberWriteTimeout += new PhoneNumber.EventPhoneNumberDelegate(restorePhoneNumber_EventPhoneNumberWriteTimeout);
                                 restorePhoneNumber.EventPhoneNumberWritten += new PhoneNumber.EventPhoneNumberDelegate(restorePhoneNumber_EventPhoneNumberWritten);
-                                restorePhoneNumber.Write();
                                 swBackupState.Reset();
                                 swBackupState.Start();
+                                // Set before writing: the acknowledgement may arrive while Write
+                                // still runs, and its handler moves the state on.
                                 restoreState = enmRestoreState.RESPONSE_PHONENR;
+                                restorePhoneNumber.Write();
                             }
                             else if (extraRestoreItems.KeyLockCodes != null && extraRestoreItems.KeyLockCodes.Count > 0)
                             {
@@ -2289,9 +2291,9 @@ namespace TelriTor.Devices
                             Array.Copy(mc, data3, 3);
                             data3[3] = (byte)currentRestoreKeyLockCode.DayNight;
 
-                            NetworkInterface.Send(new GarrevexMessage(this, can1, data1));
-                            NetworkInterface.Send(new GarrevexMessage(this, can2, data2));
-                            NetworkInterface.Send(new GarrevexMessage(this, can3, data3));
+                            NetworkInterface.Send(new GarrevexMessage(this, can1, data1) { Write = true });
+                            NetworkInterface.Send(new GarrevexMessage(this, can2, data2) { Write = true });
+                            NetworkInterface.Send(new GarrevexMessage(this, can3, data3) { Write = true });
 
                             receivedBackupMessages.Clear();
 
@@ -2655,7 +2657,7 @@ namespace TelriTor.Devices
         {
             if (setTempMasterCodeStatus == enmSetMasterCodeStatus.IDLE)
             {
-                bmSetTempMasterCode = new GarrevexMessage(this, 0x3CB0);
+                bmSetTempMasterCode = new GarrevexMessage(this, 0x3CB0) { Write = true };
                 bmSetTempMasterCode.Data = new byte[6];
                 // A leading '#' is dropped and the code is padded on the right with '0' to six
                 // digits, for example "#1234" becomes "123400". The padded form is what

@@ -695,7 +695,7 @@ namespace TelriTor.Devices
             linkNr = 0x1C22;
           }
 
-          this.bmSetMasterCode = new GarrevexMessage(this, (Links)linkNr);
+          this.bmSetMasterCode = new GarrevexMessage(this, (Links)linkNr) { Write = true };
           // Six payload bytes: the first three encoded bytes of the old code followed by the first
           // three of the new one.
           this.bmSetMasterCode.Data = new byte[6];

@@ -644,14 +644,14 @@ namespace TelriTor.Devices
         {
             List<GarrevexMessage> bmList = new List<GarrevexMessage>();
 
-            GarrevexMessage bmTime = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETTIME);
+            GarrevexMessage bmTime = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETTIME) { Write = true };
             bmTime.Data = new byte[3];
             bmTime.Data[0] = (byte)datetime.Hour;
             bmTime.Data[1] = (byte)datetime.Minute;
             bmTime.Data[2] = (byte)datetime.Second;
             bmList.Add(bmTime);
 
-            GarrevexMessage bmDate = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETDATE);
+            GarrevexMessage bmDate = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETDATE) { Write = true };
             bmDate.Data = new byte[3];
             bmDate.Data[0] = (byte)datetime.Day;
             bmDate.Data[1] = (byte)datetime.Month;
@@ -660,7 +660,7 @@ namespace TelriTor.Devices
             bmDate.Data[2] = (byte)(datetime.Year - 2000);
             bmList.Add(bmDate);
 
-            GarrevexMessage bmDay = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETWEEKDAY);
+            GarrevexMessage bmDay = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETWEEKDAY) { Write = true };
             bmDay.Data = new byte[1];
             // DayOfWeek counts Sunday as 0. Subtracting one and wrapping -1 to 6 gives the device
             // numbering, Monday 0 to Sunday 6: Wednesday 3 becomes 2.
@@ -680,9 +680,9 @@ namespace TelriTor.Devices
         /// </summary>
         public void WriteTime(DateTime dateTime)
         {
-            GarrevexMessage bmDate = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETDATE);
-            GarrevexMessage bmTime = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETTIME);
-            GarrevexMessage bmDay = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETWEEKDAY);
+            GarrevexMessage bmDate = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETDATE) { Write = true };
+            GarrevexMessage bmTime = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETTIME) { Write = true };
+            GarrevexMessage bmDay = new GarrevexMessage(this, (int)Links.LINK_MUSICCTRLACT_SETWEEKDAY) { Write = true };
 
             if (bmDate != null)
             {

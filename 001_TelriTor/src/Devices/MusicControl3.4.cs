@@ -150,7 +150,7 @@ namespace TelriTor.Devices
                     byte[] data = new byte[5];
                     data[0] = (byte)InputNr;
                     Array.Copy(text, part * 4, data, 1, 4);
-                    NetworkInterface.Send(new GarrevexMessage(parent, (int)Links.LINK_MUSICCONTROL3ACT_WRITEINPUTNAME___00 + part, data), false);
+                    NetworkInterface.Send(new GarrevexMessage(parent, (int)Links.LINK_MUSICCONTROL3ACT_WRITEINPUTNAME___00 + part, data) { Write = true }, false);
                 }
             }
 
@@ -161,7 +161,7 @@ namespace TelriTor.Devices
 
             protected override void writeStatus(MusicControl3 parent, bool retry)
             {
-                NetworkInterface.Send(new GarrevexMessage(parent, functionLink, new byte[] { (byte)Function }), false);
+                NetworkInterface.Send(new GarrevexMessage(parent, functionLink, new byte[] { (byte)Function }) { Write = true }, false);
             }
 
             public override bool ProcessMessage(GarrevexMessage message)
@@ -257,9 +257,9 @@ namespace TelriTor.Devices
             int dayOfWeek = ((int)time.DayOfWeek + 6) % 7;
             return new List<GarrevexMessage>()
             {
-                new GarrevexMessage(this, Links.LINK_MUSICCONTROL3ACT_SETTIME, new byte[] { (byte)time.Hour, (byte)time.Minute, (byte)time.Second }),
-                new GarrevexMessage(this, Links.LINK_MUSICCONTROL3ACT_SETDATE, new byte[] { (byte)time.Day, (byte)time.Month, (byte)(time.Year - 2000) }),
-                new GarrevexMessage(this, Links.LINK_MUSICCONTROL3ACT_SETWEEKDAY, new byte[] { (byte)dayOfWeek }),
+                new GarrevexMessage(this, Links.LINK_MUSICCONTROL3ACT_SETTIME, new byte[] { (byte)time.Hour, (byte)time.Minute, (byte)time.Second }) { Write = true },
+                new GarrevexMessage(this, Links.LINK_MUSICCONTROL3ACT_SETDATE, new byte[] { (byte)time.Day, (byte)time.Month, (byte)(time.Year - 2000) }) { Write = true },
+                new GarrevexMessage(this, Links.LINK_MUSICCONTROL3ACT_SETWEEKDAY, new byte[] { (byte)dayOfWeek }) { Write = true },
             };
         }
 

@@ -267,6 +267,7 @@ namespace TelriTor.Devices
             // The payload is two 16-bit words: the confirm code in word 0 and the new code in word
             // 1. Both are cast to ushort, so values outside 0 to 65535 wrap.
             message.Data = new byte[4];
+            message.Write = true;
             message.SetDataUI(0, (ushort)confirmCode);
             message.SetDataUI(1, (ushort)newCode);
             NetworkInterface.Send(message);
@@ -367,7 +368,8 @@ namespace TelriTor.Devices
                 case (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE01:
                 case (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE02:
                 case (int)Links.LINK_MUSICCONTROL4ACT_SETLICENCE03:
-                    if (receivedMessage.Data != null)
+                    // A refused code is answered without data.
+                    if (receivedMessage.Data != null && receivedMessage.Data.Length > 0)
                     {
                         // The offset from the first config link is the slot index that was
                         // written. It is passed to LicenseCodeSet so listeners know which code was

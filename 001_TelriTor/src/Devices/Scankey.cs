@@ -206,7 +206,7 @@ namespace TelriTor.Devices
                     data[2] = (byte)groupNr;
                     data[3] = (byte)(tagTypeValue(tagType) << 4);
                 }
-                NetworkInterface.Send(new GarrevexMessage(this, GetActionLink(action + "__0" + part), data));
+                NetworkInterface.Send(new GarrevexMessage(this, GetActionLink(action + "__0" + part), data) { Write = true });
             }
         }
 
@@ -269,8 +269,8 @@ namespace TelriTor.Devices
             int[] b = times.DayBytes;
             byte g = (byte)groupNr;
             byte d = (byte)times.DayNumber;
-            NetworkInterface.Send(new GarrevexMessage(this, GetActionLink("ACT_SETGROUP__01"), new byte[] { g, d, (byte)b[4], (byte)b[5], (byte)outputs }));
-            NetworkInterface.Send(new GarrevexMessage(this, GetActionLink("ACT_SETGROUP__00"), new byte[] { g, d, (byte)b[0], (byte)b[1], (byte)b[2], (byte)b[3] }));
+            NetworkInterface.Send(new GarrevexMessage(this, GetActionLink("ACT_SETGROUP__01"), new byte[] { g, d, (byte)b[4], (byte)b[5], (byte)outputs }) { Write = true });
+            NetworkInterface.Send(new GarrevexMessage(this, GetActionLink("ACT_SETGROUP__00"), new byte[] { g, d, (byte)b[0], (byte)b[1], (byte)b[2], (byte)b[3] }) { Write = true });
         }
 
         /// <summary>
@@ -791,9 +791,9 @@ namespace TelriTor.Devices
             int dayOfWeek = ((int)time.DayOfWeek + 6) % 7;
             return new List<GarrevexMessage>()
             {
-                new GarrevexMessage(this, GetActionLink("ACT_SETTIME"), new byte[] { (byte)time.Hour, (byte)time.Minute, (byte)time.Second }),
-                new GarrevexMessage(this, GetActionLink("ACT_SETDATE"), new byte[] { (byte)time.Day, (byte)time.Month, (byte)(time.Year - 2000) }),
-                new GarrevexMessage(this, GetActionLink("ACT_SETWEEKDAY"), new byte[] { (byte)dayOfWeek }),
+                new GarrevexMessage(this, GetActionLink("ACT_SETTIME"), new byte[] { (byte)time.Hour, (byte)time.Minute, (byte)time.Second }) { Write = true },
+                new GarrevexMessage(this, GetActionLink("ACT_SETDATE"), new byte[] { (byte)time.Day, (byte)time.Month, (byte)(time.Year - 2000) }) { Write = true },
+                new GarrevexMessage(this, GetActionLink("ACT_SETWEEKDAY"), new byte[] { (byte)dayOfWeek }) { Write = true },
             };
         }
 

@@ -141,7 +141,7 @@ namespace TelriTor.Devices
         /// </summary>
         public void SetDeviceCode(int index, int confirmCode, Code newCode)
         {
-            GarrevexMessage message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_DEVICECODE0 + index, new byte[4]);
+            GarrevexMessage message = new GarrevexMessage(this, (int)Links.LINK_SNICONTROLACT_DEVICECODE0 + index, new byte[4]) { Write = true };
             message.SetDataUI(0, (ushort)confirmCode);
             message.SetDataUI(1, (ushort)newCode);
             NetworkInterface.Send(message);
@@ -149,8 +149,8 @@ namespace TelriTor.Devices
 
         /// <summary>
         /// Licence slot replies fill LicenseCodes (only codes License knows), device code replies
-        /// report the slot written, the version info gives the software version; the rest goes
-        /// to the common handling.
+        /// with data report the slot written (a refused code is answered without data), the
+        /// version info gives the software version; the rest goes to the common handling.
         /// </summary>
         public override ControlData ProcessMessages(List<GarrevexMessage> messages, bool unit)
         {
@@ -182,7 +182,7 @@ namespace TelriTor.Devices
                 cd.StringValue = lc.Name;
                 return cd;
             }
-            if (deviceCode >= 0 && deviceCode < 8 && m.Data != null)
+            if (deviceCode >= 0 && deviceCode < 8 && m.Data != null && m.Data.Length > 0)
             {
                 if (LicenseCodeSet != null)
                     LicenseCodeSet(this, deviceCode);

@@ -512,7 +512,7 @@ namespace TelriTor.Devices
                 case enmRestoreState.SEND_SET_IP:
                     {
                         byte[] sIP = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.IpAddress);
-                        GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_IP, sIP);
+                        GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_IP, sIP) { Write = true };
 
                         message.EventReplyReceived += restoreProcessMessage;
                         NetworkInterface.Send(message);
@@ -528,7 +528,7 @@ namespace TelriTor.Devices
                         else
                         {
                             byte[] sIP = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.Subnet);
-                            GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_SUBNET, sIP);
+                            GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_SUBNET, sIP) { Write = true };
 
                             message.EventReplyReceived += restoreProcessMessage;
                             NetworkInterface.Send(message);
@@ -539,7 +539,7 @@ namespace TelriTor.Devices
                 case enmRestoreState.SEND_SET_GATEWAY:
                     {
                         byte[] sIP = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.Gateway);
-                        GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_GATEWAY, sIP);
+                        GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_GATEWAY, sIP) { Write = true };
 
                         message.EventReplyReceived += restoreProcessMessage;
                         NetworkInterface.Send(message);
@@ -549,7 +549,7 @@ namespace TelriTor.Devices
                 case enmRestoreState.SEND_SET_DNS:
                     {
                         byte[] sIP = ConvertStringToByteArr(new DataSetting("DTYPE_IP", "VTYPE_ARRAY04"), this.sniRestoreExtraItem.DnsServer);
-                        GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_DNS, sIP);
+                        GarrevexMessage message = new GarrevexMessage(this, GarrevexMessage.enmLink.ETHERNET_SET_DNS, sIP) { Write = true };
 
                         message.EventReplyReceived += restoreProcessMessage;
                         NetworkInterface.Send(message);

@@ -294,7 +294,7 @@ namespace TelriTor.Forms
                             {
                                 if (selectedDevice.Connection.Connected)
                                 {
-                                    GarrevexMessage m = new GarrevexMessage(selectedDevice, 130);
+                                    GarrevexMessage m = new GarrevexMessage(selectedDevice, 130) { Write = true };
                                     m.Data = new byte[6];
 
                                     

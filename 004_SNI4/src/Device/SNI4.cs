@@ -986,7 +986,8 @@ namespace SNI4.Device
           case (int)Links.LINK_SNIACT_DEVICECODE6:
           case (int)Links.LINK_SNIACT_DEVICECODE7:
             {
-              if (recMessage.Data != null)
+              // A refused code is answered without data.
+              if (recMessage.Data != null && recMessage.Data.Length > 0)
               {
                 // Device code registers are one address apart, so the slot is the plain offset:
                 // 0x6CF3 gives index 3. Unlike license codes, the offset is not halved.
@@ -1792,7 +1793,7 @@ namespace SNI4.Device
     {
       // Sends six bytes in the order hour, minute, second, weekday/day, month, year.
       // GetDateTimeInDevice reads them back in the same layout.
-      GarrevexMessage message = new GarrevexMessage(this, (int)Links.LINK_SNIACT_SETTIME);
+      GarrevexMessage message = new GarrevexMessage(this, (int)Links.LINK_SNIACT_SETTIME) { Write = true };
       message.Data = new byte[6];
       //3 Seconds
       message.Data[0] = (byte)dateTime.Hour;
@@ -1869,6 +1870,7 @@ namespace SNI4.Device
       // The payload is two 16-bit words, the confirm code first and then the new code. Values
       // above 65535 are truncated by the ushort casts.
       message.Data = new byte[4];
+      message.Write = true;
       message.SetDataUI(0, (ushort)confirmCode);
       message.SetDataUI(1, (ushort)newCode);
 

@@ -235,6 +235,7 @@ namespace TelriTor.Devices.DeviceParts
                 int link = this.parent.SetPhoneNumberLink(j);
                 GarrevexMessage message = new GarrevexMessage(this.parent as GarrevexDevice, link);
                 message.Data = new byte[5];
+                message.Write = true;
                 message.Data[0] = (byte)this.NumberIndex;
                 // Each of the four messages carries one quarter of the padded number: message j
                 // holds characters 4*j to 4*j+3 after the index byte, e.g. j = 2 sends characters

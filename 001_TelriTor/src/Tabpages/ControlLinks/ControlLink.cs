@@ -495,6 +495,7 @@ namespace TelriTor.Tabpages.ControlLinks
                                         datastream.RemoveRange(0, dataBytes);
 
                                         tmessage.Data = range.ToArray();
+                                        tmessage.Write = true;
                                         tmessage.EventReplyReceived += ReceiveMessage;
                                         tmessage.EventReplyTimeout += MessageTimeout;
                                         bm_s.Add(tmessage);

@@ -137,7 +137,7 @@ namespace TelriTor.Tabpages.MusicControl4
 			// Year is sent as an offset from 2000, so 2024 becomes 24; the unchecked byte cast
 			// wraps years outside 2000-2255.
 			data[5] = (byte)(time.Year - 2000);
-			NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 7173, data));
+			NetworkInterface.Send(new GarrevexMessage(SelectedDevice, 7173, data) { Write = true });
 		}
 		#region Designer
 		protected override void Dispose(bool disposing)

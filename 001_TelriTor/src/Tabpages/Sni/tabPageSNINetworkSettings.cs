@@ -113,7 +113,7 @@ namespace TelriTor.Tabpages.Sni
                 byte[] bytes = new byte[4];
                 // Four zero bytes are the config address that ProcessMessage reads back as
                 // automatic.
-                GarrevexMessage messageConfigIp = new GarrevexMessage(SelectedDevice, Devices.Sni.Links.LINK_SNICONTROLACT_XPORTSETIP, bytes);
+                GarrevexMessage messageConfigIp = new GarrevexMessage(SelectedDevice, Devices.Sni.Links.LINK_SNICONTROLACT_XPORTSETIP, bytes) { Write = true };
                 NetworkInterface.Send(messageConfigIp);
             }
             // Write shares the reset path: it sends the reset, updates the cached addresses and

@@ -91,14 +91,14 @@ namespace TelriTor.Tabpages.Sni
         private void btnSyncTime_Click(object sender, EventArgs e)
         {
             // Hour, Min, Secs
-            GarrevexMessage msg = new GarrevexMessage(156);
+            GarrevexMessage msg = new GarrevexMessage(156) { Write = true };
             msg.Data = new byte[3];
             msg.Data[0] = (byte)DateTime.Now.Hour;
             msg.Data[1] = (byte)DateTime.Now.Minute;
             msg.Data[2] = (byte)DateTime.Now.Second;
             NetworkInterface.Send(msg, false);
             // Day, Month, Year, WeekDay, WeekNumber
-            GarrevexMessage msgDate = new GarrevexMessage(157);
+            GarrevexMessage msgDate = new GarrevexMessage(157) { Write = true };
             msgDate.Data = new byte[6];
             msgDate.Data[0] = (byte)DateTime.Now.Day;
             msgDate.Data[1] = (byte)DateTime.Now.Month;
@@ -120,7 +120,7 @@ namespace TelriTor.Tabpages.Sni
             msgDate.Data[5] = (byte)weeknumber;
             NetworkInterface.Send(msgDate, false);
             // RTC in DataLogger
-            GarrevexMessage msgRTC = new GarrevexMessage(3276);
+            GarrevexMessage msgRTC = new GarrevexMessage(3276) { Write = true };
             msgRTC.Data = new byte[6];
             // For example, 2024 becomes 24. The byte cast wraps for years outside 2000-2255.
             byte yearMinus2000 = (byte)(DateTime.Now.Year - 2000);
