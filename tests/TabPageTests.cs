@@ -359,7 +359,7 @@ namespace RenveRel.Tests
             using (Answerer answerer = new Answerer(l => device.GetDataSetting(l) != null ? device.GetDataSetting(l).DataBytes : 1))
             {
                 Form form;
-                GarrevexUserControl page = open(device, answerer, typeof(tabPageMusicControl2Volume), out form);
+                GarrevexUserControl page = open(device, answerer.Port, typeof(tabPageMusicControl2Volume), out form);
                 try
                 {
                     Control control = page.Controls.Find("txtBoxVolumeMusic", true)[0];
