@@ -38,6 +38,17 @@ namespace RenveRel.Tests
             return (T)f.Controls.Find(name, true)[0];
         }
 
+        static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        static void Pump(Func<bool> done, int seconds)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end; System.Threading.Thread.Sleep(20))
+                Application.DoEvents();
+        }
+
         [Fact]
         public void SettingsAreSavedAndLoaded()
         {
@@ -217,6 +228,48 @@ namespace RenveRel.Tests
                 Type[] order = allNodes(tree.Nodes).Where(n => n.Tag is GarrevexDevice).Select(n => n.Tag.GetType()).ToArray();
                 bool sorted = GarrevexStudioSettings.CurrentSettings.SortDevices;
                 Assert.Equal(sorted ? new[] { typeof(Multicom5), typeof(Scankey2) } : new[] { typeof(Scankey2), typeof(Multicom5) }, order);
+            });
+        }
+
+        [Fact]
+        public void ScheduledTasksRunAtOnceAndGoOnWhileADialogOpenedFromOneIsOpen()
+        {
+            string file = TempFile("scheduler.bsprj");
+            ProjectWithDevice(file);
+            withMain(file, main =>
+            {
+                main.Show();
+                // the licence check is in force from the start: no device reports a licence code
+                ToolStripItem hourRegistration = Field<ToolStripItem>(main, "hourRegistrationToolStripMenuItem");
+                Pump(() => !hourRegistration.Enabled, 2);
+                Assert.False(hourRegistration.Enabled);
+
+                // a dialog opened inside a scheduled callback, as a menu click handled in its DoEvents
+                ToolStripItem clock = Field<ToolStripItem>(main, "toolStripCurrentTime");
+                string shown = null;
+                bool opened = false, moved = false;
+                Field<TelriTor.Scheduler.Scheduler>(main, "scheduler").Add(delegate
+                {
+                    if (opened)
+                        return;
+                    opened = true;
+                    using (Form dialog = new Form())
+                    using (Timer watch = new Timer { Interval = 100 })
+                    {
+                        DateTime end = DateTime.Now.AddSeconds(5);
+                        watch.Tick += delegate
+                        {
+                            shown = shown ?? clock.Text;
+                            moved = clock.Text != shown;
+                            if (moved || DateTime.Now > end)
+                                dialog.Close();
+                        };
+                        dialog.Shown += delegate { watch.Start(); };
+                        dialog.ShowDialog();
+                    }
+                }, 100);
+                Pump(() => moved, 10);
+                Assert.True(moved, "the status clock stood still while the dialog was open");
             });
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Threading;
 using System.Windows.Forms;
 using log4net;
 
@@ -7,9 +8,10 @@ namespace TelriTor.Scheduler
 {
     /// <summary>
     /// Runs methods at their own intervals on the UI thread, all driven by one WinForms timer; each
-    /// runs first at the first tick. A tick that comes while a callback runs (through
-    /// Application.DoEvents or a dialog it shows) runs the methods that are due, as separate
-    /// WinForms timers would.
+    /// runs first at the first tick. The timer only posts the run to the UI thread's message
+    /// queue: Mono does not tick a timer again while its Tick handler runs, so a dialog a method
+    /// shows (or a menu handler entered through its Application.DoEvents) would stop every method.
+    /// A run posted while a method runs runs the methods that are due.
     /// </summary>
     public class Scheduler
     {
@@ -23,7 +25,8 @@ namespace TelriTor.Scheduler
         }
 
         private readonly List<Task> tasks = new List<Task>();
-        private readonly Timer timer = new Timer();
+        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        private SynchronizationContext context;
 
         /// <summary>
         /// Makes a stopped scheduler.
@@ -47,6 +50,7 @@ namespace TelriTor.Scheduler
         /// </summary>
         public void Start()
         {
+            context = SynchronizationContext.Current;
             timer.Start();
         }
 
@@ -59,6 +63,14 @@ namespace TelriTor.Scheduler
         }
 
         private void timer_Tick(object sender, EventArgs e)
+        {
+            if (context != null)
+                context.Post(delegate { runDue(); }, null);
+            else
+                runDue();
+        }
+
+        private void runDue()
         {
             foreach (Task t in tasks.ToArray())
             {
