@@ -301,8 +301,10 @@ namespace RenveRel.Tests
             sni.Connection = new TCPConnection("127.0.0.1", port);
             Scankey3 scankey = new Scankey3();
             scankey.DeviceNr = 5;
+            // as in the program, the overview's connections are not registered with NetworkInterface
             scankey.Connection = sni.Connection;
-            TelriTor.Communication.NetworkInterface.RegisterDevice(scankey);
+            int link = scankey.GetLinkId(scankey.LinkNameGetDeviceNr);
+            List<string> refusals = new List<string>();
             frmDeviceOverview overview = new frmDeviceOverview();
             overview.Devices = new List<GarrevexDevice> { sni, scankey };
 
@@ -331,7 +333,15 @@ namespace RenveRel.Tests
                         frmChangeDeviceNr change = shown<frmChangeDeviceNr>();
                         if (change == null)
                             return false;
-                        control<TextBox>(change, "txtBoxNewDeviceNr").Text = "6";
+                        TextBox number = control<TextBox>(change, "txtBoxNewDeviceNr");
+                        ErrorProvider errors = (ErrorProvider)typeof(frmChangeDeviceNr).GetField("errorProvider1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(change);
+                        foreach (string outOfRange in new[] { "0", "2000" })
+                        {
+                            number.Text = outOfRange;
+                            control<Button>(change, "btnOK").PerformClick();
+                            refusals.Add(errors.GetError(number));
+                        }
+                        number.Text = "6";
                         click(change, "btnOK");
                         return true;
                     },
@@ -353,14 +363,16 @@ namespace RenveRel.Tests
             }
             finally
             {
-                TelriTor.Communication.NetworkInterface.UnRegisterConnection(sni.Connection);
                 sni.Connection.Disconnect();
             }
 
+            // 0 and 2000 were refused with the dialog's message, and 6 was written
+            Assert.All(refusals, r => Assert.StartsWith(TelriTor.Translation.Interpreter.GetTranslation("txtDeviceNrNotValid"), r));
+            Assert.Equal(2, refusals.Count);
             Assert.Equal(6, scankey.DeviceNr);
-            // the stand-in keeps the number written to the device number link
-            int link = scankey.GetLinkId(scankey.LinkNameGetDeviceNr);
+            // the stand-in keeps the number written to the device number link and answers as 6
             Assert.Equal(6, bus.Devices[1].Memory[link][0]);
+            Assert.Equal(6, bus.Devices[1].Number);
         }
         [Fact]
         public void NetworkSettingsOfAMulticom4AreChangedFromItsEditor()

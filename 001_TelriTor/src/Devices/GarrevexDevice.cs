@@ -864,9 +864,15 @@ namespace TelriTor.Devices
                 }
             };
             NetworkInterface.EventMessageDelegate received = delegate(GarrevexMessage m) { take(m); };
+            // also straight from the connection, which NetworkInterface may not have registered
+            // (the device overview's interface units)
+            Connection connection = Connection;
+            Connection.EventMessageDelegate receivedOn = delegate(Connection c, GarrevexMessage m) { take(m); };
 
             message.EventReplyReceived += take;
             NetworkInterface.EventMessageReceived += received;
+            if (connection != null)
+                connection.EventMessageReceived += receivedOn;
             try
             {
                 lock (sync)
@@ -880,9 +886,13 @@ namespace TelriTor.Devices
             {
                 message.EventReplyReceived -= take;
                 NetworkInterface.EventMessageReceived -= received;
+                if (connection != null)
+                    connection.EventMessageReceived -= receivedOn;
             }
             if (reply == null)
                 NetworkInterface.RemoveTxMessage(message);
+            else
+                RetryManager.Remove(message);
             return reply;
         }
 

@@ -72,14 +72,20 @@ namespace TelriTor.Forms
                 return;
             }
 
-            // The device's own setter rejects a number outside its range; it is put back at once.
+            // A number outside 1 - 1000 is refused, and so is one the device's own setter rejects
+            // (SNI4); the number is put back at once.
             int oldNr = SelectedDevice.DeviceNr;
+            bool valid = newNr >= 1 && newNr <= 1000;
             try
             {
                 SelectedDevice.DeviceNr = newNr;
                 SelectedDevice.DeviceNr = oldNr;
             }
             catch
+            {
+                valid = false;
+            }
+            if (!valid)
             {
                 errorProvider1.SetError(txtBoxNewDeviceNr, Interpreter.GetTranslation("txtDeviceNrNotValid") + Environment.NewLine + SelectedDevice.ValidDeviceNrRange);
                 return;
