@@ -375,6 +375,55 @@ namespace RenveRel.Tests
             Assert.Equal(6, bus.Devices[1].Number);
         }
         [Fact]
+        public void ResetSniRebootsAConnectedSniAndAnSni4()
+        {
+            Bus bus, bus4;
+            int port = simulator(out bus, 0, "Sni:800");
+            Sni sni = new Sni { DeviceNr = 800, Connection = new TCPConnection("127.0.0.1", port) };
+            sni.Connection.Connect();
+            SNI4.Device.SNI4 sni4 = new SNI4.Device.SNI4 { DeviceNr = 808, Connection = new TCPConnection("127.0.0.1", simulator(out bus4, 0, "SNI4:808")) };
+            List<int> rebooted = new List<int>();
+            foreach (SimDevice unit in new[] { bus.Devices[0], bus4.Devices[0] })
+                foreach (int link in new[] { (int)Sni.Links.LINK_SNICONTROLACT_REBOOT, (int)SNI4.Device.SNI4.Links.LINK_SNIACT_REBOOT })
+                    unit.Handlers[link] = r => { lock (rebooted) rebooted.Add(r.Link); return SimDevice.Reply(r.Link, r.Data); };
+            frmDeviceOverview overview = new frmDeviceOverview();
+            overview.Devices = new List<GarrevexDevice> { sni, sni4 };
+            Func<int, Func<bool>> reset = row => () =>
+            {
+                DataGridView grid = control<DataGridView>(overview, "dgvNetworkDevices");
+                if (grid.Rows.Count < 2 || !sni.Connection.Connected)
+                    return false;
+                grid.ClearSelection();
+                grid.Rows.Cast<DataGridViewRow>().Single(r => r.Tag == (row == 0 ? (object)sni : sni4)).Selected = true;
+                click(overview, "btnResetSni");
+                return true;
+            };
+            Func<bool> answered = () =>
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != overview);
+                if (box == null)
+                    return false;
+                Assert.Equal(TelriTor.Translation.Interpreter.GetTranslation("txtInformation"), box.Text);
+                box.Close();
+                return true;
+            };
+
+            try
+            {
+                run(overview, reset(0), answered, reset(1), answered, () => { overview.Close(); return true; });
+                // each unit got its own reboot link
+                for (DateTime end = DateTime.Now.AddSeconds(5); rebooted.Count < 2 && DateTime.Now < end; Thread.Sleep(50)) { }
+                lock (rebooted)
+                    Assert.Equal(new[] { (int)Sni.Links.LINK_SNICONTROLACT_REBOOT, (int)SNI4.Device.SNI4.Links.LINK_SNIACT_REBOOT }, rebooted.Select(l => l & 0x7FFF).OrderByDescending(l => l));
+            }
+            finally
+            {
+                sni.Connection.Disconnect();
+                sni4.Connection.Disconnect();
+            }
+        }
+
+        [Fact]
         public void NetworkSettingsOfAMulticom4AreChangedFromItsEditor()
         {
             Bus bus;

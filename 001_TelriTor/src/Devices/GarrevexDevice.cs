@@ -1329,12 +1329,14 @@ namespace TelriTor.Devices
         }
 
         /// <summary>
-        /// Restarts the device by writing its reboot link (…ACT_REBOOT); false when it has none or
-        /// the message cannot be sent.
+        /// Restarts the device by writing its reboot link (…ACT_REBOOT) on its connection, which is
+        /// opened when needed; false when it has none or the message cannot be sent.
         /// </summary>
         public virtual bool ResetDevice()
         {
             bool sent = false;
+            if (Connection != null && !Connection.Connected)
+                Connection.Connect();
             foreach (int link in findLinks(n => n.EndsWith("ACT_REBOOT")))
                 sent |= Connection != null && Connection.SendMessage(new GarrevexMessage(this, link) { Write = true });
             return sent;
