@@ -77,7 +77,7 @@ namespace TelriTor.Devices
                     HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
 
                     request.Timeout = 5000;
-                    request.GetResponse();
+                    request.GetResponse().Close();
                     return true;
                 }
                 catch (Exception ex)
