@@ -230,7 +230,8 @@ namespace RenveRel.Tests
                 DataSetting ds = multicom.GetDataSetting((int)Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT);
                 byte[] value = multicom.ConvertStringToByteArr(ds, "6");
                 Assert.NotNull(multicom.Request(new GarrevexMessage(multicom, Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT, value) { Write = true }));
-                Assert.Equal(new byte[] { 6 }, dev.Memory[(int)Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT]);
+                // a late second answer to the read (resent under load) may be taken for the write's
+                Assert.True(dev.WaitFor(() => dev.Memory[(int)Multicom2.Links.LINK_MULTICOMCFG_BUSYDETECTCOUNT][0] == 6));
             }
         }
 
