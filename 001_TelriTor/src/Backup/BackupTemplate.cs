@@ -47,12 +47,11 @@ namespace TelriTor.Backup
         }
 
         /// <summary>
-        /// Keeps reference-based hashing, so equal templates can still hash differently in
-        /// dictionaries or sets.
+        /// Hashes by software version, so equal templates hash alike in dictionaries or sets.
         /// </summary>
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return softwareVersion == null ? 0 : softwareVersion.GetHashCode();
         }
 
         public override string ToString()
