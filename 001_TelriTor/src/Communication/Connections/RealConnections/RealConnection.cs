@@ -396,16 +396,20 @@ namespace TelriTor.Communication.Connections.RealConnections
         /// </summary>
         private void reportThread()
         {
-            // Count is read outside the lock, so the dequeue is checked again under the lock
-            // before use.
-            while (receivedMessages.Count > 0)
+            // The queue is checked under the lock; when it is empty the thread clears
+            // reportMessages under the same lock and exits.
+            while (true)
             {
                 GarrevexMessage bm = null;
                 receivedMessagesLocker.Lock(delegate()
                 {
                     if (receivedMessages.Count > 0)
                         bm = receivedMessages.Dequeue();
+                    else
+                        reportMessages = null;
                 });
+                if (bm == null)
+                    break;
 
                 try
                 {
@@ -451,19 +455,19 @@ namespace TelriTor.Communication.Connections.RealConnections
             receivedMessagesLocker.Lock(delegate()
             {
                 receivedMessages.Enqueue(bm);
-            });
 
-            // A delivery thread that has finished is discarded so a new one is started for this
-            // message. If the old thread has just seen an empty queue but not yet exited, this
-            // message waits until the next one arrives.
-            if (reportMessages != null && !reportMessages.IsAlive)
-            {
-                reportMessages = null;
-            }
-            if (reportMessages == null)
-            {
-                reportMessages = ThreadManager.Start(new ThreadStart(reportThread), "RealConnection.reportMessage [" + Name +"]");
-            }
+                // A delivery thread that has finished is discarded so a new one is started for
+                // this message. The check runs under the same lock the delivery thread uses to
+                // decide to exit.
+                if (reportMessages != null && !reportMessages.IsAlive)
+                {
+                    reportMessages = null;
+                }
+                if (reportMessages == null)
+                {
+                    reportMessages = ThreadManager.Start(new ThreadStart(reportThread), "RealConnection.reportMessage [" + Name +"]");
+                }
+            });
         }
 
         Thread reportMessages = null;
