@@ -463,7 +463,6 @@ namespace TelriTor.Communication
             {
                 RetryManager.Remove(message.Device.Connection, message);
                 message.Device.Connection.RemoveTxMessage(message);
-                message.Device.Connection.FlushTx();
             }
         }
 
@@ -624,7 +623,7 @@ namespace TelriTor.Communication
 
         /// <summary>
         /// Each pass raises at most one queued message, reconnects every dropped connection, then
-        /// waits 5 ms. Reconnect errors are ignored so the loop keeps running.
+        /// waits 5 ms. Reconnect errors are logged per connection so the loop keeps running.
         /// </summary>
         private static void processMessageFunc()
         {
@@ -639,18 +638,24 @@ namespace TelriTor.Communication
                     }
                 }
 
-                try
+                List<Connection> snapshot = new List<Connection>();
+                connectionsLocker.Lock(() =>
                 {
-                    foreach (Connection conn in connections)
+                    snapshot = new List<Connection>(connections);
+                });
+                foreach (Connection conn in snapshot)
+                {
+                    try
                     {
                         if (!conn.Connected)
                         {
                             conn.Connect();
                         }
                     }
-                }
-                catch
-                {
+                    catch (Exception ex)
+                    {
+                        log.Warn("Reconnect failed", ex);
+                    }
                 }
                 Thread.Sleep(5);
             }
