@@ -3,7 +3,7 @@ namespace TelriTor.Database.Attributes
     /// <summary>
     /// Names the table and column a foreign key points to.
     /// </summary>
-    public class DatabaseForeignKeyAttribute
+    public class DatabaseForeignKeyAttribute : System.Attribute
     {
         private string tableName;
         public string TableName
