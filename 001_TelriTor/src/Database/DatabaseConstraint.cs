@@ -39,10 +39,9 @@ namespace TelriTor.Database {
             if (dbPar.TableName != null) {
                 switch (constraintType) {
                     case enmConstraintType.NOT_NULL:
-                        // Breaks out to the final return, so adding a NOT_NULL field stores it yet
-                        // returns false.
+                        // A NOT_NULL field is always stored and reported as added.
                         fields.Add(dbPar);
-                        break;
+                        return true;
                     case enmConstraintType.FOREIGN_KEY:
                         return false;
                     case enmConstraintType.UNIQUE:
