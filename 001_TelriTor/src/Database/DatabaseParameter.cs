@@ -15,9 +15,10 @@ namespace TelriTor.Database {
 			get { return objValue; }
 			set {
                 objValue = value;
-                // Assigning null throws here because GetType is called on the value; use the
-                // ValueType setter for a null value.
-                valueType = objValue.GetType(); 
+                // With a null value, valueType keeps its previous type; use the
+                // ValueType setter to change it.
+                if (objValue != null)
+                    valueType = objValue.GetType();
             }
 		}
 
