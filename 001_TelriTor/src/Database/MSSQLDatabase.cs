@@ -407,7 +407,7 @@ namespace TelriTor.Database
 
                             foreach (DatabaseParameter param in parameters)
                             {
-                                nonQueryCommand.Parameters.AddWithValue("@" + param.Field, param.Value);
+                                nonQueryCommand.Parameters.AddWithValue("@" + param.Field, param.Value ?? DBNull.Value);
                             }
                         }
                         lock (readerLocker)
@@ -566,6 +566,8 @@ namespace TelriTor.Database
                                 defValue = " DEFAULT ";
                                 if (dbType == "NVARCHAR(255)")
                                     defValue += "'" + param.Value + "'";                                
+                                else if (param.Value is DateTime)
+                                    defValue += "'" + ((DateTime)param.Value).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
                                 else
                                     defValue += param.Value;
                             }
@@ -702,6 +704,8 @@ namespace TelriTor.Database
                             // BIT always defaults to 0, whatever the value is.
                             defValue += "0";
                         }
+                        else if (column.Value is DateTime)
+                            defValue += "'" + ((DateTime)column.Value).ToString("yyyy-MM-ddTHH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + "'";
                         else
                             defValue += column.Value;
                     }
@@ -943,11 +947,7 @@ namespace TelriTor.Database
                             string type = convertTypeToDatabaseType(field.ValueType);
 
                             sql = "ALTER TABLE " + field.TableName + " ALTER COLUMN " + field.Field + " " + type + " NOT NULL ";
-                            // Puts the field value after NOT NULL; a null Value throws here.
-                            if (type == "NVARCHAR(255)")
-                                sql += "'" + field.Value.ToString() + "'";
-                            else
-                                sql += field.Value.ToString();
+                            // The field value is not part of the statement.
 
                             aR = this.NonQuery(sql);
 
