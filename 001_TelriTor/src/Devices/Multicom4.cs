@@ -681,15 +681,15 @@ namespace TelriTor.Devices
         public List<PhoneNumber> PhoneNumbers { get; set; }
 
         /// <summary>
-        /// All outputs read bit positions from the same 2-byte output link. Lock 1 and Lock 2 share
-        /// one drive-time link.
+        /// All outputs read bit positions from the same 2-byte output link. Lock 1 and Lock 2 each
+        /// have their own drive-time link.
         /// </summary>
         protected override Output[] getStdOutputs()
         {
             return new [] 
             {
                 new UnlockOutput("Lock 1", 0x380C, 2, 0, 0x3190),
-                new UnlockOutput("Lock 2", 0x380C, 2, 1, 0x3190),
+                new UnlockOutput("Lock 2", 0x380C, 2, 1, 0x3192),
                 new Output("Buzzer", 0x380C, 2, 4),
                 new UnlockOutput("Relais 1", 0x380C, 2, 2, 0x319C), 
             }.ToArray();
@@ -1534,13 +1534,13 @@ namespace TelriTor.Devices
                     bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCONTROLCFG_PHONENRDIALTIMEOUT8_02, 1));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCONTROLCFG_PHONENRDIALTIMEOUT8_03, 1));
                     bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_INTERNETTIMEINTERVAL, 1));
-                    // The network addresses are listed with size 1 even though their settings are
-                    // four-byte arrays.
-                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_IPADDRESS, 1));
-                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_SUBNET, 1));
-                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_GATEWAY, 1));
-                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_DNSSERVER, 1));
-                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_NTPSERVER, 1));
+                    // The network addresses are listed with size 4, matching their four-byte array
+                    // settings.
+                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_IPADDRESS, 4));
+                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_SUBNET, 4));
+                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_GATEWAY, 4));
+                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_DNSSERVER, 4));
+                    bt.BackupItems.Add(new BackupItem(Links.LINK_MULTICOMCOMMCFG_NTPSERVER, 4));
                     backupInfo.BackupTemplates.Add(bt);
                 }
                 return backupInfo;
@@ -2503,11 +2503,11 @@ namespace TelriTor.Devices
                     {
                         if (message.Link == 0x3C80) // Check Mastercode Response
                         {
-                            // In restore, any reply with data counts as accepted; the first byte
-                            // is not examined. A reply without data sends the user to the prompt,
+                            // In restore, a reply with data whose first byte is not 0 counts as
+                            // accepted. Any other reply sends the user to the prompt,
                             // and if the file's code was being tried, the notification that it
                             // differs from the device is set.
-                            if (message.Data != null)
+                            if (message.Data != null && message.Data[0] != 0x00)
                             {
                                 restoreState = enmRestoreState.SEND_KEYCODE;
                                 restoreRetryCount = 0;
