@@ -51,10 +51,10 @@ namespace TelriTor.Devices
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_KEYMELODYINDEX_01, "DTYPE_MC4_MELODYINDEX", "VTYPE_UCHAR", 0, 255));
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_KEYMELODYVOLUME_00, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_KEYMELODYVOLUME_01, "DTYPE_MC4_VOLUME", "VTYPE_UCHAR", 0, 255));
-            // The time fields use the DTYPE_TIMESEC_5D0 data type but are stored as a single
-            // unsigned byte, so the raw value is limited to 0 to 255.
-            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_KEYMELODYTIME_00, "DTYPE_TIMESEC_5D0", "VTYPE_UCHAR", 0, 255));
-            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_KEYMELODYTIME_01, "DTYPE_TIMESEC_5D0", "VTYPE_UCHAR", 0, 255));
+            // The time fields use the DTYPE_TIMESEC_5D0 data type and are stored as an
+            // unsigned 16-bit value, so the raw value is limited to 0 to 65535.
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_KEYMELODYTIME_00, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
+            this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_KEYMELODYTIME_01, "DTYPE_TIMESEC_5D0", "VTYPE_UI", 0, 65535));
             // The reserved block runs from 1A through 8F without gaps. These entries are kept so
             // the fields after them stay in their places.
             this.DataSettings.Add(new DataSetting(Links.LINK_MUSICCONTROL4EXT_CHRESERVED1A, "DTYPE_RESERVED", "VTYPE_UCHAR", 0, 255));
