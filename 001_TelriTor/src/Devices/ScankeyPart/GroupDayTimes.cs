@@ -244,8 +244,8 @@ namespace TelriTor.Devices.ScankeyPart
                     break;
 
                 case enmStatus.WRITING:
-                    // Same 1000 ms resend for writes. retryCount is reset only by Request with
-                    // clear, not by Save.
+                    // Same 1000 ms resend for writes. retryCount is reset by Request with clear
+                    // and by a Save that starts a new write, not by a resend.
                     if (swStateTimeout.ElapsedMilliseconds > 1000) //Retry
                     {
                         Save(scankey, groupNr, outputs);
@@ -282,6 +282,10 @@ namespace TelriTor.Devices.ScankeyPart
 
         public void Save(IScankeyGroupContainer scankey, int groupNr, int outputs)
         {
+            if (state != enmStatus.WRITING)
+            {
+                retryCount = 0;
+            }
             // Kept so a resend from TimerTick writes the same outputs.
             this.outputs = outputs;
             scankey.WriteGroup(groupNr, this, outputs);
