@@ -63,7 +63,7 @@ namespace TelriTor.Devices.ScankeyPart
             get
             {
                 // Any state other than WRITTEN, timeouts included, counts as not written.
-                foreach (GroupDayTimes gdt in dayTimes)
+                foreach (GroupDayTimes gdt in DayTimes)
                 {
                     switch (gdt.State)
                     {
