@@ -207,6 +207,7 @@ namespace TelriTor.Devices.ScankeyPart
 
             if (clear)
             {
+                this.retryCount = 0;
                 lock (keyMessages)
                     keyMessages.Clear();
             }
@@ -226,6 +227,7 @@ namespace TelriTor.Devices.ScankeyPart
 
             if (clear)
             {
+                this.retryCount = 0;
                 lock (keyMessages)
                     keyMessages.Clear();
             }
@@ -368,7 +370,7 @@ namespace TelriTor.Devices.ScankeyPart
                                                     this.status = key.Status;
                                                     // Snapshot of the device values that Edit compares
                                                     // against and Delete checks.
-                                                    this.originalKeyCode = key.keyCode;
+                                                    this.originalKeyCode = (byte[])key.keyCode.Clone();
                                                     this.originalGroupNr = key.groupNr;
                                                     this.originalTagType = key.TagType;
 
