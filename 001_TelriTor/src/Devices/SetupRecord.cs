@@ -69,11 +69,11 @@ namespace TelriTor.Devices
                 GET_SETUPRECORD_C = 0xEC, GET_SETUPRECORD_D = 0xED, GET_SETUPRECORD_E = 0xEE, GET_SETUPRECORD_F = 0xEF,
                 GET_SETUPRECORD_0_ANSWER = 0xD0, GET_SETUPRECORD_1_ANSWER = 0xD1, GET_SETUPRECORD_2_ANSWER = 0xD2, GET_SETUPRECORD_3_ANSWER = 0xD3,
                 GET_SETUPRECORD_4_ANSWER = 0xD4, GET_SETUPRECORD_5_ANSWER = 0xD5, GET_SETUPRECORD_6_ANSWER = 0xD6, GET_SETUPRECORD_7_ANSWER = 0xD7,
-                GET_SETUPRECORD_8_ANSWER = 0xD8, GET_SETUPRECORD_9_ANSWER = 0xE9, GET_SETUPRECORD_A_ANSWER = 0xDA, GET_SETUPRECORD_B_ANSWER = 0xDB,
+                GET_SETUPRECORD_8_ANSWER = 0xD8, GET_SETUPRECORD_9_ANSWER = 0xD9, GET_SETUPRECORD_A_ANSWER = 0xDA, GET_SETUPRECORD_B_ANSWER = 0xDB,
                 GET_SETUPRECORD_C_ANSWER = 0xDC, GET_SETUPRECORD_D_ANSWER = 0xDD, GET_SETUPRECORD_E_ANSWER = 0xDE, GET_SETUPRECORD_F_ANSWER = 0xDF,
                 SET_SETUPRECORD_0 = 0xC0, SET_SETUPRECORD_1 = 0xC1, SET_SETUPRECORD_2 = 0xC2, SET_SETUPRECORD_3 = 0xC3,
                 SET_SETUPRECORD_4 = 0xC4, SET_SETUPRECORD_5 = 0xC5, SET_SETUPRECORD_6 = 0xC6, SET_SETUPRECORD_7 = 0xC7, 
-                SET_SETUPRECORD_8 = 0xC8, SET_SETUPRECORD_9 = 0xC8, SET_SETUPRECORD_A = 0xCA, SET_SETUPRECORD_B = 0xCB,
+                SET_SETUPRECORD_8 = 0xC8, SET_SETUPRECORD_9 = 0xC9, SET_SETUPRECORD_A = 0xCA, SET_SETUPRECORD_B = 0xCB,
                 SET_SETUPRECORD_C = 0xCC, SET_SETUPRECORD_D = 0xCD, SET_SETUPRECORD_E = 0xCE, SET_SETUPRECORD_F = 0xCF,
                 SET_SETUPRECORD_0_ANSWER = 0xB0, SET_SETUPRECORD_1_ANSWER = 0xB1, SET_SETUPRECORD_2_ANSWER = 0xB2, SET_SETUPRECORD_3_ANSWER = 0xB3,
                 SET_SETUPRECORD_4_ANSWER = 0xB4, SET_SETUPRECORD_5_ANSWER = 0xB5, SET_SETUPRECORD_6_ANSWER = 0xB6, SET_SETUPRECORD_7_ANSWER = 0xB7,
@@ -184,7 +184,7 @@ namespace TelriTor.Devices
                  new XportCmd(enmXportCmd.GET_SETUPRECORD_6, enmXportCmd.GET_SETUPRECORD_6_ANSWER, 126),                
                  new XportCmd(enmXportCmd.GET_SETUPRECORD_7, enmXportCmd.GET_SETUPRECORD_7_ANSWER, 126), 
                  new XportCmd(enmXportCmd.GET_SETUPRECORD_8, enmXportCmd.GET_SETUPRECORD_8_ANSWER, 126), 
-                 new XportCmd(enmXportCmd.GET_SETUPRECORD_9, enmXportCmd.GET_SETUPRECORD_9, 126),
+                 new XportCmd(enmXportCmd.GET_SETUPRECORD_9, enmXportCmd.GET_SETUPRECORD_9_ANSWER, 126),
                  new XportCmd(enmXportCmd.GET_SETUPRECORD_A, enmXportCmd.GET_SETUPRECORD_A_ANSWER, 126), 
                  new XportCmd(enmXportCmd.GET_SETUPRECORD_B, enmXportCmd.GET_SETUPRECORD_B_ANSWER, 126), 
                  new XportCmd(enmXportCmd.GET_SETUPRECORD_C, enmXportCmd.GET_SETUPRECORD_C_ANSWER, 126),
@@ -200,7 +200,7 @@ namespace TelriTor.Devices
                  new XportCmd(enmXportCmd.SET_SETUPRECORD_6, enmXportCmd.SET_SETUPRECORD_6_ANSWER, 0),                
                  new XportCmd(enmXportCmd.SET_SETUPRECORD_7, enmXportCmd.SET_SETUPRECORD_7_ANSWER, 0),
                  new XportCmd(enmXportCmd.SET_SETUPRECORD_8, enmXportCmd.SET_SETUPRECORD_8_ANSWER, 0), 
-                 new XportCmd(enmXportCmd.SET_SETUPRECORD_8, enmXportCmd.SET_SETUPRECORD_9_ANSWER, 0), 
+                 new XportCmd(enmXportCmd.SET_SETUPRECORD_9, enmXportCmd.SET_SETUPRECORD_9_ANSWER, 0), 
                  new XportCmd(enmXportCmd.SET_SETUPRECORD_A, enmXportCmd.SET_SETUPRECORD_A_ANSWER, 0),
                  new XportCmd(enmXportCmd.SET_SETUPRECORD_B, enmXportCmd.SET_SETUPRECORD_B_ANSWER, 0), 
                  new XportCmd(enmXportCmd.SET_SETUPRECORD_C, enmXportCmd.SET_SETUPRECORD_C_ANSWER, 0), 
@@ -281,10 +281,12 @@ namespace TelriTor.Devices
             // Serializes scans. A second caller blocks here until the running scan has returned.
             lock (udpCLocker)
             {
+                try
+                {
                 do
                 {
                     // The list must hold at least one command, because Dequeue on an empty queue
-                    // throws before any packet is sent and leaves communicationBusy set to true.
+                    // throws before any packet is sent.
                     cmdd = qCmds.Dequeue();
                     if (cmdd != null)
                         foreach (IPAddress address in NetworkFunctions.GetLocalIPAddresses())
@@ -376,11 +378,14 @@ namespace TelriTor.Devices
                                 break;
                         }
                 } while (qCmds.Count > 0);
-
-                // Both flags are reset only when the scan finishes without an exception. Resetting
+                }
+                finally
+                {
+                // Both flags are reset when the scan ends, also after an exception. Resetting
                 // stop keeps the next scan from aborting immediately.
                 communicationBusy = false;
                 stop = false;
+                }
                 return list;
             }
         }
@@ -432,7 +437,7 @@ namespace TelriTor.Devices
 
             {
                 UdpClient udpClient = new UdpClient();
-                if (endpoint.Address == IPAddress.Broadcast)
+                if (endpoint.Address.Equals(IPAddress.Broadcast))
                     udpClient.EnableBroadcast = true;
                 // Connect fixes the remote endpoint, so Send needs no address and only datagrams
                 // from that endpoint are received.
