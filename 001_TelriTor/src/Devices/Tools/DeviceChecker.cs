@@ -98,12 +98,14 @@ namespace TelriTor.Devices.Tools
                 if (lastCheck.AddSeconds(5) < DateTime.Now)
                 {
                     lastCheck = DateTime.Now;
+                    ICheckDevice sentDevice = null;
                     foreach (ICheckDevice device in checkDevices)
                     {
                         List<TelriTor.Communication.GarrevexMessage> msgs = device.GetCheckMessages();
                         if (msgs.Count > 0)
                         {
                             NetworkInterface.Send(msgs, false);
+                            sentDevice = device;
                             // Only the first device with pending messages is sent per tick; later
                             // ones wait for later ticks, while empty ones before it are dropped.
                             break;
@@ -118,6 +120,11 @@ namespace TelriTor.Devices.Tools
                     foreach (ICheckDevice dd in deleteDevices)
                     {
                         checkDevices.Remove(dd);
+                    }
+                    // The device just sent moves to the end so the others get their turn.
+                    if (sentDevice != null && checkDevices.Remove(sentDevice))
+                    {
+                        checkDevices.Add(sentDevice);
                     }
                 }
             }
