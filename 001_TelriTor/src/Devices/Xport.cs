@@ -25,7 +25,7 @@ namespace TelriTor.Devices
         private readonly int deviceNr = 1002;
         /// <summary>
         /// Links still waiting for an answer. GetSettings and testCommunicationPort both add to it,
-        /// and only connection_EventMessageReceived removes entries.
+        /// and the message handlers remove entries whose reply arrives.
         /// </summary>
         private List<int> linksRequested = new List<int>();
         #region events
@@ -56,9 +56,9 @@ namespace TelriTor.Devices
             {
                 if (ipAddress != value)
                 {
+                    ipAddress = value;
                     if (EventXportChanged != null)
                         EventXportChanged(this);
-                    ipAddress = value;
                 }
             }
         }
@@ -333,14 +333,14 @@ namespace TelriTor.Devices
                     }
                     Thread.Sleep(100);
                 }
+                conn.EventMessageReceived -= new RealConnection.EventMessageDelegate(connection_EventMessageReceived);
                 // A connection opened here is closed again, so the caller finds it in the state it
                 // had before.
                 if (wasConnected == false)
                     conn.Disconnect();
             }
-            // True only when every requested link was answered. Entries leave linksRequested only
-            // in connection_EventMessageReceived, and only for messages from the connection named
-            // after IpAddress.
+            // True only when every requested link was answered. Entries leave linksRequested when
+            // a message handler receives the matching reply.
             return (linksRequested.Count == 0);
         }
 
@@ -369,7 +369,7 @@ namespace TelriTor.Devices
                 case ((int)Links.LINK_XPORTACT_GETXPORTSWVERSION):
                     // The version is built from bytes 2 and 3 of the reply, so at least 4 bytes
                     // are required.
-                    if (message.Data.Length >= 4)
+                    if (message.Data != null && message.Data.Length >= 4)
                         SwVersion = new SoftwareVersion(message.Data[2], message.Data[3]);
                     break;
                 case ((int)Links.LINK_XPORTACT_XPORTGETDNS):
@@ -510,6 +510,7 @@ namespace TelriTor.Devices
         void realTcp_EventMessageReceived(RealConnection connection, GarrevexMessage bm)
         {
             ProcessMessage(bm);
+            linksRequested.Remove(bm.Link & 0x7FFF);
         }
 
         public void TestCommunicationPort()
@@ -520,6 +521,7 @@ namespace TelriTor.Devices
         void bm_EventReplyReceived(GarrevexMessage reply)
         {
             ProcessMessage(reply);
+            linksRequested.Remove(reply.Link & 0x7FFF);
         }
 
         void connection_EventMessageReceived(RealConnection conn, GarrevexMessage m)
