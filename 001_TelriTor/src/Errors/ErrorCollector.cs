@@ -213,7 +213,8 @@ namespace TelriTor.Errors
                     {
                         // Resetting stays true from here until REQUEST_ERROR, so handlers know
                         // reset is running while the devices answer.
-                        ep.ErrorHandler.Resetting = true;
+                        if (ep.ErrorHandler != null)
+                            ep.ErrorHandler.Resetting = true;
                         List<int> links = ep.GetResetErrorLinks();
                         if (links.Count > 0 && ep is GarrevexDevice)
                         {
@@ -246,7 +247,8 @@ namespace TelriTor.Errors
                     log.Info("[ERRORCOLLECTOR] Request errors");
                     foreach (IGarrevexErrorProvider ep in checkList)
                     {
-                        ep.ErrorHandler.Resetting = false;
+                        if (ep.ErrorHandler != null)
+                            ep.ErrorHandler.Resetting = false;
                         List<int> links = ep.GetErrorLinks();
                         if (links.Count > 0 && ep is GarrevexDevice)
                         {
@@ -275,6 +277,8 @@ namespace TelriTor.Errors
                         {
                             // Raises the event for every error, not only active ones, so listeners
                             // can rebuild their whole view after a reset.
+                            if (ep.ErrorHandler == null)
+                                continue;
                             foreach (Error error in ep.ErrorHandler.AllErrors)
                             {
                                 if (ErrorsChangedEvent != null)
