@@ -128,8 +128,8 @@ namespace TelriTor.Errors
         /// <returns>true if error added or false if it wasn't added (resetting or error doesn't exists)</returns>
         public bool Add(int errorNr)
         {
-            // Any exception, including one thrown by a listener, is swallowed, and then Add
-            // returns false.
+            // A listener's exception is swallowed and the error is still added; any other
+            // exception is swallowed, and then Add returns false.
             try
             {
                 if (!resetting)
@@ -144,9 +144,14 @@ namespace TelriTor.Errors
                         {
                             // Listeners are called before the error enters activeErrors, so inside
                             // the handler GetAllActive does not yet contain it.
-                            if (ErrorChangedEvent != null)
-                                ErrorChangedEvent(err);
-
+                            try
+                            {
+                                if (ErrorChangedEvent != null)
+                                    ErrorChangedEvent(err);
+                            }
+                            catch
+                            {
+                            }
                             activeErrors.Add(err);
                             return true;
                         }
@@ -282,8 +287,12 @@ namespace TelriTor.Errors
                 // out of activeErrors and that would break this enumeration.
                 foreach (Error err in allErrors)
                 {
-                    if (err.Active)
-                        Remove(err, ignoreReset);
+                    try
+                    {
+                        if (err.Active)
+                            Remove(err, ignoreReset);
+                    }
+                    catch { }
                 }
             }
             catch { }
