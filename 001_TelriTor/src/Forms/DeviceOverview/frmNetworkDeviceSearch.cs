@@ -70,8 +70,14 @@ namespace TelriTor.Forms.DeviceOverview
             this.startSearch();
         }
 
+        private delegate DataGridViewRow getRowDelegate(INetworkDevice device);
         private DataGridViewRow getRow(INetworkDevice device)
         {
+            if (this.dgvControllers.InvokeRequired)
+            {
+                return (DataGridViewRow)this.Invoke(new getRowDelegate(getRow), new object[] { device });
+            }
+
             foreach (DataGridViewRow dgvr in this.dgvControllers.Rows)
             {
                 if (dgvr.Tag != null && dgvr.Tag is INetworkDevice)
@@ -261,6 +267,10 @@ namespace TelriTor.Forms.DeviceOverview
                     }
 
                     INetworkDeviceSearcher.Search(new INetworkDeviceSearcher.SearchCallback(this.searchCallback), frm.IpFrom, frm.IpTo);
+                }
+                else
+                {
+                    return;
                 }
             }
             else
