@@ -131,7 +131,7 @@ namespace TelriTor.Forms
 
             if (!edit)
             {
-                // Exact, case-sensitive comparison, done only when adding.
+                // Exact, case-sensitive comparison.
                 foreach (User user in users)
                 {
                     if (user.Username == uname)
@@ -146,6 +146,17 @@ namespace TelriTor.Forms
             }
             else
             {               
+                if (users != null)
+                {
+                    foreach (User user in users)
+                    {
+                        if (user != selectedUser && user.Username == uname)
+                        {
+                            errorProvider1.SetError(txtBoxUsername, Interpreter.GetTranslation("txtUsernameAlreadyExists"));
+                            return;
+                        }
+                    }
+                }
                 // Changes go straight into the passed-in object. Nothing is written before
                 // validation passes, so Cancel leaves it untouched.
                 selectedUser.Username = uname;
