@@ -271,6 +271,7 @@ namespace TelriTor.Forms
                             {
                                 if (selectedDevice.Connection.Connected)
                                 {
+                                    selectedDevice.Connection.EventMessageReceived -= new Connection.EventMessageDelegate(this.Connection_EventMessageReceived);
                                     selectedDevice.Connection.EventMessageReceived += new Connection.EventMessageDelegate(this.Connection_EventMessageReceived);
                                     if (sw.ElapsedMilliseconds > 1000)
                                     {
@@ -360,7 +361,10 @@ namespace TelriTor.Forms
 
 
                 if (selectedDevice.Connection != null)
+                {
+                    selectedDevice.Connection.EventMessageReceived -= new Connection.EventMessageDelegate(this.Connection_EventMessageReceived);
                     selectedDevice.Connection.Disconnect();
+                }
             }
         }
 
