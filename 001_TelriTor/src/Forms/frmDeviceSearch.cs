@@ -87,7 +87,7 @@ namespace TelriTor.Forms
         protected override void OnClosing(CancelEventArgs e)
         {
             base.OnClosing(e);
-            if (DeviceContainer != null)
+            if (DeviceContainer != null && !e.Cancel && !searchBusy)
             {
                 DeviceContainer.Connection.EventMessageReceived -= Connection_EventMessageReceived;
             }
