@@ -176,7 +176,7 @@ namespace TelriTor.Forms
 
                 // The connection is replaced only when the port name differs, so keeping the same
                 // port keeps the existing connection object.
-                if (SelectedDevice.Connection.Name != newSerialPort)
+                if (newSerialPort != null && SelectedDevice.Connection.Name != newSerialPort)
                     SelectedDevice.Connection = new RS232Connection(newSerialPort);
             }
             else
