@@ -32,7 +32,7 @@ namespace TelriTor.Forms
 			DONE,
 			ERROR
 		};
-		private enmGetSerialState state;
+		private enmGetSerialState state = enmGetSerialState.DONE;
 		NetworkDevice selectedNetworkDevice;
 		GarrevexNetworkDevice selectedGarrevexNetworkDevice;
 		List<GarrevexDevice> exisitingDevices;
@@ -119,6 +119,7 @@ namespace TelriTor.Forms
 						selectedNetworkDevice.Device.EventSerialNrChanged -= new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 						selectedNetworkDevice.Device.EventSerialNrChanged += new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 
+						state = enmGetSerialState.START;
 						Tools.ThreadManager.Start(new ThreadStart(getDeviceInfoThreadFunc), "frmEditNetworkDevice.getDeviceInfoThreadFunc");
 						// The change buttons stay disabled until the serial is known.
 						// selectedSni_EventSerialNrChanged enables them again.
@@ -422,7 +423,11 @@ namespace TelriTor.Forms
 						selectedNetworkDevice.Device.EventSerialNrChanged -= new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 						selectedNetworkDevice.Device.EventSerialNrChanged += new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 
-						Tools.ThreadManager.Start(new ThreadStart(getDeviceInfoThreadFunc), "frmEditNetworkDevice.getDeviceInfoThreadFunc");
+						if (state >= enmGetSerialState.DONE)
+						{
+							state = enmGetSerialState.START;
+							Tools.ThreadManager.Start(new ThreadStart(getDeviceInfoThreadFunc), "frmEditNetworkDevice.getDeviceInfoThreadFunc");
+						}
 
 					}
 
