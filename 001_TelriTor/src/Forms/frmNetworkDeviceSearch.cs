@@ -164,7 +164,7 @@ namespace TelriTor.Forms
                     string[] s1 = this.ipFrom.ToString().Split('.');
                     string s2 = s1[3];
                     int startNr = int.Parse(s2);
-                    this.range = endNr - startNr;
+                    this.range = endNr == startNr ? 1 : endNr - startNr;
 
                     XportInfo.EventXportIpTried -= this.XportInfo_EventXportIpTried;
                     XportInfo.EventXportIpTried += new XportInfo.EventXportIpTriedDelegate(this.XportInfo_EventXportIpTried);
@@ -789,10 +789,13 @@ namespace TelriTor.Forms
                 // that the form can be closed.
                 e.Cancel = true;
                 MessageBox.Show(Interpreter.GetTranslation("txtCannotCloseWindow") + Environment.NewLine + Interpreter.GetTranslation("txtSearchStillActive"), Interpreter.GetTranslation("txtError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
             }
-            // Detaching from the static event keeps it from holding a reference to this form after
+            // Detaching from the static events keeps them from holding a reference to this form after
             // it closes.
             NetworkDevice.EventNetworkDeviceFound -= this.NetworkDevice_EventNetworkDeviceFound;
+            NetworkDevice.EventNetworkDeviceUpdate -= this.NetworkDevice_EventNetworkDeviceFound;
+            XportInfo.EventXportIpTried -= this.XportInfo_EventXportIpTried;
         }
 
         private void btnSelectAll_Click(object sender, EventArgs e)
