@@ -695,7 +695,7 @@ namespace TelriTor.Tabpages.ControlLinks
                 DataSetting s = selectedDevice.GetDataSetting(links[0]);
                 // A different data type on the device means the binding is out of date. Config
                 // links are also reset and read again.
-                if (dType != dataSettings.DataType)
+                if (dType != s.DataType)
                 {
                     Update();
                     if (type == enmType.CONFIG)
