@@ -129,6 +129,7 @@ namespace TelriTor.Tabpages.MusicControl4
             if (MessageBox.Show(msg, Interpreter.GetTranslation("txtWarning"), MessageBoxButtons.YesNo, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
 
+                SelectedDevice.EventFactoryResetDone -= SelectedDevice_EventFactoryResetDone;
                 SelectedDevice.EventFactoryResetDone += SelectedDevice_EventFactoryResetDone;
                 SelectedDevice.ResetToFactory(GarrevexDevice.enmFactoryResetType.NORMAL);
 
