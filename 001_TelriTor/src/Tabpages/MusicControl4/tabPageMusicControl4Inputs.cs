@@ -189,10 +189,12 @@ namespace TelriTor.Tabpages.MusicControl4 {
                     ControlFunctions.SetVisible(cmbMelodyIndex, false);
                     break;
             }
-            // The index is copied into the text box, which carries the MELODYINDEX link tag. When
-            // no melody is selected this writes "-1". cmbMelodyIndex changes also run this
-            // handler.
-            txtBoxMelodyIndex.Text = cmbMelodyIndex.SelectedIndex.ToString();
+            // For an internal melody the index is copied into the text box, which carries the
+            // MELODYINDEX link tag. When no melody is selected this writes "-1". cmbMelodyIndex
+            // changes also run this handler.
+            if (cmbMelodyType.SelectedIndex == 1) {
+                txtBoxMelodyIndex.Text = cmbMelodyIndex.SelectedIndex.ToString();
+            }
         }
 
         private void txtPriority_Click(object sender, EventArgs e) {
