@@ -286,6 +286,10 @@ namespace TelriTor.Tabpages.Scankey
                         {
                             MessageBox.Show(Interpreter.GetTranslation("txtTablesNotFound"), Interpreter.GetTranslation("txtError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
+                        else if (mskTxtFrom.ValidateText() == null || mskTxtTo.ValidateText() == null)
+                        {
+                            MessageBox.Show(Interpreter.GetTranslation("txtErrorInValue"), Interpreter.GetTranslation("txtError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
                         else
                         {
                             // Prepare sql
