@@ -11,9 +11,16 @@ namespace TelriTor.Tabpages.Scankey
     {
         #region Constructor
 
+        private readonly string debugLevelTag;
+        private readonly string rtcAdjustTag;
+        private readonly string canBusSpeedTag;
+
         public tabPageScankeyFactory()
         {
             InitializeComponent();
+            debugLevelTag = txtBoxDebugLevel.Tag as string;
+            rtcAdjustTag = txtBoxRtcAdjust.Tag as string;
+            canBusSpeedTag = cmbCanBusSpeed.Tag as string;
         }
 		#endregion
 
@@ -38,6 +45,12 @@ namespace TelriTor.Tabpages.Scankey
 			}
 			else
 			{
+				bool block = ControlFunctions.Block;
+				ControlFunctions.Block = true;
+				ControlFunctions.SetTag(txtBoxDebugLevel, debugLevelTag);
+				ControlFunctions.SetTag(txtBoxRtcAdjust, rtcAdjustTag);
+				ControlFunctions.SetTag(cmbCanBusSpeed, canBusSpeedTag);
+				ControlFunctions.Block = block;
 				ControlFunctions.SetVisible(btnResetGroups, false);
 				ControlFunctions.SetVisible(lblResetGroupStatus, false);
 				ControlFunctions.SetVisible(txtResetAllGroups, false);
