@@ -186,9 +186,9 @@ namespace TelriTor.Tabpages.Scankey
             if (SelectedDevice != null && SelectedDevice is IScankeyGroupContainer && selectedScankey != (IScankeyGroupContainer)SelectedDevice)
                 selectedScankey = (IScankeyGroupContainer)SelectedDevice; // jus to be sure
 
-            // The list is rebuilt only when its length differs from the configured NrOfGroups, for
-            // example after the setting was edited.
-            if (GarrevexStudioSettings.CurrentSettings != null && GarrevexStudioSettings.CurrentSettings.Scankey2Settings != null && allGroups.Count != GarrevexStudioSettings.CurrentSettings.Scankey2Settings.NrOfGroups)
+            // The list is rebuilt only when its length differs from the configured NrOfGroups,
+            // capped at the device's group count, for example after the setting was edited.
+            if (GarrevexStudioSettings.CurrentSettings != null && GarrevexStudioSettings.CurrentSettings.Scankey2Settings != null && allGroups.Count != Math.Min(GarrevexStudioSettings.CurrentSettings.Scankey2Settings.NrOfGroups, selectedScankey.Groups.Length))
             {
                 allGroups.Clear();
 
@@ -655,6 +655,8 @@ namespace TelriTor.Tabpages.Scankey
                     {
                         copyState = enmCopyState.COLLECT_GROUPS;
                     }
+                    else if (copyGroupSource.State == Group.groupState.READ_TIMEOUT)
+                        copyState = enmCopyState.COLLECT_GROUPS;
                     break;
 
                 case enmCopyState.SELECT_SCANKEY:
@@ -760,7 +762,7 @@ namespace TelriTor.Tabpages.Scankey
                         copyState = enmCopyState.SEND;
                     }
                     else
-                        copyGroupDestination.TimerTick(SelectedDevice as IScankeyGroupContainer);
+                        copyGroupDestination.TimerTick(copyCurrentScankey as IScankeyGroupContainer);
 
                     break;
 
