@@ -179,6 +179,10 @@ namespace TelriTor.Tabpages.ScankeyReader
 
         public override bool Changed()
         {
+            if (this.selectedScankey == null)
+            {
+                return false;
+            }
             for (int i = 0; i < 24; i++)
             {
                 // Both sides are trimmed, so edits that only add or remove surrounding spaces do
@@ -737,6 +741,10 @@ namespace TelriTor.Tabpages.ScankeyReader
 
         private void btnCopy_Click(object sender, EventArgs e)
         {
+            if (this.selectedScankey == null)
+            {
+                return;
+            }
             // The copy takes the stored GroupNames, not the text boxes, so unsaved edits must be
             // saved or dropped first or they would silently be left out.
             if (this.Changed())
