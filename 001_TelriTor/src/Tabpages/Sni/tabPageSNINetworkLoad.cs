@@ -127,7 +127,10 @@ namespace TelriTor.Tabpages.Sni
             // starting guess until a 31810 reply reports the real state, and btnTestMode_Click
             // reads this text to choose which command to send.
             ControlFunctions.SetText(btnTestMode, Interpreter.GetTranslation("txtOn")); 
-            ControlFunctions.SetText(grpSNI, Interpreter.GetTranslation("txtSNI") + " (" + SelectedDevice.DeviceNr.ToString() + ") " + Interpreter.GetTranslation("txtTraffic").ToLower());
+            if (SelectedDevice != null)
+            {
+                ControlFunctions.SetText(grpSNI, Interpreter.GetTranslation("txtSNI") + " (" + SelectedDevice.DeviceNr.ToString() + ") " + Interpreter.GetTranslation("txtTraffic").ToLower());
+            }
 
             // Stays false when no device is selected, so all five groups end up disabled.
             bool enable = false;
