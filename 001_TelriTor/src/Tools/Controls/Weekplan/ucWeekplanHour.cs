@@ -437,7 +437,7 @@ namespace TelriTor.Tools.Controls.Weekplan
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return unchecked((day * 397) ^ HalfHour);
         }
 
         public static bool operator ==(WeekplanTime t1, WeekplanTime t2)
