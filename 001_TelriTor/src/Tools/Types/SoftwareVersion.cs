@@ -84,7 +84,7 @@ namespace TelriTor.Tools.Types
 
         public override int GetHashCode()
         {
-            return base.GetHashCode();
+            return mainVersionNr ^ (subVersionNr << 8) ^ (versionLetter << 16);
         }
 
         public int ToCompare
