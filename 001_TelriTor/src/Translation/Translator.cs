@@ -216,7 +216,7 @@ namespace TelriTor.Translation
             List<string> itemsDone = new List<string>();
 		    // Finished keys are collected first and removed afterwards, because removing inside
 		    // the foreach would throw.
-		    foreach (string item in missingLinked)
+		    foreach (string item in missingLinked.ToList())
 		    {
 		        if (GetTranslation(item) != null)
 		            itemsDone.Add(item);
@@ -225,7 +225,7 @@ namespace TelriTor.Translation
 		        missingLinked.Remove(item);
 
             itemsDone.Clear();
-            foreach (string item in missingTexts)
+            foreach (string item in missingTexts.ToList())
             {
                 if (GetTranslation(item) != null)
                     itemsDone.Add(item);
@@ -311,8 +311,12 @@ namespace TelriTor.Translation
                     if (search.Contains(" "))
                         search = search.Substring(0, search.IndexOf(" "));
                     search = search.Substring(2);
-                    // There is no self-link check here, so a "$$" text that refers to itself
-                    // recurses until it fails.
+                    // A direct self link would loop forever, so it is treated as missing.
+                    if (search == name)
+                    {
+                        addMissing(search); // link to itself
+                        return null; // Total translation not found
+                    }
                     string linkTranslation = Translator.GetTranslation(search, lang);
                     if (linkTranslation != null)
                         value = value.Replace("$$" + search, linkTranslation.Trim().ToLower());
