@@ -137,14 +137,14 @@ namespace SNI4.TabPages
             }
 
             // Runs on every tick, whatever device is selected. Rows not refreshed for 30 seconds
-            // are dropped.
+            // are hidden.
             ClearKnownNotOnline(30);
         }
 
         /// <summary>
-        /// Removes rows whose DateTime Tag is more than sec seconds old. Rows without a timestamp,
-        /// never filled by setRow, are kept. Rows are removed after the scan because changing Rows
-        /// inside the foreach would break the enumeration.
+        /// Hides rows whose DateTime Tag is more than sec seconds old; they stay in place so setRow
+        /// can still address rows by slot index. Rows without a timestamp, never filled by setRow,
+        /// are kept. Rows are hidden after the scan.
         /// </summary>
         void ClearKnownNotOnline(int sec)
         {
@@ -162,7 +162,8 @@ namespace SNI4.TabPages
 
             foreach(DataGridViewRow dr in remove)
             {
-                dgvKnownDevices.Rows.Remove(dr);
+                dr.Visible = false;
+                dr.Tag = null;
             }
         }
 
@@ -181,7 +182,7 @@ namespace SNI4.TabPages
                 return;
             }
 
-            // Re-adds rows removed by ClearKnownNotOnline or Clear, so indexes 0 to 127 exist. An
+            // Re-adds rows removed by Clear, so indexes 0 to 127 exist. An
             // smItem.Index outside that range throws.
             for (int index = 0; index < 128; index++)
             {
