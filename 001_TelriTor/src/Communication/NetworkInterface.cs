@@ -60,7 +60,9 @@ namespace TelriTor.Communication
             get
             {
                 int loRes = 0;
-                foreach (Connection conn in connections)
+                List<Connection> snapshot = null;
+                connectionsLocker.Lock(() => snapshot = new List<Connection>(connections));
+                foreach (Connection conn in snapshot)
                 {
                     loRes += conn.TxCount;
                 }
@@ -575,7 +577,9 @@ namespace TelriTor.Communication
             // each successful send adds its own retry entry.
             if (c == null)
             {
-                foreach (Connection conn in connections)
+                List<Connection> snapshot = null;
+                connectionsLocker.Lock(() => snapshot = new List<Connection>(connections));
+                foreach (Connection conn in snapshot)
                 {
                     sendVia(mess, conn, retry, highPriority);
                 }
