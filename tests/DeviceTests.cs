@@ -7,6 +7,7 @@ using TelriTor.Communication;
 using TelriTor.Communication.Connections;
 using TelriTor.Data;
 using TelriTor.Devices;
+using TelriTor.Devices.Tools;
 using TelriTor.Tools.Types;
 using Xunit;
 
@@ -174,6 +175,65 @@ namespace RenveRel.Tests
                 NetworkInterface.UnRegisterDevice(device);
                 NetworkInterface.UnRegisterConnection(device.Connection);
                 device.Connection.Disconnect();
+                listener.Stop();
+            }
+        }
+
+        [Fact]
+        public void CheckerTurnsToTheNextDeviceWhenTheFirstNeverAnswers()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            TCPConnection connection = new TCPConnection("127.0.0.1", port);
+            UnknownDevice silent = new UnknownDevice { DeviceNr = 21, Connection = connection };
+            UnknownDevice other = new UnknownDevice { DeviceNr = 22, Connection = connection };
+            NetworkInterface.RegisterDevice(silent);
+            NetworkInterface.RegisterDevice(other);
+            try
+            {
+                // Both devices still lack their serial number; the first one never answers.
+                DeviceChecker.Check(silent);
+                DeviceChecker.Check(other);
+                List<int> asked = new List<int>();
+                Task peer = Task.Run(() =>
+                {
+                    using (TcpClient client = listener.AcceptTcpClient())
+                    {
+                        NetworkStream s = client.GetStream();
+                        s.ReadTimeout = 15000;
+                        byte[] frame = new byte[64];
+                        while (!asked.Contains(22))
+                        {
+                            // 0xA5 | len | src | dst | link | flags [data] | sum: len + 4 bytes.
+                            for (int n = 0; n < 3; )
+                                n += s.Read(frame, n, 3 - n);
+                            for (int n = 3; n < frame[1] + 4; )
+                                n += s.Read(frame, n, frame[1] + 4 - n);
+                            lock (asked)
+                                asked.Add(frame[5]);
+                        }
+                    }
+                });
+                Stopwatch sw = Stopwatch.StartNew();
+                while (!peer.IsCompleted && sw.ElapsedMilliseconds < 12000)
+                {
+                    DeviceChecker.TimerTick();
+                    System.Threading.Thread.Sleep(100);
+                }
+                lock (asked)
+                {
+                    Assert.Equal(21, asked[0]);
+                    Assert.Contains(22, asked);
+                }
+            }
+            finally
+            {
+                DeviceChecker.UncheckAll();
+                NetworkInterface.UnRegisterDevice(silent);
+                NetworkInterface.UnRegisterDevice(other);
+                NetworkInterface.UnRegisterConnection(connection);
+                connection.Disconnect();
                 listener.Stop();
             }
         }
