@@ -223,10 +223,15 @@ namespace TelriTor.Errors
                     {
                         // Listeners see the error while it is still in activeErrors; unlike Add,
                         // an exception thrown here reaches the caller.
-                        if (ErrorChangedEvent != null)
-                            ErrorChangedEvent(err);
-
-                        activeErrors.Remove(err);
+                        try
+                        {
+                            if (ErrorChangedEvent != null)
+                                ErrorChangedEvent(err);
+                        }
+                        finally
+                        {
+                            activeErrors.Remove(err);
+                        }
                         return true;
                     }
                 }
