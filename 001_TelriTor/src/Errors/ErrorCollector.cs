@@ -151,7 +151,8 @@ namespace TelriTor.Errors
             List<Error> allErrors = new List<Error>();
             foreach (IGarrevexErrorProvider ep in checkList)
             {
-                allErrors.AddRange(ep.ErrorHandler.GetAllActive());
+                if (ep.ErrorHandler != null)
+                    allErrors.AddRange(ep.ErrorHandler.GetAllActive());
             }
             return allErrors;
         }
@@ -160,7 +161,8 @@ namespace TelriTor.Errors
         {
             foreach (IGarrevexErrorProvider ep in checkList)
             {
-                ep.ErrorHandler.RemoveAllActive(true);
+                if (ep.ErrorHandler != null)
+                    ep.ErrorHandler.RemoveAllActive(true);
             }
         }
 
