@@ -127,6 +127,28 @@ namespace RenveRel.Tests
         }
 
         [Fact]
+        public void UserEditedToAnotherUsersNameIsRefused()
+        {
+            LoginSystem ls = new LoginSystem();
+            User admin = new User("admin", "secret", enmLoginLevel.Amateur);
+            ls.Users.Add(admin);
+            using (frmAddEditUser f = new frmAddEditUser())
+            {
+                f.Users = ls.AllUsers;
+                f.SelectedUser = admin;
+                f.Show();
+                Find<TextBox>(f, "txtBoxUsername").Text = "Standard";
+                Click(f, "btnOK_Click");
+                Assert.NotEqual(DialogResult.OK, f.DialogResult);
+                Assert.Equal("admin", admin.Username);
+
+                Find<TextBox>(f, "txtBoxUsername").Text = "admin";
+                Click(f, "btnOK_Click");
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+        }
+
+        [Fact]
         public void TemporaryLoginNeedsTheResponseToItsCode()
         {
             using (frmTempLogin f = new frmTempLogin())
