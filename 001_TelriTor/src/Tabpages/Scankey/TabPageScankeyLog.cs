@@ -51,6 +51,10 @@ namespace TelriTor.Tabpages.Scankey
             {
                 cmbLogEnabled.SetTag("LINK_SCANKEY3CFG_ENABLELOG", true);
             }
+            else
+            {
+                cmbLogEnabled.SetTag("LINK_SCANKEY2CFG_ENABLELOG", true);
+            }
 
             if (SelectedDevice.SoftwareVersion < new Tools.Types.SoftwareVersion(4, 0, 'g')) // Bug in versions < 4.0g
             {
