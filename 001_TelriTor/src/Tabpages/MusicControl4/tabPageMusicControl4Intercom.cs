@@ -229,9 +229,12 @@ namespace TelriTor.Tabpages.MusicControl4
                     break;
             }
             // Runs for every type and also when a melody is picked, because cmbMelodyIndex's
-            // SelectedIndexChanged is wired to this handler too; with no melody selected the
-            // textbox gets "-1".
-            txtBoxMelodyIndex.Text = cmbMelodyIndex.SelectedIndex.ToString();
+            // SelectedIndexChanged is wired to this handler too; only a Melody type copies the
+            // choice into the textbox, which gets "-1" with no melody selected.
+            if (cmbMelodyType.SelectedIndex == 1)
+            {
+                txtBoxMelodyIndex.Text = cmbMelodyIndex.SelectedIndex.ToString();
+            }
         }
         /// <summary>
         /// Is being called when the usercontrols is being disposed

@@ -189,9 +189,12 @@ namespace TelriTor.Tabpages.MusicControl4
                     break;
 
             }
-            // This handler also runs on the index combo, so the text box follows its choice; with
-            // nothing selected it gets "-1".
-            this.txtBoxMelodyIndex.Text = this.cmbMelodyIndex.SelectedIndex.ToString();
+            // This handler also runs on the index combo, so for an internal melody the text box
+            // follows its choice; with nothing selected it gets "-1".
+            if (this.cmbMelodyType.SelectedIndex == 1)
+            {
+                this.txtBoxMelodyIndex.Text = this.cmbMelodyIndex.SelectedIndex.ToString();
+            }
         }
     }
 }
