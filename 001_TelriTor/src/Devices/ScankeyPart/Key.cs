@@ -271,6 +271,8 @@ namespace TelriTor.Devices.ScankeyPart
 
         public void Delete(IScankeyKeyContainer parent)
         {
+            if (this.state != keyState.DELETING)
+                this.retryCount = 0;
             this.swStateTimeout.Reset();
             this.swStateTimeout.Start();
             // Status is set here because groupNr below is written to the field, which bypasses the
