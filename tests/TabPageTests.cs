@@ -352,6 +352,37 @@ namespace RenveRel.Tests
         }
 
         [Fact]
+        public void MusicControl4InputKeepsTheTypedMelodyIndexWhenAnExternalMelodyIsChosen()
+        {
+            MusicControl4 device = new MusicControl4 { DeviceNr = 905 };
+            int type = device.GetLinkId("LINK_MUSICCONTROL4CFG_INPUT00_MELODYTYPE");
+            int index = device.GetLinkId("LINK_MUSICCONTROL4CFG_INPUT00_MELODYINDEX");
+            using (Answerer answerer = new Answerer(l => device.GetDataSetting(l) != null ? device.GetDataSetting(l).DataBytes : 1))
+            {
+                answerer.Memory[type] = new byte[] { 2 };
+                answerer.Memory[index] = new byte[] { 7 };
+                Form form;
+                GarrevexUserControl page = open(device, answerer.Port, typeof(tabPageMusicControl4Inputs), out form);
+                try
+                {
+                    ComboBox melodyType = (ComboBox)page.Controls.Find("cmbMelodyType", true)[0];
+                    Control melodyIndex = page.Controls.Find("txtBoxMelodyIndex", true)[0];
+                    page.Read();
+                    Assert.True(until(page, () => melodyType.SelectedIndex == 2 && melodyIndex.BackColor == ControlFunctions.CONTROL_COLOR_OK));
+
+                    melodyIndex.Text = "9";
+                    melodyType.SelectedIndex = 3;
+                    page.Write();
+                    Assert.True(until(page, () => { lock (answerer.Memory) return answerer.Memory[index][0] == 9; }), melodyIndex.Text + " not written");
+                }
+                finally
+                {
+                    close(page, device, form);
+                }
+            }
+        }
+
+        [Fact]
         public void PageRefusesAValueTheSettingCannotHoldAndNamesTheValidRange()
         {
             MusicControl2O device = new MusicControl2O { DeviceNr = 904 };
