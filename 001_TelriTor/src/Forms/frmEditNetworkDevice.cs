@@ -147,6 +147,7 @@ namespace TelriTor.Forms
 						selectedGarrevexNetworkDevice.EventSerialNrChanged -= new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 						selectedGarrevexNetworkDevice.EventSerialNrChanged += new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 
+						state = enmGetSerialState.START;
 						Tools.ThreadManager.Start(new ThreadStart(getDeviceInfoThreadFunc), "frmEditNetworkDevice.getDeviceInfoThreadFunc");
 						btnChangeDeviceNr.SetEnabled(false);
 						btnChangeSerial.SetEnabled(false);
@@ -474,7 +475,11 @@ namespace TelriTor.Forms
 						selectedGarrevexNetworkDevice.EventSerialNrChanged -= new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 						selectedGarrevexNetworkDevice.EventSerialNrChanged += new GarrevexDevice.EventGarrevexDeviceChangedDelegate(selectedSni_EventSerialNrChanged);
 
-						Tools.ThreadManager.Start(new ThreadStart(getDeviceInfoThreadFunc), "frmEditNetworkDevice.getDeviceInfoThreadFunc");
+						if (state >= enmGetSerialState.DONE)
+						{
+							state = enmGetSerialState.START;
+							Tools.ThreadManager.Start(new ThreadStart(getDeviceInfoThreadFunc), "frmEditNetworkDevice.getDeviceInfoThreadFunc");
+						}
 
 					}
 
