@@ -373,6 +373,8 @@ namespace TelriTor.Forms
         /// </summary>
         private DataGridViewRow getRowWithNetworkDevice(NetworkDevice s)
         {
+            if (this.dgvControllers.InvokeRequired)
+                return (DataGridViewRow)this.dgvControllers.Invoke(new Func<NetworkDevice, DataGridViewRow>(getRowWithNetworkDevice), s);
             foreach (DataGridViewRow row in this.dgvControllers.Rows)
             {
                 if (row.Tag != null && row.Tag is NetworkDevice)
@@ -386,6 +388,8 @@ namespace TelriTor.Forms
         }
         private DataGridViewRow getRowWithGarrevexNetworkDeviceInfo(GarrevexNetworkDevice bnd)
         {
+            if (this.dgvControllers.InvokeRequired)
+                return (DataGridViewRow)this.dgvControllers.Invoke(new Func<GarrevexNetworkDevice, DataGridViewRow>(getRowWithGarrevexNetworkDeviceInfo), bnd);
             foreach (DataGridViewRow row in this.dgvControllers.Rows)
             {
                 if (row.Tag != null && row.Tag is GarrevexNetworkDevice)
