@@ -375,6 +375,44 @@ namespace RenveRel.Tests
             Assert.Equal(6, bus.Devices[1].Number);
         }
         [Fact]
+        public void OkInTheDeviceEditorKeepsAComPortThatIsNotOffered()
+        {
+            // the device's own port is not among the ports offered, so none is selected
+            RS232Connection connection = new RS232Connection("/dev/ttyUSB-garrevex-gone");
+            Scankey3 scankey = new Scankey3 { DeviceNr = 5, Connection = connection };
+            frmDeviceOverview overview = new frmDeviceOverview();
+            overview.UsedPorts = new[] { "/dev/ttyUSB-garrevex-other" };
+            overview.Devices = new List<GarrevexDevice> { scankey };
+
+            run(overview,
+                () =>
+                {
+                    DataGridView grid = control<DataGridView>(overview, "dgvDevices");
+                    if (grid.Rows.Count == 0)
+                        return false;
+                    grid.Rows[0].Selected = true;
+                    click(overview, "btnEditDevice");
+                    return true;
+                },
+                () =>
+                {
+                    frmEditDevice edit = shown<frmEditDevice>();
+                    if (edit == null)
+                        return false;
+                    click(edit, "btnOK");
+                    return true;
+                },
+                () =>
+                {
+                    if (shown<frmEditDevice>() != null)
+                        return false;
+                    overview.Close();
+                    return true;
+                });
+
+            Assert.Same(connection, scankey.Connection);
+        }
+        [Fact]
         public void ResetSniRebootsAConnectedSniAndAnSni4()
         {
             Bus bus, bus4;
@@ -721,6 +759,50 @@ namespace RenveRel.Tests
             Assert.Equal(new[] { 200005, 200009 }, overview.Devices.Where(d => d != sni).Select(d => d.SerialNr).OrderBy(n => n));
             Assert.Equal("Door", Assert.IsType<Scankey3>(overview.Devices.Single(d => d.DeviceNr == 5)).Name);
             Assert.Equal("Gate", Assert.IsType<Scankey2>(overview.Devices.Single(d => d.DeviceNr == 9)).Name);
+        }
+        [Fact]
+        public void DeviceSearchGoesOnAfterItsCloseIsRefused()
+        {
+            Bus bus;
+            int port = simulator(out bus, 0, "Sni:800", "Scankey3:5:200005:Door");
+            Sni sni = new Sni { DeviceNr = 800, Connection = new TCPConnection("127.0.0.1", port) };
+            frmDeviceSearch search = new frmDeviceSearch { DeviceContainer = sni, ExistingDevices = new List<GarrevexDevice> { sni }, AutoSearch = true };
+            int listed = 0;
+
+            try
+            {
+                run(search,
+                    () =>
+                    {
+                        // closing while searching is refused with a message
+                        if (!control<Button>(search, "btnStop").Enabled)
+                            return false;
+                        search.BeginInvoke(new MethodInvoker(search.Close));
+                        return true;
+                    },
+                    () =>
+                    {
+                        Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f != search);
+                        if (box == null)
+                            return false;
+                        box.Close();
+                        return true;
+                    },
+                    () =>
+                    {
+                        if (control<Button>(search, "btnStop").Enabled)
+                            return false;
+                        listed = control<DataGridView>(search, "dgvDevices").Rows.Count;
+                        search.Close();
+                        return true;
+                    });
+            }
+            finally
+            {
+                sni.Connection.Disconnect();
+            }
+
+            Assert.Equal(1, listed);
         }
     }
 }
