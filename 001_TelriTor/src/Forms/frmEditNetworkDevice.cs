@@ -218,9 +218,10 @@ namespace TelriTor.Forms
 							else
 							{
 								state = enmGetSerialState.SEND_SERIAL;
-								// The handler is attached once, on the pass that first sees the
-								// connection up. It detaches itself on the first message that
+								// The handler is attached once, also after a reconnect, on the pass that
+								// sees the connection up. It detaches itself on the first message that
 								// arrives after DONE or ERROR.
+								connection.EventMessageReceived -= new Connection.EventMessageDelegate(Connection_EventMessageReceived);
 								connection.EventMessageReceived += new Connection.EventMessageDelegate(Connection_EventMessageReceived);
 							}
 						}
