@@ -105,6 +105,7 @@ namespace SNI4.TabPages
             {
                 // The handler is attached before the request, so a done event raised during
                 // ResetToFactory is not missed.
+                this.SelectedDevice.EventFactoryResetDone -= selectedDevice_EventFactoryResetDone;
                 this.SelectedDevice.EventFactoryResetDone += selectedDevice_EventFactoryResetDone;
                 this.SelectedDevice.ResetToFactory(GarrevexDevice.enmFactoryResetType.STANDARD);
                 swFactoryReset.Start();
