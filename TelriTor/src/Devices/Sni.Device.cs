@@ -17,7 +17,7 @@ namespace TelriTor.Devices
 {
     /// <summary>
     /// Identity, network address, licence codes and pages of the SNI; its XPort carries the
-    /// network side (Sni.cs), its register map is in Sni.2.cs and Sni.3.cs.
+    /// network side (Sni.cs), its register map is in Sni.DataSettings.cs and Sni.LinksAndTypes.cs.
     /// </summary>
     public partial class Sni : GarrevexDevice, ILicenseCodesDevice, INetworkDevice, IDeviceContainer
     {
