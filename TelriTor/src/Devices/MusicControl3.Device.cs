@@ -27,17 +27,17 @@ namespace TelriTor.Devices
             private enmState nameState = enmState.NOT_READ;
             private int retryCountStatus;
             private int retryCountName;
-            private AlarmEventDelegate hw;
-            private AlarmEventDelegate hx;
-            private AlarmEventDelegate hy;
+            private AlarmEventDelegate stateChanged;
+            private AlarmEventDelegate readTimeout;
+            private AlarmEventDelegate writeTimeout;
 
             /// <summary>
             /// Raised when the name or status state changes.
             /// </summary>
             public event AlarmEventDelegate StateChanged
             {
-                add { hw += value; }
-                remove { hw -= value; }
+                add { stateChanged += value; }
+                remove { stateChanged -= value; }
             }
 
             /// <summary>
@@ -45,8 +45,8 @@ namespace TelriTor.Devices
             /// </summary>
             public event AlarmEventDelegate ReadTimeout
             {
-                add { hx += value; }
-                remove { hx -= value; }
+                add { readTimeout += value; }
+                remove { readTimeout -= value; }
             }
 
             /// <summary>

@@ -33,8 +33,8 @@ namespace TelriTor.Devices
             /// </summary>
             public event AlarmEventDelegate WriteTimeout
             {
-                add { hy += value; }
-                remove { hy -= value; }
+                add { writeTimeout += value; }
+                remove { writeTimeout -= value; }
             }
 
             public int AlarmNr
@@ -59,8 +59,8 @@ namespace TelriTor.Devices
                     if (statusState != value)
                     {
                         statusState = value;
-                        if (hw != null)
-                            hw(this);
+                        if (stateChanged != null)
+                            stateChanged(this);
                     }
                 }
             }
@@ -73,8 +73,8 @@ namespace TelriTor.Devices
                     if (nameState != value)
                     {
                         nameState = value;
-                        if (hw != null)
-                            hw(this);
+                        if (stateChanged != null)
+                            stateChanged(this);
                     }
                 }
             }
@@ -114,8 +114,8 @@ namespace TelriTor.Devices
                                 // Setting the property, not the field, raises the state-change
                                 // notice before the read-timeout notice.
                                 StatusState = enmState.READ_TIMEOUT;
-                                if (hx != null)
-                                    hx(this);
+                                if (readTimeout != null)
+                                    readTimeout(this);
                             }
                         }
                         break;
@@ -128,8 +128,8 @@ namespace TelriTor.Devices
                             {
                                 swStatusTimeout.Stop();
                                 StatusState = enmState.WRITE_TIMEOUT;
-                                if (hy != null)
-                                    hy(this);
+                                if (writeTimeout != null)
+                                    writeTimeout(this);
                             }
                         }
                         break;
@@ -153,8 +153,8 @@ namespace TelriTor.Devices
                             {
                                 swNameTimeout.Stop();
                                 NameState = enmState.READ_TIMEOUT;
-                                if (hx != null)
-                                    hx(this);
+                                if (readTimeout != null)
+                                    readTimeout(this);
                             }
                         }
                         break;
@@ -167,8 +167,8 @@ namespace TelriTor.Devices
                             {
                                 swNameTimeout.Stop();
                                 NameState = enmState.WRITE_TIMEOUT;
-                                if (hy != null)
-                                    hy(this);
+                                if (writeTimeout != null)
+                                    writeTimeout(this);
                             }
                         }
                         break;
