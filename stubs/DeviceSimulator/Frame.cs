@@ -1,4 +1,4 @@
-// Part of the device stand-in (stands in for the Garrevex devices): the wire frame of PLAN.md,
+// Part of the device stand-in (stands in for the Garrevex devices): the wire frame,
 // 0xA5 | length u16 (7 + n) | source u16 | destination u16 | link u16 | flags u8 | data[n] | sum8(source..data), little-endian.
 using System.Collections.Generic;
 
