@@ -350,7 +350,7 @@ namespace TelriTor.Devices
         {
             get
             {
-                return 0x4206;
+                return DeviceID;
             }
         }
 

@@ -42,7 +42,7 @@ namespace TelriTor.Devices
 
         public override int DeviceId
         {
-            get { return 0x4229; }
+            get { return DeviceID; }
         }
 
         public static string GarrevexName { get { return "Multicom4"; } }

@@ -25,7 +25,7 @@ namespace TelriTor.Devices
 
         public override int DeviceId
         {
-            get { return 16897; }
+            get { return DeviceID; }
         }
 
         public static string GarrevexName

@@ -26,7 +26,7 @@ namespace TelriTor.Devices
 
         public override int DeviceId
         {
-            get { return 16904; }
+            get { return DeviceID; }
         }
 
         public static string GarrevexName

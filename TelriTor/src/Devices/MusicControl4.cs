@@ -40,7 +40,7 @@ namespace TelriTor.Devices
 
         public static int DeviceID { get { return 16934; } }
         public static string GarrevexName { get { return "MusicControl4"; } }
-        public override int DeviceId { get { return 16934; } }
+        public override int DeviceId { get { return DeviceID; } }
         public override string DeviceType { get { return "MusicControl4"; } }
         public override string DeviceTypeName { get { return "DEVICE_GARREVEX_MUSICCONTROL4"; } }
 

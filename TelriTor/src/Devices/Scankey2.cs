@@ -370,7 +370,7 @@ namespace TelriTor.Devices
         /// changed together, or static lookups and instance checks will disagree.
         /// </summary>
         public static int DeviceID => 16903;
-        public override int DeviceId => 16903;
+        public override int DeviceId => DeviceID;
 
         /// <summary>
         /// The static name and the instance DeviceType carry the same text. Keep them in step for
