@@ -21,6 +21,8 @@ namespace TelriTor.Forms
         /// Lets ChangeRow re-invoke itself on the grid's thread.
         /// </summary>
         private delegate void changeRowDelegate(DataGridViewRow orig, DataGridViewRow newRow);
+        private delegate DataGridViewRow getRowWithNetworkDeviceDelegate(NetworkDevice s);
+        private delegate DataGridViewRow getRowWithGarrevexNetworkDeviceInfoDelegate(GarrevexNetworkDevice bnd);
         /// <summary>
         /// While true, Add, Cancel and closing the form are refused, and status cells are drawn
         /// blank.
@@ -374,7 +376,9 @@ namespace TelriTor.Forms
         private DataGridViewRow getRowWithNetworkDevice(NetworkDevice s)
         {
             if (this.dgvControllers.InvokeRequired)
-                return (DataGridViewRow)this.dgvControllers.Invoke(new Func<NetworkDevice, DataGridViewRow>(getRowWithNetworkDevice), s);
+            {
+                return (DataGridViewRow)this.dgvControllers.Invoke(new getRowWithNetworkDeviceDelegate(getRowWithNetworkDevice), new object[] { s });
+            }
             foreach (DataGridViewRow row in this.dgvControllers.Rows)
             {
                 if (row.Tag != null && row.Tag is NetworkDevice)
@@ -389,7 +393,9 @@ namespace TelriTor.Forms
         private DataGridViewRow getRowWithGarrevexNetworkDeviceInfo(GarrevexNetworkDevice bnd)
         {
             if (this.dgvControllers.InvokeRequired)
-                return (DataGridViewRow)this.dgvControllers.Invoke(new Func<GarrevexNetworkDevice, DataGridViewRow>(getRowWithGarrevexNetworkDeviceInfo), bnd);
+            {
+                return (DataGridViewRow)this.dgvControllers.Invoke(new getRowWithGarrevexNetworkDeviceInfoDelegate(getRowWithGarrevexNetworkDeviceInfo), new object[] { bnd });
+            }
             foreach (DataGridViewRow row in this.dgvControllers.Rows)
             {
                 if (row.Tag != null && row.Tag is GarrevexNetworkDevice)
