@@ -255,6 +255,26 @@ namespace RenveRel.Tests
         }
 
         [Fact]
+        public void SniRestoreSendsAnUnansweredSetAgainInEveryRestore()
+        {
+            Sni sni = new Sni();
+            using (Loopback dev = new Loopback(24))
+            {
+                int setIp = (int)GarrevexMessage.enmLink.ETHERNET_SET_IP;
+                dev.Answer = (link, data) => link == setIp ? new List<Tuple<int, byte[]>>() : null;
+                dev.Attach(sni);
+                Sni.SniBackupExtraItem item = new Sni.SniBackupExtraItem { IpAddress = "10.0.0.5", Subnet = "255.0.0.0", Gateway = "10.0.0.1", DnsServer = "10.0.0.1" };
+                sni.RestoreExtraItemsStart(item);
+                Assert.Throws<TimeoutException>(() => { while (!sni.RestoreExtraItemsDone()) Thread.Sleep(20); });
+
+                // the next restore also sends its set again after a missed reply, rather than giving up
+                sni.RestoreExtraItemsStart(item);
+                for (DateTime end = DateTime.Now.AddSeconds(1.5); DateTime.Now < end; Thread.Sleep(20))
+                    Assert.False(sni.RestoreExtraItemsDone());
+            }
+        }
+
+        [Fact]
         public void MusicControl3ReadsAnInputNameAndWritesANewOne()
         {
             MusicControl3 mc3 = new MusicControl3();

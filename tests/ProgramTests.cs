@@ -189,6 +189,32 @@ namespace RenveRel.Tests
         }
 
         [Fact]
+        public void AUserControlsTextFallsBackToTheOuterKeyAndLinksInACycleGiveNoText()
+        {
+            TelriTor.Tabpages.GarrevexUserControl outer = new TelriTor.Tabpages.GarrevexUserControl { Name = "frmAbout" };
+            Label title = new Label { Name = "title", Text = "old" };
+            outer.Controls.Add(title);
+            Interpreter.TranslateSubControls(outer, outer);
+            Assert.Equal("About", title.Text);
+
+            Interpreter.GetTranslation("txtProgramLoading");
+            List<Translation> dictionary = (List<Translation>)typeof(Interpreter).GetField("translations", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            Translation a = new Translation("txtCycleA"), b = new Translation("txtCycleB");
+            a.Translations.Add(new LangText("en_US", "@@txtCycleB"));
+            b.Translations.Add(new LangText("en_US", "@@txtCycleA"));
+            dictionary.AddRange(new[] { a, b });
+            try
+            {
+                Assert.Equal("", Interpreter.GetTranslation("txtCycleA"));
+            }
+            finally
+            {
+                dictionary.Remove(a);
+                dictionary.Remove(b);
+            }
+        }
+
+        [Fact]
         public void ProgramStartsWithTheProjectGivenOnTheCommandLine()
         {
             string file = TempFile("start.bsprj");
@@ -225,6 +251,36 @@ namespace RenveRel.Tests
                 else
                     File.Delete(settingsFile);
             }
+        }
+
+        [Fact]
+        public void AChangedProjectWhoseSaveFailsStaysOpen()
+        {
+            string file = TempFile("unsaved.bsprj");
+            ProjectWithDevice(file);
+            withMain(file, main =>
+            {
+                Project p = Field<Project>(main, "currentProject");
+                p.Devices.Clear();
+                p.Filename = Path.Combine(file, "unwritable.bsprj");
+                Timer answer = new Timer { Interval = 200 };
+                answer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f != main).ToList())
+                    {
+                        Button yes = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Yes");
+                        if (yes != null)
+                            yes.PerformClick();
+                        else
+                            box.Close();
+                    }
+                };
+                answer.Start();
+                bool closed = (bool)typeof(frmMain).GetMethod("closeProject", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null);
+                answer.Dispose();
+                Assert.True(p.Save(file));
+                Assert.False(closed);
+            });
         }
 
         [Fact]
@@ -338,7 +394,7 @@ namespace RenveRel.Tests
         public void OldSettingsAreImportedIntoTheSettingsAndTheProject()
         {
             string settingsFile = TempFile("Settings.xml"), devicesFile = TempFile("Devices.xml");
-            File.WriteAllText(settingsFile, "<Settings>\n  <DbServer>127.0.0.1\\OLD</DbServer>\n  <DbDatabase>OldDb</DbDatabase>\n  <DeviceRtcSyncWithPC>1</DeviceRtcSyncWithPC>\n</Settings>");
+            File.WriteAllText(settingsFile, "<Settings>\n  <DbServer>127.0.0.1\\OLD</DbServer>\n  <DbUsername/>\n  <DbPassword></DbPassword>\n  <DbDatabase>OldDb</DbDatabase>\n  <DeviceRtcSyncWithPC>1</DeviceRtcSyncWithPC>\n</Settings>");
             File.WriteAllText(devicesFile, "<Devices xmlns:xsi=\"http://www.w3.org/2001/XMLSchema-instance\">\n" +
                 "  <GarrevexDevice xsi:type=\"Sni\">\n    <Id>2</Id>\n    <Name>Old SNI</Name>\n    <CommMode>2</CommMode>\n    <IpAddress>127.0.0.1</IpAddress>\n    <SniLinkId>1</SniLinkId>\n  </GarrevexDevice>\n" +
                 "  <GarrevexDevice xsi:type=\"Scankey3\">\n    <Id>7</Id>\n    <Name>Old door</Name>\n    <SniLinkId>1</SniLinkId>\n  </GarrevexDevice>\n</Devices>");
@@ -347,7 +403,11 @@ namespace RenveRel.Tests
             GarrevexDevice.UseGarrevexDevices = true;
             GarrevexDevice.UseSnis = true;
 
-            Assert.True(OldSettingsImporter.ImportOldSettings(settings, project, new[] { devicesFile, settingsFile }));
+            // the old files may be held open by another reader
+            using (File.Open(settingsFile, FileMode.Open, FileAccess.Read, FileShare.Read))
+            using (File.Open(devicesFile, FileMode.Open, FileAccess.Read, FileShare.Read))
+                Assert.True(OldSettingsImporter.ImportOldSettings(settings, project, new[] { devicesFile, settingsFile }));
+            Assert.Equal("", settings.DbPassword);
             Assert.Equal("OLD", settings.DbServerInstance);
             Assert.Equal("OldDb", settings.DbDatabaseName);
             Assert.Equal(60, settings.SyncIntervalTime);

@@ -167,13 +167,13 @@ namespace RenveRel
         #endregion
 
         /// <summary>
-        /// For every element whose name is wanted, stores the first text node that follows it. A
+        /// For every element whose name is wanted, stores the first text node inside it. A
         /// later element with the same name overwrites the earlier value. Names never found keep a
         /// null Value.
         /// </summary>
         private static void getItemsFromFile(string filename, List<XmlItem> itemsToFind)
         {
-            FileStream fs = new FileStream(filename, FileMode.Open);
+            FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read);
             XmlTextReader xmlr = new XmlTextReader(fs);
             // No external entities or DTDs are fetched while reading.
             xmlr.XmlResolver = null;
@@ -187,13 +187,17 @@ namespace RenveRel
                     {
                         if (xi.Name == xmlr.Name)
                         {
-                            while (xmlr.Read())
+                            // An empty element has no text of its own: its value is "".
+                            xi.Value = "";
+                            while (!xmlr.IsEmptyElement && xmlr.Read())
                             {
                                 if (xmlr.NodeType == XmlNodeType.Text)
                                 {
                                     xi.Value = xmlr.Value;
                                     break;
                                 }
+                                if (xmlr.NodeType == XmlNodeType.EndElement)
+                                    break;
                             }
                             // Stops comparing names once one item has matched this element.
                             break;
@@ -361,7 +365,7 @@ namespace RenveRel
             }
 
             // Now read old devices file
-            FileStream fs = new FileStream(devicesPath, FileMode.Open);
+            FileStream fs = new FileStream(devicesPath, FileMode.Open, FileAccess.Read);
             XmlTextReader textReader = new XmlTextReader(fs);
             textReader.XmlResolver = null;
             XmlReaderSettings readerSettings = new XmlReaderSettings();

@@ -1369,8 +1369,8 @@ namespace RenveRel
 				string message = Interpreter.GetTranslation("txtProjectChanged") + "!" + Environment.NewLine;
 				message += Interpreter.GetTranslation("txtDoYouWantToSave") + "?";
 				DialogResult dr = MessageBox.Show(message, Interpreter.GetTranslation("txtWarning"), MessageBoxButtons.YesNoCancel, MessageBoxIcon.Exclamation);
-				// Cancel returns false, and callers abort their action. Yes and No let them
-				// continue.
+				// Cancel returns false, and callers abort their action. Yes lets them continue
+				// once the project is saved, No at once.
 				switch (dr)
 				{
 					case DialogResult.Cancel:
@@ -1380,7 +1380,7 @@ namespace RenveRel
 					case DialogResult.Yes:
 						{
 							saveProjectToolStripMenuItem_Click(this, null);
-							return true;
+							return !currentProject.Changed;
 						}
 					case DialogResult.No:
 						{

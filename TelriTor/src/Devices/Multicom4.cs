@@ -2683,6 +2683,7 @@ namespace TelriTor.Devices
                 setTempNewMasterCode = newMasterCode;
 
                 Request(bmSetTempMasterCode);
+                setTempMasterCodeStatus = enmSetMasterCodeStatus.BUSY;
             }
         }
 

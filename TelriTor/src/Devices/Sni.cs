@@ -503,6 +503,7 @@ namespace TelriTor.Devices
                 case enmRestoreState.START:
                     {
                         restoreState = enmRestoreState.SEND_SET_IP;
+                        restoreRetryCount = 0;
 
                         // Detaching before attaching keeps exactly one subscription, even if a
                         // restore is started again without the previous one reaching DONE.
@@ -573,9 +574,9 @@ namespace TelriTor.Devices
                             {
                                 // Moving back one step turns GET_SET_* into SEND_SET_*, so the set
                                 // message is sent again. This depends on each SEND_SET_* member
-                                // sitting just before its GET_SET_* member. The count is never
-                                // cleared between steps here, so at most three timeouts in total
-                                // are allowed across the whole restore.
+                                // sitting just before its GET_SET_* member. The count is cleared
+                                // only at START, not between steps, so at most three timeouts in
+                                // total are allowed across the whole restore.
                                 restoreState--;
                             }
                         }

@@ -270,10 +270,6 @@ namespace TelriTor.Forms
             // Disable controls during backup
             enableBackupControls(false);
 
-            // Have to delte the file if exists
-            if (System.IO.File.Exists(location))
-                System.IO.File.Delete(location);
-
             // SINGLE_USER WITH ROLLBACK IMMEDIATE rolls back and disconnects every other session,
             // so this connection holds the database alone during BACKUP. MULTI_USER then opens it
             // again. All three statements go to the server as one batch. The path in TO DISK is
@@ -289,6 +285,10 @@ namespace TelriTor.Forms
             MSSQL_Database db = new MSSQL_Database();
             try
             {
+                // Have to delte the file if exists
+                if (System.IO.File.Exists(location))
+                    System.IO.File.Delete(location);
+
                 if (databaseConnect(db))
                 {
                     db.NonQuery(SQL);

@@ -147,7 +147,7 @@ namespace TelriTor.Translation
         /// suggestion built from the last "_" segment, other used languages get " ", and languages
         /// not in usedLanguages get nothing.
         /// </summary>
-        private static void addMissing(string name, string defaultValue, bool createSuggestion)
+        private static void addMissing(string name, string defaultValue, bool createSuggestion, List<string> linking = null)
         {
             if (name != "" && name != "txtEmpty")
             {
@@ -201,10 +201,12 @@ namespace TelriTor.Translation
                         {
                             string compName = enItem.Text.Replace("@@", "").Trim();
                             compName = compName.Replace("$$", "").Trim();
-                            if (compName != name)
+                            // A key that links back to one being followed further up is not
+                            // followed again, so a reference cycle cannot recurse without end.
+                            if (compName != name && (linking == null || !linking.Contains(compName)))
                             {
                                 // Yes an ab_sucode
-                                addMissing(compName, defaultValue);
+                                addMissing(compName, defaultValue, true, new List<string>(linking ?? new List<string>()) { name });
                             }
                         }
                     }
@@ -386,8 +388,8 @@ namespace TelriTor.Translation
                     try
                     {
                         string translation = GetControlTranslation(parentName, cc);
-                        // An empty result falls back to a key built from the outer control's name.
-                        if (translation == "")
+                        // An unchanged text falls back to a key built from the outer control's name.
+                        if (translation == cc.Text)
                         {
                             translation = GetControlTranslation(u.Name, cc);
                         }
@@ -697,7 +699,7 @@ namespace TelriTor.Translation
         /// <param name="searchKey">dereferenciating searchkey</param>
         /// <param name="lang">language_</param>
         /// <returns>linked translation and unknown keyword if necessary</returns>
-        private static string getLinkedTranslation(string searchKey, string lang)
+        private static string getLinkedTranslation(string searchKey, string lang, List<string> expanding = null)
         {
             string ret = searchKey;
             if (searchKey.Contains("@@") || searchKey.Contains("$$"))
@@ -730,17 +732,18 @@ namespace TelriTor.Translation
                         }
 
                         // A linked text can itself contain markers, so it is expanded again. If it
-                        // expands back to the same search key, "" is returned so that a
-                        // self-reference cannot recurse without end.
+                        // expands back to the same search key, or to one still being expanded
+                        // further up, "" is returned so that a reference cycle cannot recurse
+                        // without end.
                         if (returnLinkedText.Contains("@@") || returnLinkedText.Contains("$$"))
                         {
-                            if (returnLinkedText == searchKey)
+                            if (returnLinkedText == searchKey || (expanding != null && expanding.Contains(returnLinkedText)))
                             {
                                 return "";
                             }
                             else
                             {
-                                returnLinkedText = getLinkedTranslation(returnLinkedText, lang);
+                                returnLinkedText = getLinkedTranslation(returnLinkedText, lang, new List<string>(expanding ?? new List<string>()) { searchKey });
                             }
                         }
                     }
@@ -850,7 +853,8 @@ namespace TelriTor.Translation
                     List<Translation> toRemove = new List<Translation>();
                     // Keys that now do resolve, through Translator or the dictionary file, are
                     // dropped from the missing list before it is saved again.
-                    foreach (Translation mT in missingTranslations)
+                    // A lookup can add to the missing list, so a copy of it is walked.
+                    foreach (Translation mT in missingTranslations.ToArray())
                     {
                         if (GetTranslation(mT.Name) != "")
                         {
